@@ -1,0 +1,7 @@
+namespace MS
+{
+    internal class Psl
+    {
+        public const int GiProgramSelect = 1;
+    }
+}
