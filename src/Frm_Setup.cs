@@ -82,11 +82,11 @@ namespace MS
         }
 
         //===========[ 버 튼 : 확 인 ]======================================================
-        private void WelderixEnterBtn_Click(System.Object sender, System.EventArgs e)
+        private void MdoEnterBtn_Click(System.Object sender, System.EventArgs e)
         {
             //포커스 숨김버튼
             SetFocusBtn.Focus();
-            WelderixEnterBtn.Enabled = false;
+            MdoEnterBtn.Enabled = false;
 
             //변수를 레지스트리에 등록한다.
             ftMoveSetVar();
@@ -98,11 +98,11 @@ namespace MS
         }
 
         //===========[ 버 튼 : 종 료 ]======================================================
-        private void WelderixExitBtn_Click(System.Object sender, System.EventArgs e)
+        private void MdoExitBtn_Click(System.Object sender, System.EventArgs e)
         {
             //포커스 숨김버튼
             SetFocusBtn.Focus();
-            WelderixExitBtn.Enabled = false;
+            MdoExitBtn.Enabled = false;
 
             Close();
         }
@@ -126,11 +126,11 @@ namespace MS
             RegSvr32Btn.Enabled = true;
         }
         //===========[ 버 튼 : 메인 ]=============================
-        private void WelderixMainBtn_Click(System.Object sender, System.EventArgs e)
+        private void MdoMainBtn_Click(System.Object sender, System.EventArgs e)
         {
             //포커스 숨김버튼
             SetFocusBtn.Focus();
-            WelderixMainBtn.Enabled = false;
+            MdoMainBtn.Enabled = false;
 
             //마우스커서를 모래시계표시
             this.Cursor = Cursors.WaitCursor;
@@ -176,17 +176,17 @@ namespace MS
                 Com.GsErrMessage = e1.Message;
             }
 
-            WelderixMainBtn.Enabled = true;
+            MdoMainBtn.Enabled = true;
             this.Cursor = Cursors.Default;
             Application.DoEvents();
         }
 
         //===========[ 버 튼 : 메인-서버리셋타임 ]=============================
-        private void WelderixSvrRoBtn_Click(System.Object sender, System.EventArgs e)
+        private void MdoSvrRoBtn_Click(System.Object sender, System.EventArgs e)
         {
             //포커스 숨김버튼
             SetFocusBtn.Focus();
-            WelderixSvrRoBtn.Enabled = false;
+            MdoSvrRoBtn.Enabled = false;
 
             if (fiWelderixSvrRoForm == 0)
             {
@@ -197,15 +197,15 @@ namespace MS
                 fiWelderixSvrRoForm = 0;
             }
 
-            WelderixSvrRoBtn.Enabled = true;
+            MdoSvrRoBtn.Enabled = true;
         }
 
         //===========[ 버 튼 : POS(현재) ]=================================
-        private void WelderixPosBtn_Click(System.Object sender, System.EventArgs e)
+        private void MdoPosBtn_Click(System.Object sender, System.EventArgs e)
         {
             //포커스 숨김버튼
             SetFocusBtn.Focus();
-            WelderixPosBtn.Enabled = false;
+            MdoPosBtn.Enabled = false;
 
             //마우스커서를 모래시계표시
             this.Cursor = Cursors.WaitCursor;
@@ -241,7 +241,7 @@ namespace MS
                 Com.GsErrMessage = e1.Message;
             }
 
-            WelderixPosBtn.Enabled = true;
+            MdoPosBtn.Enabled = true;
             this.Cursor = Cursors.Default;
             Application.DoEvents();
         }
@@ -291,17 +291,17 @@ namespace MS
         }
 
         //===========[ 버 튼 : 각 POS별 설정 - 저장 ]====================
-        private void WelderixSaveBtn_Click(System.Object sender, System.EventArgs e)
+        private void MdoSaveBtn_Click(System.Object sender, System.EventArgs e)
         {
-            foComNo = Str.giValue(WelderixCompNoTxt.Text);
-            foPosNo = Str.giValue(WelderixPosNoTxt.Text);
+            foComNo = Str.giValue(MdoCompNoTxt.Text);
+            foPosNo = Str.giValue(MdoPosNoTxt.Text);
             if (foPosNo < 1) return;
 
             if (MessageBox.Show("* 설정값을 저장 후 메인PC[" + Str.gsOStr(foPosNo) + "]로 저장할까요 ?", "작업선택", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
 
             //포커스 숨김버튼
             SetFocusBtn.Focus();
-            WelderixSaveBtn.Enabled = false;
+            MdoSaveBtn.Enabled = false;
 
             //마우스커서를 모래시계표시
             this.Cursor = Cursors.WaitCursor;
@@ -336,23 +336,23 @@ namespace MS
                 MessageBox.Show("* 작업 오류 발생 [" + Com.GsErrMessage + "] !", "오류발생");
             }
 
-            WelderixSaveBtn.Enabled = true;
+            MdoSaveBtn.Enabled = true;
             this.Cursor = Cursors.Default;
             Application.DoEvents();
         }
 
         //===========[ 버 튼 : 각 POS별 설정 - 삭제 ]====================
-        private void WelderixDeleteBtn_Click(System.Object sender, System.EventArgs e)
+        private void MdoDeleteBtn_Click(System.Object sender, System.EventArgs e)
         {
-            foComNo = Str.giValue(WelderixCompNoTxt.Text);
-            foPosNo = Str.giValue(WelderixPosNoTxt.Text);
+            foComNo = Str.giValue(MdoCompNoTxt.Text);
+            foPosNo = Str.giValue(MdoPosNoTxt.Text);
             if (foPosNo < 1) return;
 
             if (MessageBox.Show("* 메인PC[" + Str.gsOStr(foPosNo) + "]의 설정값을 삭제할까요 ?", "작업선택", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
 
             //포커스 숨김버튼
             SetFocusBtn.Focus();
-            WelderixDeleteBtn.Enabled = false;
+            MdoDeleteBtn.Enabled = false;
 
             //마우스커서를 모래시계표시
             this.Cursor = Cursors.WaitCursor;
@@ -382,22 +382,22 @@ namespace MS
             }
 
 
-            WelderixDeleteBtn.Enabled = true;
+            MdoDeleteBtn.Enabled = true;
             this.Cursor = Cursors.Default;
             Application.DoEvents();
         }
         //===========[ 버 튼 : 각 POS별 설정 - 끌어오기 ]================
-        private void WelderixLoadBtn_Click(System.Object sender, System.EventArgs e)
+        private void MdoLoadBtn_Click(System.Object sender, System.EventArgs e)
         {
-            foComNo = Str.giValue(WelderixCompNoTxt.Text);
-            foPosNo = Str.giValue(WelderixPosNoTxt.Text);
+            foComNo = Str.giValue(MdoCompNoTxt.Text);
+            foPosNo = Str.giValue(MdoPosNoTxt.Text);
             if (foPosNo < 1) return;
 
             if (MessageBox.Show("* 메인PC[" + Str.gsOStr(foPosNo) + "]의 설정값을 불러와서 저장할까요 ?", "작업선택", MessageBoxButtons.YesNo) != DialogResult.Yes) return;
 
             //포커스 숨김버튼
             SetFocusBtn.Focus();
-            WelderixLoadBtn.Enabled = false;
+            MdoLoadBtn.Enabled = false;
 
             //마우스커서를 모래시계표시
             this.Cursor = Cursors.WaitCursor;
@@ -432,7 +432,7 @@ namespace MS
                 MessageBox.Show("* 작업 오류 발생 [" + Com.GsErrMessage + "] !", "오류발생");
             }
 
-            WelderixLoadBtn.Enabled = true;
+            MdoLoadBtn.Enabled = true;
             this.Cursor = Cursors.Default;
             Application.DoEvents();
         }
@@ -765,53 +765,53 @@ namespace MS
         }
 
         //===========[ 각 POS별 설정 - POS번호 ]========================================   
-        private void WelderixPosNoTxt_Enter(object sender, EventArgs e)
+        private void MdoPosNoTxt_Enter(object sender, EventArgs e)
         {
-            WelderixPosNoTxt.BackColor = Color.Yellow;
+            MdoPosNoTxt.BackColor = Color.Yellow;
         }
-        private void WelderixPosNoTxt_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void MdoPosNoTxt_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             //엔터키
             if (e.KeyCode == Keys.Return) SetFocusBtn.Focus();
         }
-        private void WelderixPosNoTxt_Leave(object sender, EventArgs e)
+        private void MdoPosNoTxt_Leave(object sender, EventArgs e)
         {
-            WelderixPosNoTxt.BackColor = Color.White;
-            String sLocalText = Str.gsGetTrim(WelderixPosNoTxt.Text);
+            MdoPosNoTxt.BackColor = Color.White;
+            String sLocalText = Str.gsGetTrim(MdoPosNoTxt.Text);
             if (sLocalText == "") sLocalText = Str.gsIStr(1);
-            WelderixPosNoTxt.Text = sLocalText;
+            MdoPosNoTxt.Text = sLocalText;
         }
 
         //===========[ 각 POS별 설정 - 아이디 ]============================================   
-        private void WelderixIdTxt_Enter(object sender, EventArgs e)
+        private void MdoIdTxt_Enter(object sender, EventArgs e)
         {
-            WelderixIdTxt.BackColor = Color.Yellow;
+            MdoIdTxt.BackColor = Color.Yellow;
         }
-        private void WelderixIdTxt_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void MdoIdTxt_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             //엔터키
             if (e.KeyCode == Keys.Return) SetFocusBtn.Focus();
         }
-        private void WelderixIdTxt_Leave(object sender, EventArgs e)
+        private void MdoIdTxt_Leave(object sender, EventArgs e)
         {
-            WelderixIdTxt.BackColor = Color.White;
-            WelderixIdTxt.Text = Str.gsGetTrim(WelderixIdTxt.Text);
+            MdoIdTxt.BackColor = Color.White;
+            MdoIdTxt.Text = Str.gsGetTrim(MdoIdTxt.Text);
         }
 
         //===========[ 각 POS별 설정 - 비밀번호 ]============================================   
-        private void WelderixPassTxt_Enter(object sender, EventArgs e)
+        private void MdoPassTxt_Enter(object sender, EventArgs e)
         {
-            WelderixPassTxt.BackColor = Color.Yellow;
+            MdoPassTxt.BackColor = Color.Yellow;
         }
-        private void WelderixPassTxt_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void MdoPassTxt_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             //엔터키
             if (e.KeyCode == Keys.Return) SetFocusBtn.Focus();
         }
-        private void WelderixPassTxt_Leave(object sender, EventArgs e)
+        private void MdoPassTxt_Leave(object sender, EventArgs e)
         {
-            WelderixPassTxt.BackColor = Color.White;
-            WelderixPassTxt.Text = Str.gsGetTrim(WelderixPassTxt.Text);
+            MdoPassTxt.BackColor = Color.White;
+            MdoPassTxt.Text = Str.gsGetTrim(MdoPassTxt.Text);
         }
 
         //===========[ 환경-스캐너통신 ]============================================
@@ -919,19 +919,19 @@ namespace MS
         }
 
         //===========[ 매장식별VAN - 매장사업자번호 ]============================
-        private void WelderixCompNoTxt_Enter(object sender, EventArgs e)
+        private void MdoCompNoTxt_Enter(object sender, EventArgs e)
         {
-            WelderixCompNoTxt.BackColor = Color.Yellow;
+            MdoCompNoTxt.BackColor = Color.Yellow;
         }
-        private void WelderixCompNoTxt_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
+        private void MdoCompNoTxt_KeyDown(System.Object sender, System.Windows.Forms.KeyEventArgs e)
         {
             //엔터키
             if (e.KeyCode == Keys.Return) SetFocusBtn.Focus();
         }
-        private void WelderixCompNoTxt_Leave(object sender, EventArgs e)
+        private void MdoCompNoTxt_Leave(object sender, EventArgs e)
         {
-            WelderixCompNoTxt.BackColor = Color.White;
-            WelderixCompNoTxt.Text = Str.gsGetTrim(WelderixCompNoTxt.Text, 2);
+            MdoCompNoTxt.BackColor = Color.White;
+            MdoCompNoTxt.Text = Str.gsGetTrim(MdoCompNoTxt.Text, 2);
         }
 
 

@@ -1,4 +1,3 @@
-using Common;
 namespace MS {
     internal partial class Dpn {
         /// <summary>

@@ -18,6 +18,47 @@ namespace MS
 
         public static Cht.TPosLogs PlgWrite;
 
+        public static Dpn.TPanChitCs PctRead, PctWrite;
+        public static Dpn.TTemDataCs TemRead, TemWrite;
+        public static Cht.TCstCodeUp CcuRead, CcuWrite;
+        public static Cht.TSleStatUp SsuRead, SsuWrite;
+        public static Cht.TCstWnjg CwjWrite;
+        public static Cht.TPsnMast PsnMastRead, PsnMastWrite;
+        public static Cht.TTrsMast TrsMastRead, TrsMastWrite;
+        public static Cht.TGdsMast GdsMastWrite;
+        public static Cht.TBnkMast BnkMastRead, BnkMastWrite;
+        private static string fStrSQL, fsYyMm;
+        public static decimal GcTrsCarry, GcTrsNow;     // 거래처 미수 : 전월 이월, 당월
+
+        //---------------------------------------------------------------------------------------
+        // Procedure : gtGetTrsMisu
+        // Purpose   : 거래처 미수 (TrsMast 월별 테이블의 외상 합계) : 전월 -> GcTrsCarry, 당월 -> GcTrsNow
+        //---------------------------------------------------------------------------------------
+        public static void gtGetTrsMisu(decimal cKey)
+        {
+            System.DateTime dNow = System.DateTime.Today;
+            GcTrsNow = fcTrsMisu(cKey, dNow.Year, dNow.Month);
+            GcTrsCarry = fcTrsMisu(cKey, dNow.AddMonths(-1).Year, dNow.AddMonths(-1).Month);
+        }
+
+        private static decimal fcTrsMisu(decimal cKey, int iYear, int iMon)
+        {
+            decimal cMisu = 0;
+            fStrSQL = " Select  Sum(TmsMcMisu) As TmsMisu  from    TrsMast" + Com.gsYyMm(0, iYear, iMon) +
+                      "  Where   TmsIDX=" + Com.GiCompNo + "    And   TmsTrsKey=" + cKey + " ";
+            try
+            {
+                Ado.GAdoRst.Open(Com.gsSQL(fStrSQL, 0), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+                if (Ado.GAdoRst.RecordCount >= 1) cMisu = Str.gcGetNullValue(Ado.GAdoRst.Fields["TmsMisu"].Value.ToString());
+            }
+            catch (System.Exception e)
+            {
+                Com.GsErrMessage = e.Message;   //해당 월 테이블 없음 : 미수 0
+            }
+            Ado.GAdoRst.Close();
+            return cMisu;
+        }
+
         public static void gtPanMoneyClear(int iSel)
         {
             if (iSel == 0 || iSel == 1)

@@ -2,7 +2,6 @@ namespace MS
 {
 	using System.Windows.Forms;
 	using VB = Microsoft.VisualBasic;
-	using Ado = MS.OPP.ADODB;
 	
 	// 프로그램 시작 처리
 	internal class Run

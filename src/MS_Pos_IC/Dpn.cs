@@ -4,6 +4,7 @@ namespace MS
 {
     partial class Dpn
     {
+#if false // 되풀이: TalroRio/TalroRio/Dpn.2.cs 의 TBdlChitCs, Dpn/TalroRio/Dpn.cs 의 TPrtChitCs 와 같음 (빌드 제외)
 public partial struct TBdlChitCs
 {
             public Int32 GiBctIDX;
@@ -351,6 +352,7 @@ public partial struct TPrtChitCs
             public Int32 GoPrtTrsNo;
             public string GsPrtTrsName;
 }
+#endif
 
 public partial struct TWatGodsCs
 {
@@ -445,6 +447,7 @@ public partial struct TWatGodsCs
             public Int32 GiWcgSss10;
 }
 
+#if false // 되풀이: TalroRio/TalroRio/Dpn.2.cs 의 TBdlGodsCs 와 같음 (빌드 제외)
 public partial struct TBdlGodsCs
 {
             public Int32 GiBcgIDX;
@@ -537,6 +540,7 @@ public partial struct TBdlGodsCs
             public Int32 GiBcgSss9;
             public Int32 GiBcgSss10;
 }
+#endif
 
         public static void gtWatGodsCsClear()
         {

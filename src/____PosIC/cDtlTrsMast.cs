@@ -1,5 +1,4 @@
 using ADODB;
-using MOD;
 
 namespace MS
 {

@@ -5,7 +5,6 @@ namespace MS
 {
     partial class Dpn
     {
-        public static TBdlChitCs Bct;
 
         #region gtBdlChitCsRget
         public static void gtBdlChitCsRget(ref Recordset fAdoRst)

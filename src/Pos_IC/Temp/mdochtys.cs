@@ -2,7 +2,6 @@ using System.Text; //--'20.05.28
 using System.Windows.Forms;
 using System.Runtime.InteropServices;  //--'20.05.28
 
-using dps = Dpn.Procwin;
 
 namespace MS
 {

@@ -4,10 +4,6 @@ namespace MS
 {
     partial class Cde
     {
-        private static string fsSqlText(string sValue)
-        {
-            return (sValue ?? "").Replace("'", "''");
-        }
 
         public static string gsComLogsInsert()
         {

@@ -286,10 +286,10 @@ namespace MS
         private void ftDisplayVar()
         {
             MultiLogOnChk.Checked = Sts.GiSetMultiLogOn == 1;
-            MdoHomeChk.Checked = Sts.GiSetMdoHome == 1;
-            MdoSaveChk.Checked = Sts.GiSetMdoSave == 1;
-            MdoWdelChk.Checked = Sts.GiSetMdoWdel == 1;
-            MdoRbarChk.Checked = Sts.GiSetMdoRbar == 1;
+            MdoHomeChk.Checked = Sts.GiSetWelderixHome == 1;
+            MdoSaveChk.Checked = Sts.GiSetWelderixSave == 1;
+            MdoWdelChk.Checked = Sts.GiSetWelderixWdel == 1;
+            MdoRbarChk.Checked = Sts.GiSetWelderixRbar == 1;
             int nCnt;
             nCnt = Str.giSplitString(Sts.GsSetMainDB, ";", 1);
             if (nCnt >= 5)
@@ -557,10 +557,10 @@ namespace MS
         private void ftMoveSetVar()
         {
             Sts.GiSetMultiLogOn = MultiLogOnChk.Checked ? 1 : 0;
-            Sts.GiSetMdoHome = MdoHomeChk.Checked ? 1 : 0;
-            Sts.GiSetMdoSave = MdoSaveChk.Checked ? 1 : 0;
-            Sts.GiSetMdoWdel = MdoWdelChk.Checked ? 1 : 0;
-            Sts.GiSetMdoRbar = MdoRbarChk.Checked ? 1 : 0;
+            Sts.GiSetWelderixHome = MdoHomeChk.Checked ? 1 : 0;
+            Sts.GiSetWelderixSave = MdoSaveChk.Checked ? 1 : 0;
+            Sts.GiSetWelderixWdel = MdoWdelChk.Checked ? 1 : 0;
+            Sts.GiSetWelderixRbar = MdoRbarChk.Checked ? 1 : 0;
             ftSetMainDB();
             ftSetPosDB();
             Sts.GiSetPosNo = Str.giValue(MdoPosNoTxt.Text);

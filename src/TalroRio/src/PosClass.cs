@@ -2,7 +2,6 @@ namespace MS
 {
     partial class Dpn
     {
-        public static TWatChitCs Wct;
 
         public static void gtWatChitCsRget(ref ADODB.Recordset fAdoRst)
         {

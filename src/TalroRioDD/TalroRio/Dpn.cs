@@ -5,10 +5,6 @@ namespace MS
 {
     partial class Dpn
     {
-        private static string fsSqlText(object oValue)
-        {
-            return Convert.ToString(oValue).Replace("'", "''");
-        }
 
         #region --------------------------------------------WatChit
         public static void gtWriteWatChitMain()

@@ -113,7 +113,7 @@ namespace MS
                  "        A.GcdBoxSu, " +
                  "         C.GmjMech2 " +
                  "  from    GdsCode A  " +
-                 "         Left Outer Join GdsMejg C On A.GcdKey=C.GmjKey && C.GmjIDX=" + Com.GiCompNo + " " +
+                 "         Left Outer Join GdsMejg C On A.GcdKey=C.GmjKey And C.GmjIDX=" + Com.GiCompNo + " " +
                  "  Where   A.GcdNo=" + cNo + " ";
         Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
         int FiRec = Ado.GAdoRst.RecordCount;
@@ -163,7 +163,7 @@ namespace MS
                  "        A.GcdBoxSu, " +
                  "         C.GmjMech2 " +
                  "  from    GdsCode A  " +
-                 "         Left Outer Join GdsMejg C On A.GcdKey=C.GmjKey && C.GmjIDX=" + Com.GiCompNo + " " +
+                 "         Left Outer Join GdsMejg C On A.GcdKey=C.GmjKey And C.GmjIDX=" + Com.GiCompNo + " " +
                  "  Where   A.GcdKey=" + cKey + " ";
         Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
         int FiRec = Ado.GAdoRst.RecordCount;
@@ -251,7 +251,7 @@ namespace MS
                  "        A.PcdName, " +
                  "        B.LogID " +
                  "  from    PsnCode A  " +
-                 "         Left Outer Join LogOn B On A.PcdKey=B.LogPsnKey && B.LogIDX=" + IDX + " " +
+                 "         Left Outer Join LogOn B On A.PcdKey=B.LogPsnKey And B.LogIDX=" + IDX + " " +
                  "  Where   A.PcdNo=" + cNo + " ";
         Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
         int FiRec = Ado.GAdoRst.RecordCount;
@@ -280,7 +280,7 @@ namespace MS
                  "        A.PcdName, " +
                  "        B.LogID " +
                  "  from    PsnCode A  " +
-                 "         Left Outer Join LogOn B On A.PcdKey=B.LogPsnKey && B.LogIDX=" + IDX + " " +
+                 "         Left Outer Join LogOn B On A.PcdKey=B.LogPsnKey And B.LogIDX=" + IDX + " " +
                  "  Where   A.PcdKey=" + cKey + " ";
         Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
         int FiRec = Ado.GAdoRst.RecordCount;
@@ -383,7 +383,7 @@ namespace MS
                  "        A.EcdKey, " +
                  "        A.EcdName " +
                  "  from    ExtCode A  " +
-                 "  Where   A.EcdIO=" + IO + "   &&   A.EcdNo=" + cNo + " ";
+                 "  Where   A.EcdIO=" + IO + "   And   A.EcdNo=" + cNo + " ";
         Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
         int FiRec = Ado.GAdoRst.RecordCount;
         if (FiRec >= 1)
@@ -408,7 +408,7 @@ namespace MS
                  "        A.EcdNo, " +
                  "        A.EcdName " +
                  "  from    ExtCode A  " +
-                 "  Where   A.EcdIO=" + IO + "   &&   A.EcdKey=" + cKey + " ";
+                 "  Where   A.EcdIO=" + IO + "   And   A.EcdKey=" + cKey + " ";
         Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
         int FiRec = Ado.GAdoRst.RecordCount;
         if (FiRec >= 1)
@@ -488,9 +488,9 @@ namespace MS
             fStrSQL = " Select  A.GcdKey, A.GcdNo, A.GcdName, A.GcdKyg " +
                 "  from    GdsCode A " +
                 "  Where   A.GcdBarcode='" + gsSqlText(sBar) + "' " +
-                "    ||    A.GcdBoxBarcode='" + gsSqlText(sBar) + "' " +
-                "    ||    A.GcdMBoxBarcode='" + gsSqlText(sBar) + "' " +
-                "    ||    A.GcdBBoxBarcode='" + gsSqlText(sBar) + "' ";
+                "    Or    A.GcdBoxBarcode='" + gsSqlText(sBar) + "' " +
+                "    Or    A.GcdMBoxBarcode='" + gsSqlText(sBar) + "' " +
+                "    Or    A.GcdBBoxBarcode='" + gsSqlText(sBar) + "' ";
         }
         else
         {

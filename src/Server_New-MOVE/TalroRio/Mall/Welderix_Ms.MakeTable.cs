@@ -1,7 +1,5 @@
 using System;
-using Excel = Microsoft.Office.Interop.Excel;
 using ADODB;
-using MsSql;
 
 namespace MS
 {

@@ -6,10 +6,6 @@ namespace MS
 {
     internal partial class Dpn
     {
-        private static string fsSqlText(object value)
-        {
-            return Convert.ToString(value).Replace("'", "''");
-        }
 
         public static void gtWriteTemDataCs()
         {

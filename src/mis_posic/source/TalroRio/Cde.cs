@@ -143,9 +143,9 @@ namespace MS
                 fStrSQL = " Select  A.GcdKey  from    GdsCode A " +
                           " Where   (" +
                           "           ((A.GcdBarcode Like '%" + fsSqlQuote(sBar) + "%') And (Len(A.GcdBarcode)=8))" +
-                          "        || ((A.GcdBoxBarcode Like '%" + fsSqlQuote(sBar) + "%') And (Len(A.GcdBoxBarcode)=8))" +
-                          "        || ((A.GcdMBoxBarcode Like '%" + fsSqlQuote(sBar) + "%') And (Len(A.GcdMBoxBarcode)=8))" +
-                          "        || ((A.GcdBBoxBarcode Like '%" + fsSqlQuote(sBar) + "%') And (Len(A.GcdBBoxBarcode)=8))" +
+                          "        Or ((A.GcdBoxBarcode Like '%" + fsSqlQuote(sBar) + "%') And (Len(A.GcdBoxBarcode)=8))" +
+                          "        Or ((A.GcdMBoxBarcode Like '%" + fsSqlQuote(sBar) + "%') And (Len(A.GcdMBoxBarcode)=8))" +
+                          "        Or ((A.GcdBBoxBarcode Like '%" + fsSqlQuote(sBar) + "%') And (Len(A.GcdBBoxBarcode)=8))" +
                           "          ) " +
                           " Order by A.GcdNo ";
             }

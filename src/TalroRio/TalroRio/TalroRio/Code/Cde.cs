@@ -1,5 +1,4 @@
 using ADODB;
-using MS.Properties;
 
 namespace MS
 {

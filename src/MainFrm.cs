@@ -1,0 +1,41 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace MS
+{
+    // 메인 화면 : 로그인 후 사용자 표시, 각 작업 화면을 연다.
+    public class MainFrm : Form
+    {
+        private Label UserLbl;
+        private FlowLayoutPanel MenuPnl;
+
+        public MainFrm()
+        {
+            UserLbl = new Label();
+            MenuPnl = new FlowLayoutPanel();
+            UserLbl.Dock = DockStyle.Top;
+            UserLbl.Height = 30;
+            UserLbl.TextAlign = ContentAlignment.MiddleLeft;
+            UserLbl.Text = " 사용자 : " + Com.GsUserNameDisp + " [" + Com.GsUserID + "]   POS : " + Sts.GiSetPosNo + "   " + (Com.GiOnLineChk == 1 ? "온라인" : "오프라인");
+            MenuPnl.Dock = DockStyle.Fill;
+            ftAddMenu("환경 설정", () => { Com.GiSetupSelect = 1; return new SetupFrm(); });
+            Controls.Add(MenuPnl);
+            Controls.Add(UserLbl);
+            ClientSize = new Size(640, 400);
+            Name = "MainFrm";
+            StartPosition = FormStartPosition.CenterScreen;
+            Text = "POS";
+        }
+
+        //메뉴 버튼 : 누르면 화면을 대화상자로 연다.
+        private void ftAddMenu(string sText, Func<Form> oNewForm)
+        {
+            Button btn = new Button();
+            btn.Size = new Size(140, 60);
+            btn.Text = sText;
+            btn.Click += (s, e) => { using (Form dlg = oNewForm()) { dlg.ShowDialog(); } };
+            MenuPnl.Controls.Add(btn);
+        }
+    }
+}
