@@ -108,6 +108,8 @@ namespace MS
                 Dbc.gtCreateTable();
                 if (Ado.giLogOnIs(sID, sPwd) != 0) return "* 아이디 또는 비밀번호가 틀립니다 !";
                 Run.gtFirstRunAfterOn();
+                St5.gtGetSetup0Min();       //매장 환경 (할인 규칙 선택 등)
+                St5.gtGetSetup5Min();
             }
             catch (Exception e1)
             {

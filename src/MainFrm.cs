@@ -19,6 +19,7 @@ namespace MS
             UserLbl.TextAlign = ContentAlignment.MiddleLeft;
             UserLbl.Text = " 사용자 : " + Com.GsUserNameDisp + " [" + Com.GsUserID + "]   POS : " + Sts.GiSetPosNo + "   " + (Com.GiOnLineChk == 1 ? "온라인" : "오프라인");
             MenuPnl.Dock = DockStyle.Fill;
+            ftAddMenu("판매", () => new SaleFrm());
             ftAddMenu("환경 설정", () => { Com.GiSetupSelect = 1; return new SetupFrm(); });
             Controls.Add(MenuPnl);
             Controls.Add(UserLbl);

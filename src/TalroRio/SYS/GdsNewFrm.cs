@@ -1,4 +1,3 @@
-using Declare;
 
 using System;
 using System.Windows.Forms;

@@ -294,7 +294,7 @@ namespace MS
             int iReturn = 0;
 
             fStrSQL = " Select  *  from    "
-                + ((iSel == 0) ? "MdoRegistry" : "MdoKorea")
+                + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea")
                 + "  Where   RegIDX=" + IDX
                 + "    And   RegKey='" + fsSqlText(RegKey) + "' ";
 
@@ -337,7 +337,7 @@ namespace MS
             string sReturn = "";
 
             fStrSQL = " Select  *  from    "
-                + ((iSel == 0) ? "MdoRegistry" : "MdoKorea")
+                + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea")
                 + "  Where   RegIDX=" + IDX
                 + "    And   RegKey='" + fsSqlText(RegKey) + "' ";
 
@@ -366,7 +366,7 @@ namespace MS
             string sReturn = "";
 
             fStrSQL = " Select  *  from    "
-                + ((iSel == 0) ? "MdoRegistry" : "MdoKorea")
+                + ((iSel == 0) ? "WelderixRegistry" : "WelderixKorea")
                 + "  Where   RegIDX=" + IDX
                 + "    And   RegKey='" + fsSqlText(RegKey) + "' ";
 

@@ -2,7 +2,7 @@ namespace MS
 {
     partial class Cde
     {
-        // 상품코드 (GdsCode + GdsMejg 가격) 레코드를 GdsRead 에 옮긴다.
+        // 상품코드 (GdsCode + GdsMejg 가격) 레코드를 GdsRead 에 옮기고, 판매 단가 (GcPanDanga) 를 정한다.
         public static void gtGdsCodeRget(ref ADODB.Recordset fAdoRst)
         {
             GdsRead.GcGcdKey = Str.gcGetNullValue(fAdoRst.Fields["GcdKey"].Value.ToString());
@@ -164,6 +164,7 @@ namespace MS
             GdsRead.GcGcdMjDanga3 = Str.gcGetNullValue(fAdoRst.Fields["GmjDanga3"].Value.ToString());
             GdsRead.GcGcdMjMech2 = Str.gcGetNullValue(fAdoRst.Fields["GmjMech2"].Value.ToString());
             GdsRead.GcGcdMjMech3 = Str.gcGetNullValue(fAdoRst.Fields["GmjMech3"].Value.ToString());
+            GcPanDanga = GdsRead.GcGcdDanga;
         }
     }
 }
