@@ -73,7 +73,11 @@ namespace MS
         {
             if (sBar == "") return;
             decimal cKey = Cdf.gcGdsBarcodeSeek(sBar);
-            if (cKey == 0 && sBar.Length <= 10 && Str.gsGetNumber(sBar) == sBar) cKey = Cdf.gcGdsNoToGdsKey(Str.gcValue(sBar));
+            if (cKey == 0 && sBar.Length <= 10 && Str.gsGetNumber(sBar) == sBar)
+            {
+                cKey = Cdf.gcGdsNoToGdsKey(Str.gcValue(sBar));     //상품번호 : 바코드는 상품의 것
+                if (cKey != 0) sBar = "";
+            }
             if (cKey == 0)
             {
                 Com.GsErrTitle = "등록되지 않은 상품";

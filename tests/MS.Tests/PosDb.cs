@@ -23,6 +23,40 @@ namespace MS.Tests
             Sts.gtWriteRegSet();
         }
 
+        //로그인까지 (프로그램과 같이 LogOnFrm 으로)
+        public static void gtLogOn()
+        {
+            gtWriteSettings();
+            using (var frm = new LogOnFrm())
+            {
+                frm.Show();
+                Assert.Equal("", frm.gsLogOn("admin", "1234"));
+            }
+        }
+
+        //폼의 비공개 필드 / 처리기
+        public static T goField<T>(object oFrm, string sName)
+        {
+            return (T)oFrm.GetType().GetField(sName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(oFrm);
+        }
+        public static void gtInvoke(object oFrm, string sName, params object[] oArgs)
+        {
+            oFrm.GetType().GetMethod(sName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(oFrm, oArgs);
+        }
+
+        //메인 DB 에서 값 하나 읽기
+        public static string gsSelectMain(string sSql)
+        {
+            var oCon = new ADODB.Connection();
+            var oRst = new ADODB.Recordset();
+            oCon.Open(Main, "", "", 0);
+            oRst.Open(sSql, oCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+            string sVal = oRst.RecordCount > 0 ? oRst.Fields[0].Value.ToString() : "";
+            oRst.Close();
+            oCon.Close();
+            return sVal;
+        }
+
         //메인 DB 에 직접 SQL 실행 (테스트 자료 준비)
         public static void gtExecMain(string sSql)
         {

@@ -1,0 +1,64 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace MS.Tests
+{
+    public class SaleTests
+    {
+        //판매 화면에 바코드 / 상품번호를 넣고 현금으로 계산한다 (CashFrm 의 받은금액, 기록)
+        private static void ftCashSale(decimal cRecv, params string[] sBars)
+        {
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                foreach (string sBar in sBars) sale.gtAddGoods(sBar);
+                Pan.gtMovePanChit_Cs();
+                Com.GiCashExecWrite = 0;
+                using (var cash = new CashFrm())
+                {
+                    cash.Show();
+                    PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = cRecv.ToString();
+                    PosDb.gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
+                    PosDb.gtInvoke(cash, "MdoWriteBtn_Click", null, null);
+                }
+            }
+        }
+
+        [Fact]
+        public void CashSaleIsWrittenToPosAndMainDatabase()
+        {
+            PosDb.gtLogOn();
+            ftCashSale(10000, "8801043014809", "8801043014809", "2");
+            Assert.Equal(1, Com.GiCashExecWrite);
+            Assert.Equal(4500m, Dpn.Pct.GcPctHab);
+            Assert.Equal(5500m, Dpn.Pct.GcPctCGum);
+            string sWhere = " where PctDate='" + Dpn.Pct.GsPctDate + "' and PctChtNo=" + Dpn.Pct.GiPctChtNo;
+            Assert.Equal("4500.0000", PosDb.gsSelectMain("select PctHab from PanChit" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + sWhere));
+            Assert.Equal("3", PosDb.gsSelectMain("select count(*) from PanGods" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + " where PcgDate='" + Dpn.Pct.GsPctDate + "' and PcgChtNo=" + Dpn.Pct.GiPctChtNo));
+            Assert.True(Pan.gbReadPanChit_Cs(Dpn.Pct.GsPctDate, Dpn.Pct.GiPctChtNo));
+        }
+
+        [Fact]
+        public void ReceivedLessThanTotalIsNotWritten()
+        {
+            PosDb.gtLogOn();
+            ftCashSale(1000, "8801043014809", "8801043014809");
+            Assert.Equal(0, Com.GiCashExecWrite);
+        }
+
+        [Fact]
+        public void GoodsFoundByBarcodeAndNumberAreTotalled()
+        {
+            PosDb.gtLogOn();
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                sale.gtAddGoods("8801115114154");
+                sale.gtAddGoods("1");
+                Assert.Equal("8801043014809", Pan.GsSprBarcode[2]);
+                Assert.Equal(2m, Pan.GcTotSu);
+                Assert.Equal(3500m, Pan.GcTotHab);
+            }
+        }
+    }
+}
