@@ -110,6 +110,8 @@ namespace MS
                 Run.gtFirstRunAfterOn();
                 St5.gtGetSetup0Min();       //매장 환경 (할인 규칙 선택 등)
                 St5.gtGetSetup5Min();
+                Cde.gtComCodeClear();       //매장 정보 (영수증 머리)
+                Cde.gtReadComCode(0);
             }
             catch (Exception e1)
             {

@@ -19,3 +19,7 @@ end $$;
 insert into GdsCode (GcdKey, GcdNo, GcdName, GcdKyg, GcdBarcode, GcdMeip, GcdDanga, GcdTax) values
   (1, 1, '신라면', '120g', '8801043014809', 700, 1000, 0),
   (2, 2, '서울우유', '1L', '8801115114154', 1900, 2500, 1) on conflict do nothing;
+
+-- 매장 정보 (영수증 머리)
+insert into ComCode (ComIDX, ComNo, ComName, ComPsn, ComSaupNo, ComTele1, ComAddr1, ComPrtName) values
+  (1, 0, '웰더릭스마트', '홍길동', '1234567890', '02-123-4567', '서울시 중구 세종대로 1', '웰더릭스마트') on conflict do nothing;

@@ -1,21 +1,42 @@
 /* Windows API 대체 (stand-in) : Mono dllmap (MS.exe.config) 으로 kernel32 / winmm 호출을 이 라이브러리로 보낸다.
  * CreateFile : 장치 이름 "LPT1:" / "COM1:9600,N,8,1" 은 ':' 앞 이름의 파일 (실행 폴더의 LPT1 등) 로, 그 밖은 그 경로로 연다.
- *              되돌리는 핸들은 파일 디스크립터 (Mono 의 SafeFileHandle) 이다. 실패하면 -1 (INVALID_HANDLE_VALUE).
+ *              Mono 의 FileStream 이 받는 핸들이어야 하므로 Mono 자신의 System.IO.MonoIO.Open 으로 연다 (embedding API).
+ *              실패하면 -1 (INVALID_HANDLE_VALUE).
  * PlaySound  : 소리 장치가 없으므로 재생하지 않고 실패 (0) 를 돌려준다. */
-#include <fcntl.h>
 #include <stdint.h>
 #include <string.h>
+#include <mono/jit/jit.h>
+#include <mono/metadata/object.h>
+#include <mono/metadata/class.h>
+#include <mono/metadata/loader.h>
 
-intptr_t CreateFile(const char *name, uint32_t access, uint32_t share, void *sec, uint32_t mode, uint32_t flags, void *tmpl)
+intptr_t CreateFile(const char *name, int32_t access, uint32_t share, void *sec, int32_t mode, uint32_t flags, void *tmpl)
 {
+    static MonoMethod *open;
     char path[1024];
     size_t n = strcspn(name, ":");
     if (n >= sizeof(path)) return -1;
     memcpy(path, name, n);
     path[n] = 0;
-    /* FileMode : 1 CreateNew, 2 Create, 3 Open, 4 OpenOrCreate, 5 Truncate, 6 Append */
-    int o = O_WRONLY | (mode == 3 || mode == 5 ? 0 : O_CREAT) | (mode == 2 || mode == 5 ? O_TRUNC : O_APPEND);
-    return open(path, o, 0644);
+    if (!open)
+    {
+        /* MonoIO.Open(string, FileMode, FileAccess, FileShare, FileOptions, out MonoIOError) */
+        MonoClass *k = mono_class_from_name(mono_get_corlib(), "System.IO", "MonoIO");
+        MonoMethod *m;
+        void *it = NULL, *pit;
+        while (!open && (m = mono_class_get_methods(k, &it)))
+        {
+            pit = NULL;
+            MonoType *t = strcmp(mono_method_get_name(m), "Open") ? NULL : mono_signature_get_params(mono_method_signature(m), &pit);
+            if (t && mono_type_get_type(t) == MONO_TYPE_STRING) open = m;
+        }
+        if (!open) return -1;
+    }
+    int32_t shr = 3, opt = 0, err = 0;   /* FileShare.ReadWrite */
+    void *args[] = { mono_string_new(mono_domain_get(), path), &mode, &access, &shr, &opt, &err };
+    MonoObject *exc = NULL;
+    MonoObject *ret = mono_runtime_invoke(open, NULL, args, &exc);
+    return (exc || !ret) ? -1 : *(intptr_t *)mono_object_unbox(ret);
 }
 
 int PlaySound(const char *name, int mod, int flag)

@@ -28,6 +28,9 @@ namespace MS.Tests
         public void CashSaleIsWrittenToPosAndMainDatabase()
         {
             PosDb.gtLogOn();
+            Sts.GiSetPrint = 4;                 //소형 프린터, 포트 LPT1 (stubs/winapi : 실행 폴더의 파일 LPT1)
+            Sts.GsSetPrnPort = "LPT1";
+            System.IO.File.Delete("LPT1");
             ftCashSale(10000, "8801043014809", "8801043014809", "2");
             Assert.Equal(1, Com.GiCashExecWrite);
             Assert.Equal(4500m, Dpn.Pct.GcPctHab);
@@ -36,6 +39,9 @@ namespace MS.Tests
             Assert.Equal("4500.0000", PosDb.gsSelectMain("select PctHab from PanChit" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + sWhere));
             Assert.Equal("3", PosDb.gsSelectMain("select count(*) from PanGods" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + " where PcgDate='" + Dpn.Pct.GsPctDate + "' and PcgChtNo=" + Dpn.Pct.GiPctChtNo));
             Assert.True(Pan.gbReadPanChit_Cs(Dpn.Pct.GsPctDate, Dpn.Pct.GiPctChtNo));
+            string sReceipt = System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1"));
+            Assert.Contains("신라면", sReceipt);
+            Assert.Contains("4,500", sReceipt);
         }
 
         [Fact]
