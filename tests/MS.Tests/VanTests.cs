@@ -1,0 +1,114 @@
+using System;
+using System.Windows.Forms;
+using Xunit;
+
+namespace MS.Tests
+{
+    // VAN 승인 : 설정된 VAN (KIS = 10) 의 단말기 화면과 stubs/ 의 대체 에이전트로
+    public class VanTests
+    {
+        private static void ftCardRequest(decimal cHab, string sOrgCmitNo)
+        {
+            Sts.GiSetVan = 10;
+            Van.GsVanCardNo = "";
+            Van.GcVanCardHab = cHab;
+            Van.GiVanCardHalbu = 0;
+            Van.GsVanCardOrgCmitNo = sOrgCmitNo;
+            Van.GsVanCardOrgCmitDate = "";
+            Van.GiVanCardFlg = 0;
+        }
+
+        //모달 대화상자가 뜨면 그 처리를 실행한다 (사람이 버튼을 누르는 대신)
+        private static Timer ftOnDialog<T>(Action<T> oRun) where T : Form
+        {
+            var oTimer = new Timer { Interval = 200 };
+            oTimer.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f is T && f.Visible) { oTimer.Stop(); oRun((T)f); return; }
+                }
+            };
+            oTimer.Start();
+            return oTimer;
+        }
+
+        [Fact]
+        public void CardApprovedThenCancelledByItsApprovalNumber()
+        {
+            PosDb.gtLogOn();
+            ftCardRequest(12000, "");
+            using (var frm = new CardFrm()) { frm.gtCardExecute(3, 0); }
+            Assert.Equal(1, Van.GiVanCardFlg);
+            Assert.Equal(12000m, Van.GcVanCardHab);
+            Assert.NotEqual("", Van.GsVanCardCmitNo);
+            string sCmitNo = Van.GsVanCardCmitNo;
+
+            ftCardRequest(-12000, sCmitNo);
+            using (var frm = new CardFrm()) { frm.gtCardExecute(0, 0); }
+            Assert.Equal(1, Van.GiVanCardFlg);
+        }
+
+        [Fact]
+        public void CardWithoutAmountOrCancelWithoutOriginalIsRefused()
+        {
+            PosDb.gtLogOn();
+            ftCardRequest(0, "");
+            using (var frm = new CardFrm()) { frm.gtCardExecute(0, 0); }
+            Assert.Equal(0, Van.GiVanCardFlg);
+            ftCardRequest(5000, "");
+            Sts.GiSetVan = 0;      //VAN 없음 : 승인할 곳이 없다 (단말기 화면을 닫는다)
+            using (var frm = new CardFrm()) { var t = ftOnDialog<VanCardFrm>(f => f.Close()); frm.gtCardExecute(0, 0); t.Dispose(); }
+            Assert.Equal(0, Van.GiVanCardFlg);
+        }
+
+        [Fact]
+        public void SaleSplitBetweenCardAndCashIsWrittenWithApprovalNumber()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetVan = 10;
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                sale.gtAddGoods("8801043014809");
+                sale.gtAddGoods("8801115114154");
+                Pan.gtMovePanChit_Cs();
+                Com.GiCashExecWrite = 0;
+                using (var cash = new CashFrm())
+                {
+                    cash.Show();
+                    PosDb.goField<TextBox>(cash, "MdoCardTxt").Text = "2000";
+                    var t = ftOnDialog<CardFrm>(f => f.gtCardExecute(0, 0));
+                    PosDb.gtInvoke(cash, "MdoCardTxt_Leave", null, null);
+                    t.Dispose();
+                    PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = "1500";
+                    PosDb.gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
+                    PosDb.gtInvoke(cash, "MdoWriteBtn_Click", null, null);
+                }
+            }
+            Assert.Equal(1, Com.GiCashExecWrite);
+            Assert.Equal(2000m, Dpn.Pct.GcPctCard1);
+            Assert.NotEqual("", Dpn.Pct.GsPctCmitNo1);
+            string sTbl = "PanChit" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + " where PctDate='" + Dpn.Pct.GsPctDate + "' and PctChtNo=" + Dpn.Pct.GiPctChtNo;
+            Assert.Equal("2000.0000", PosDb.gsSelectMain("select PctCard1 from " + sTbl));
+            Assert.Equal(Dpn.Pct.GsPctCmitNo1, PosDb.gsSelectMain("select trim(PctCmitNo1) from " + sTbl));
+        }
+
+        [Fact]
+        public void CashReceiptAndChequeCheckAnswerFromTheAgent()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetVan = 10;
+            Van.GcVanMoneyHab = 3000;
+            Van.GsVanMoneyOrgCmitNo = "";
+            using (var frm = new MoneyFrm()) { frm.gtMoneyExecute("01012345678", 0, 0); }
+            Assert.Equal(1, Van.GiVanMoneyFlg);
+            Assert.NotEqual("", Van.GsVanMoneyCmitNo);
+
+            using (var frm = new SupyoFrm()) { frm.gtSupyoExecute("12345678", "20261201", "123456", 100000); }
+            Assert.Equal(1, Van.GiVanSupyoFlg);
+            using (var frm = new SupyoFrm()) { frm.gtSupyoExecute("", "20261201", "123456", 100000); }
+            Assert.Equal(0, Van.GiVanSupyoFlg);
+        }
+    }
+}
