@@ -16,7 +16,7 @@ begin
 end $$;
 
 -- 상품 (본사에서 등록) : 과세 라면, 면세 우유
-insert into GdsCode (GcdKey, GcdNo, GcdName, GcdKyg, GcdBarcode, GcdMeip, GcdDanga, GcdTax) values
+insert into GdsCode (GcdKey, GcdNo, GcdName, GcdKyg, GcdBarcode, GcdDanga, GcdMech, GcdTax) values
   (1, 1, '신라면', '120g', '8801043014809', 700, 1000, 0),
   (2, 2, '서울우유', '1L', '8801115114154', 1900, 2500, 1) on conflict do nothing;
 

@@ -44,6 +44,21 @@ namespace MS.Tests
             oFrm.GetType().GetMethod(sName, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(oFrm, oArgs);
         }
 
+        //모달 대화상자가 뜨면 그 처리를 실행한다 (사람이 버튼을 누르는 대신)
+        public static System.Windows.Forms.Timer goOnDialog<T>(Action<T> oRun) where T : System.Windows.Forms.Form
+        {
+            var oTimer = new System.Windows.Forms.Timer { Interval = 200 };
+            oTimer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms)
+                {
+                    if (f is T && f.Visible) { oTimer.Stop(); oRun((T)f); return; }
+                }
+            };
+            oTimer.Start();
+            return oTimer;
+        }
+
         //메인 DB 에서 값 하나 읽기
         public static string gsSelectMain(string sSql)
         {

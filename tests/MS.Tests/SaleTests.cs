@@ -53,6 +53,47 @@ namespace MS.Tests
         }
 
         [Fact]
+        public void UnknownBarcodeOpensBarcodeErrorScreenAndAddsNothing()
+        {
+            PosDb.gtLogOn();
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                bool bShown = false;
+                var t = PosDb.goOnDialog<GdsNewFrm>(f => { bShown = true; f.Close(); });
+                sale.gtAddGoods("9999999999999");
+                t.Dispose();
+                Assert.True(bShown);
+                Assert.Equal("9999999999999", Com.GsErrBarcode);
+                Assert.Equal(0, Pan.giSprVarsCount());
+            }
+        }
+
+        [Fact]
+        public void NewGoodsEnteredOnGdsInstFrmCanBeSoldAtOnce()
+        {
+            PosDb.gtLogOn();
+            PosDb.gtExecMain("delete from GdsCode where GcdBarcode='8800000000017'");
+            using (var frm = new GdsInstFrm())
+            {
+                frm.Show();
+                foreach (var o in new[] { new[] { "GdsBarcodeTxt", "8800000000017" }, new[] { "GdsNameTxt", "새 과자" }, new[] { "GdsMechTxt", "1500" } })
+                {
+                    PosDb.goField<TextBox>(frm, o[0]).Text = o[1];
+                    PosDb.gtInvoke(frm, o[0] + "_Leave", null, null);
+                }
+                PosDb.gtInvoke(frm, "WelderixEnterBtn_Click", null, null);
+            }
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                sale.gtAddGoods("8800000000017");
+                Assert.Equal("새 과자", Pan.GsSprGdsName[1]);
+                Assert.Equal(1500m, Pan.GcTotHab);
+            }
+        }
+
+        [Fact]
         public void GoodsFoundByBarcodeAndNumberAreTotalled()
         {
             PosDb.gtLogOn();

@@ -18,21 +18,6 @@ namespace MS.Tests
             Van.GiVanCardFlg = 0;
         }
 
-        //모달 대화상자가 뜨면 그 처리를 실행한다 (사람이 버튼을 누르는 대신)
-        private static Timer ftOnDialog<T>(Action<T> oRun) where T : Form
-        {
-            var oTimer = new Timer { Interval = 200 };
-            oTimer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f is T && f.Visible) { oTimer.Stop(); oRun((T)f); return; }
-                }
-            };
-            oTimer.Start();
-            return oTimer;
-        }
-
         [Fact]
         public void CardApprovedThenCancelledByItsApprovalNumber()
         {
@@ -58,7 +43,7 @@ namespace MS.Tests
             Assert.Equal(0, Van.GiVanCardFlg);
             ftCardRequest(5000, "");
             Sts.GiSetVan = 0;      //VAN 없음 : 승인할 곳이 없다 (단말기 화면을 닫는다)
-            using (var frm = new CardFrm()) { var t = ftOnDialog<VanCardFrm>(f => f.Close()); frm.gtCardExecute(0, 0); t.Dispose(); }
+            using (var frm = new CardFrm()) { var t = PosDb.goOnDialog<VanCardFrm>(f => f.Close()); frm.gtCardExecute(0, 0); t.Dispose(); }
             Assert.Equal(0, Van.GiVanCardFlg);
         }
 
@@ -78,7 +63,7 @@ namespace MS.Tests
                 {
                     cash.Show();
                     PosDb.goField<TextBox>(cash, "MdoCardTxt").Text = "2000";
-                    var t = ftOnDialog<CardFrm>(f => f.gtCardExecute(0, 0));
+                    var t = PosDb.goOnDialog<CardFrm>(f => f.gtCardExecute(0, 0));
                     PosDb.gtInvoke(cash, "MdoCardTxt_Leave", null, null);
                     t.Dispose();
                     PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = "1500";

@@ -164,7 +164,7 @@ namespace MS
             GdsRead.GcGcdMjDanga3 = Str.gcGetNullValue(fAdoRst.Fields["GmjDanga3"].Value.ToString());
             GdsRead.GcGcdMjMech2 = Str.gcGetNullValue(fAdoRst.Fields["GmjMech2"].Value.ToString());
             GdsRead.GcGcdMjMech3 = Str.gcGetNullValue(fAdoRst.Fields["GmjMech3"].Value.ToString());
-            GcPanDanga = GdsRead.GcGcdDanga;
+            GcPanDanga = GdsRead.GcGcdMech;
         }
     }
 }
