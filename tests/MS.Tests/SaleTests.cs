@@ -73,7 +73,7 @@ namespace MS.Tests
         public void NewGoodsEnteredOnGdsInstFrmCanBeSoldAtOnce()
         {
             PosDb.gtLogOn();
-            PosDb.gtExecMain("delete from GdsCode where GcdBarcode='8800000000017'");
+            PosDb.gtExecMain("delete from GdsCode where GcdBarcode='8800000000017'; delete from BarCode where BarBarcode='8800000000017'");
             using (var frm = new GdsInstFrm())
             {
                 frm.Show();
@@ -87,6 +87,7 @@ namespace MS.Tests
             using (var sale = new SaleFrm())
             {
                 sale.Show();
+                Assert.NotEqual(0m, Cdf.gcGdsBarcodeSeek("8800000000017"));
                 sale.gtAddGoods("8800000000017");
                 Assert.Equal("새 과자", Pan.GsSprGdsName[1]);
                 Assert.Equal(1500m, Pan.GcTotHab);
