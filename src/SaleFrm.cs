@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace MS
 {
-    // 판매 화면 : 바코드 / 상품번호 입력 -> 상품 읽기 (Cdf, Cde) -> 판매 줄 (Pan.gtSprVarsMove) -> 할인 규칙 (Slw, Slg, Slh) -> 계산 (CashFrm)
+    // 판매 화면 : 바코드 / 상품번호 입력 -> 상품 읽기 (Cdf, Cde) -> 판매 줄 (Pan.gtSprVarsMove) -> 계산 (CashFrm)
     public class SaleFrm : Form
     {
         internal TextBox BarcodeTxt;
@@ -89,24 +89,13 @@ namespace MS
             gtAddGoodsKey(cKey, sBar);
         }
 
-        //상품 키로 읽어 판매 줄에 넣고 할인 규칙을 적용한다
+        //상품 키로 읽어 판매 줄에 넣는다
         public void gtAddGoodsKey(decimal cKey, string sBar)
         {
             if (cKey == 0 || !Cde.gbReadGdsCode(cKey, 0)) return;
             int iLn = Pan.giSprVarsLast();
             if (Pan.GsSprBarcode[iLn] != "") return;    // 210 줄 가득 참
             Pan.gtSprVarsMove(iLn, sBar);
-
-            //할인 규칙 : 상품 일괄 할인 (Slg), 유통 바코드 할인 (Slh)
-            if (Slw.giGetSleGodsRead(Cde.CstRead.GcCcdKey, Cde.CstRead.GiCcdDegree, Pan.GcSprGdsKey[iLn]) >= 1)
-            {
-                Pan.GcSprSleGodsKey[iLn] = Slw.GcSlgKey;
-                Slg.gtSleGodsCompute(iLn, Pan.GcSprGdsKey[iLn], Slw.GcSlgAmount, Slw.GcSlgPanme, Slw.GcSlgDc, Slw.GiSlgPNot, Slw.GcSlgPRat);
-            }
-            if (Slw.giGetCmsGodsRead(Pan.GsSprBarcode[iLn]) >= 1)
-            {
-                Slh.gtCmsGodsCompute(iLn, Slw.GcShgCodeGdsKey, Slw.GcShgCodeDcHab);
-            }
             gtDisplay();
         }
 
