@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace MS
 {
-    // 판매 화면 : 바코드 / 상품번호 입력 -> 상품 읽기 (Cdf, Cde) -> 판매 줄 (Pan.gtSprVarsMove) -> 계산 (CashFrm)
+    // 판매 화면 : 바코드 / 상품번호 입력 -> 상품 읽기 (Cdf, Cde) -> 판매 줄 (Pan.gtSprVarsMove) -> 할인 (Slw, Slg, Slh) -> 계산 (CashFrm)
     public class SaleFrm : Form
     {
         internal TextBox BarcodeTxt;
@@ -89,13 +89,26 @@ namespace MS
             gtAddGoodsKey(cKey, sBar);
         }
 
-        //상품 키로 읽어 판매 줄에 넣는다
+        //상품 키로 읽어 판매 줄에 넣고 할인 규칙을 적용한다
         public void gtAddGoodsKey(decimal cKey, string sBar)
         {
             if (cKey == 0 || !Cde.gbReadGdsCode(cKey, 0)) return;
             int iLn = Pan.giSprVarsLast();
             if (Pan.GsSprBarcode[iLn] != "") return;    // 210 줄 가득 참
             Pan.gtSprVarsMove(iLn, sBar);
+
+            //할인 단계 (상품 일괄 Slg -> 사은 Sla -> 유통 바코드 Slh(Cmg) -> 쿠폰 Slc -> Slr) 의 값은 판매가로 시작한다
+            Pan.GcSprSlgDanga[iLn] = Pan.GcSprSlaDanga[iLn] = Pan.GcSprCmgDanga[iLn] = Pan.GcSprSlcDanga[iLn] = Pan.GcSprSlrDanga[iLn] = Pan.GcSprDanga[iLn];
+            Pan.GcSprSlgHab[iLn] = Pan.GcSprSlaHab[iLn] = Pan.GcSprCmgHab[iLn] = Pan.GcSprSlcHab[iLn] = Pan.GcSprSlrHab[iLn] = Pan.GcSprHab[iLn];
+            if (Slw.giGetSleGodsRead(Cde.CstRead.GcCcdKey, Cde.CstRead.GiCcdDegree, Pan.GcSprGdsKey[iLn]) >= 1)
+            {
+                Pan.GcSprSleGodsKey[iLn] = Slw.GcSlgKey;
+                Slg.gtSleGodsCompute(iLn, Pan.GcSprGdsKey[iLn], Slw.GcSlgAmount, Slw.GcSlgPanme, Slw.GcSlgDc, Slw.GiSlgPNot, Slw.GcSlgPRat);
+            }
+            if (Slw.giGetCmsGodsRead(Pan.GsSprBarcode[iLn]) >= 1)
+            {
+                Slh.gtCmsGodsCompute(iLn, Slw.GcShgCodeGdsKey, Slw.GcShgCodeDcHab);
+            }
             gtDisplay();
         }
 

@@ -95,6 +95,60 @@ namespace MS.Tests
         }
 
         [Fact]
+        public void DistributorBarcodeDiscountLowersTheTotal()
+        {
+            //유통 바코드 할인 (SlhCode / SlhGods, 매장 환경 SleHcmsSelt = 1) : 신라면 100 원 할인
+            PosDb.gtExecMain("delete from SlhCode; delete from SlhGods; delete from WelderixRegistry where RegKey='SleHcmsSelt';"
+                + " insert into SlhCode (SlhKey, SlhStDate, SlhEdDate) values (1, '20000101', '29991231');"
+                + " insert into SlhGods (ShgKey, ShgBarcode, ShgGdsKey, ShgDcHab) values (1, '8801043014809', 1, 100);"
+                + " insert into WelderixRegistry (RegIDX, RegKey, RegInt) values (0, 'SleHcmsSelt', 1)");
+            try
+            {
+                PosDb.gtLogOn();
+                using (var sale = new SaleFrm())
+                {
+                    sale.Show();
+                    sale.gtAddGoods("8801043014809");
+                    sale.gtAddGoods("8801115114154");
+                    Assert.Equal(3400m, Pan.GcTotHab);
+                    Assert.Equal(3500m, Pan.GcTotHabOrg);
+                }
+            }
+            finally
+            {
+                PosDb.gtExecMain("delete from SlhCode; delete from SlhGods; delete from WelderixRegistry where RegKey='SleHcmsSelt'");
+                St5.gtGetSetup0Min();
+            }
+        }
+
+        [Fact]
+        public void GoodsEventDiscountsByPercentRoundedToTen()
+        {
+            //상품 일괄 할인 (SleCode SleIO=1 / SleGods, 매장 환경 SleGodsSelt = 1) : 우유 10 % 할인
+            PosDb.gtExecMain("delete from SleCode; delete from SleGods; delete from WelderixRegistry where RegKey='SleGodsSelt';"
+                + " insert into SleCode (SleKey, SleIO, SleStDate, SleEdDate) values (2, 1, '20000101', '29991231');"
+                + " insert into SleGods (SlgKey, SlgIdx, SlgGdsKey, SlgDc) values (2, 0, 2, 10);"
+                + " insert into WelderixRegistry (RegIDX, RegKey, RegInt) values (0, 'SleGodsSelt', 1)");
+            try
+            {
+                PosDb.gtLogOn();
+                using (var sale = new SaleFrm())
+                {
+                    sale.Show();
+                    sale.gtAddGoods("8801043014809");
+                    sale.gtAddGoods("8801115114154");
+                    Assert.Equal(2250m, Pan.GcSprHab[2]);
+                    Assert.Equal(3250m, Pan.GcTotHab);
+                }
+            }
+            finally
+            {
+                PosDb.gtExecMain("delete from SleCode; delete from SleGods; delete from WelderixRegistry where RegKey='SleGodsSelt'");
+                St5.gtGetSetup0Min();
+            }
+        }
+
+        [Fact]
         public void GoodsFoundByBarcodeAndNumberAreTotalled()
         {
             PosDb.gtLogOn();
