@@ -34,6 +34,32 @@ namespace MS.Tests
             Assert.Equal(1, Van.GiVanCardFlg);
         }
 
+        //설정 화면의 카드밴사 (KiS 10, KiCC 1, SMARTRO 5, FDK 4, NiCE 9) 마다 승인
+        [Theory]
+        [InlineData(10)]
+        [InlineData(1)]
+        [InlineData(5)]
+        [InlineData(4)]
+        [InlineData(9)]
+        public void EachVanOfTheSetupScreenApprovesThroughItsStandIn(int iVan)
+        {
+            PosDb.gtLogOn();
+            var oAgent = (iVan == 1) ? System.Diagnostics.Process.Start("mono", "KiccAgent.exe") : null;
+            try
+            {
+                System.Threading.Thread.Sleep(iVan == 1 ? 1500 : 0);
+                ftCardRequest(7000, "");
+                Sts.GiSetVan = iVan;
+                using (var frm = new CardFrm()) { frm.gtCardExecute(0, 0); }
+                Assert.Equal(1, Van.GiVanCardFlg);
+                Assert.NotEqual("", Van.GsVanCardCmitNo);
+            }
+            finally
+            {
+                if (oAgent != null) { oAgent.Kill(); oAgent.WaitForExit(); }
+            }
+        }
+
         [Fact]
         public void CardWithoutAmountOrCancelWithoutOriginalIsRefused()
         {
