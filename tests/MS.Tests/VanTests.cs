@@ -78,6 +78,9 @@ namespace MS.Tests
         {
             PosDb.gtLogOn();
             Sts.GiSetVan = 10;
+            Sts.GiSetPrint = 4;
+            Sts.GsSetPrnPort = "LPT1";
+            System.IO.File.Delete("LPT1");
             using (var sale = new SaleFrm())
             {
                 sale.Show();
@@ -103,6 +106,35 @@ namespace MS.Tests
             string sTbl = "PanChit" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + " where PctDate='" + Dpn.Pct.GsPctDate + "' and PctChtNo=" + Dpn.Pct.GiPctChtNo;
             Assert.Equal("2000.0000", PosDb.gsSelectMain("select PctCard1 from " + sTbl));
             Assert.Equal(Dpn.Pct.GsPctCmitNo1, PosDb.gsSelectMain("select trim(PctCmitNo1) from " + sTbl));
+            Assert.Contains(Dpn.Pct.GsPctCmitNo1, System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1")));
+        }
+
+        [Fact]
+        public void CashSaleWithCashReceiptIsWrittenWithItsApproval()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetVan = 10;
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                sale.gtAddGoods("8801043014809");
+                Pan.gtMovePanChit_Cs();
+                Com.GiCashExecWrite = 0;
+                using (var cash = new CashFrm())
+                {
+                    cash.Show();
+                    PosDb.goField<CheckBox>(cash, "MdoMoneyChk").Checked = true;
+                    PosDb.goField<TextBox>(cash, "MdoMoneyTxt").Text = "1000";
+                    PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = "1000";
+                    PosDb.gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
+                    var t = PosDb.goOnDialog<MoneyFrm>(f => f.gtMoneyExecute("01012345678", 0, 0));
+                    PosDb.gtInvoke(cash, "MdoWriteBtn_Click", null, null);
+                    t.Dispose();
+                }
+            }
+            Assert.Equal(1, Com.GiCashExecWrite);
+            Assert.Equal(1000m, Dpn.Pmo.GcPmoMoney);
+            Assert.NotEqual("", Dpn.Pmo.GsPmoCmitNo);
         }
 
         [Fact]
