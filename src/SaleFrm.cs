@@ -143,6 +143,12 @@ namespace MS
         {
             if (Pan.giSprVarsCount() == 0) return;
             gtDisplay();
+            //고객 쿠폰 할인 (Slc) : 계산 전에 판매 전체에
+            if (Cde.CstRead.GcCcdKey != 0 && Slw.giGetSleCoupRead(Cde.CstRead.GcCcdKey) >= 1)
+            {
+                Slc.gtSleCoupCompute(Slw.GcSlcKey);
+                gtDisplay();
+            }
             Pan.gtMovePanChit_Cs();
             Com.GiCashExecWrite = 0;
             using (CashFrm dlg = new CashFrm()) { dlg.ShowDialog(); }
