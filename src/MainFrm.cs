@@ -21,6 +21,10 @@ namespace MS
             MenuPnl.Dock = DockStyle.Fill;
             ftAddMenu("판매", () => new SaleFrm());
             ftAddMenu("환경 설정", () => { Com.GiSetupSelect = 1; return new SetupFrm(); });
+            ftAddMenu("고객 조회", () => { Com.GsCstHelpSeek = ""; return new CstHelpFrm(); });
+            ftAddMenu("고객 등록", () => new CstInstFrm());
+            ftAddMenu("고객 구매 내역", () => new CstGodsFrm());
+            ftAddMenu("거래처 조회", () => { Com.GsTrsHelpSeek = ""; Com.GiTrsHelpIO = 1; return new TrsHelpFrm(); });
             Controls.Add(MenuPnl);
             Controls.Add(UserLbl);
             ClientSize = new Size(640, 400);

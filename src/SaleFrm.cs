@@ -37,6 +37,8 @@ namespace MS
             ftAddKey("상품 조회", () => { Com.GsGdsHelpSeek = Str.gsTrim(BarcodeTxt.Text); ftShowForm(new GdsHelpFrm()); gtAddGoodsKey(Com.GcGdsHelpKey, ""); });
             ftAddKey("단축 상품", () => { ftShowForm(new GdsSelectFrm()); gtAddGoodsKey(Com.GcGdsSeltectKey, ""); });
             ftAddKey("상품 등록", () => ftShowForm(new GdsInstFrm()));
+            ftAddKey("고객", gtCstHelp);
+            ftAddKey("거래처", gtTrsHelp);
             ftAddKey("전체 취소", () => { Pan.gtSprVarsClear(); gtDisplay(); });
             ftAddKey("닫기", Close);
             Controls.Add(SprGrd);
@@ -47,7 +49,7 @@ namespace MS
             Name = "SaleFrm";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "판매";
-            Load += (s, e) => { Pan.gtSprVarsClear(); gtDisplay(); };
+            Load += (s, e) => { Pan.gtSprVarsClear(); ftCstTrsClear(); gtDisplay(); };
             Shown += (s, e) => BarcodeTxt.Focus();
         }
 
@@ -119,6 +121,8 @@ namespace MS
                 SprGrd.Rows.Add(i, Pan.GsSprBarcode[i], Pan.GsSprGdsName[i], Pan.GsSprGdsKyg[i], Vlu.gsCurToStr140(Pan.GcSprSu[i]).Trim(),
                     Vlu.gsCurToStr140(Pan.GcSprDanga[i]).Trim(), Vlu.gsCurToStr140(Pan.GcSprHab[i]).Trim(), Pan.GsSprBigo[i]);
             }
+            Text = "판매" + (Cde.CstRead.GcCcdKey != 0 ? "   고객 " + Str.gsCStr(Cde.CstRead.GcCcdNo) + " : " + Cde.CstRead.GsCcdName : "") +
+                (Cde.TrsRead.GcTcdKey != 0 ? "   거래처 " + Str.gsCStr(Cde.TrsRead.GcTcdNo) + " : " + Cde.TrsRead.GsTcdName : "");
             TotHabLbl.Text = "수량 " + Vlu.gsCurToStr140(Pan.GcTotSu).Trim() + "   합계 " + Vlu.gsCurToStr140(Pan.GcTotHab).Trim() + " 원 ";
         }
 
@@ -131,13 +135,43 @@ namespace MS
             if (Pan.giSprVarsCount() == 0) return;
             gtDisplay();
             Pan.gtMovePanChit_Cs();
+            if (Dpn.Pct.GcPctTrsKey != 0) Dpn.Pct.GcPctOisang = Dpn.Pct.GcPctHab;     //거래처 판매는 외상 (거래처 미수)
             Com.GiCashExecWrite = 0;
             using (CashFrm dlg = new CashFrm()) { dlg.ShowDialog(); }
             if (Com.GiCashExecWrite == 1)
             {
                 Pan.gtSprVarsClear();
+                ftCstTrsClear();
                 gtDisplay();
             }
+        }
+
+        //---------------------------------------------------------------------------------------
+        // Procedure : gtCstHelp, gtTrsHelp
+        // Purpose   : 고객 / 거래처 : 조회 화면 (CstHelpFrm / TrsHelpFrm, 매출 거래처) 에서 고른 것을 판매 중인 전표의
+        //             고객 (Cde.CstRead) / 거래처 (Cde.TrsRead) 로 한다. 계산 때 Pan.gtMovePanChit_Cs 가 전표로 옮긴다
+        //---------------------------------------------------------------------------------------
+        internal void gtCstHelp()
+        {
+            Com.GcCstHelpKey = 0;
+            Com.GsCstHelpSeek = "";
+            ftShowForm(new CstHelpFrm());
+            if (Com.GcCstHelpKey != 0 && Cde.gbReadCstCode(Com.GcCstHelpKey, 0)) gtDisplay();
+        }
+
+        internal void gtTrsHelp()
+        {
+            Com.GcTrsHelpKey = 0;
+            Com.GsTrsHelpSeek = "";
+            Com.GiTrsHelpIO = 1;
+            ftShowForm(new TrsHelpFrm());
+            if (Com.GcTrsHelpKey != 0 && Cde.gbReadTrsCode(Com.GcTrsHelpKey, 0)) gtDisplay();
+        }
+
+        private void ftCstTrsClear()
+        {
+            Cde.gtCstCodeClear();
+            Cde.gtTrsCodeClear();
         }
     }
 }

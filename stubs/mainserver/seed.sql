@@ -23,3 +23,10 @@ insert into GdsCode (GcdKey, GcdNo, GcdName, GcdKyg, GcdBarcode, GcdDanga, GcdMe
 -- 매장 정보 (영수증 머리)
 insert into ComCode (ComIDX, ComNo, ComName, ComPsn, ComSaupNo, ComTele1, ComAddr1, ComPrtName) values
   (1, 0, '웰더릭스마트', '홍길동', '1234567890', '02-123-4567', '서울시 중구 세종대로 1', '웰더릭스마트') on conflict do nothing;
+
+-- 매출 거래처 (외상 판매) 와 고객 점수 설정 (본사 환경 : 현금 1%, 카드 0.5% 적립, 1,000점 = 1,000원)
+insert into TrsCode (TcdKey, TcdIO, TcdNo, TcdIdx, TcdName, TcdPsn, TcdTele1) values
+  (1, 1, 1, 1, '한빛상사', '김대리', '02-555-0101') on conflict do nothing;
+insert into WelderixRegistry (RegIDX, RegKey, RegInt, RegChar) values
+  (0, 'PosCstJumsu', 0, '1'), (0, 'PosCstJumsu2', 0, '0.5'), (0, 'PosBnsJumsu', 1000, ''), (0, 'PosBnsMoney', 1000, '')
+  on conflict do nothing;

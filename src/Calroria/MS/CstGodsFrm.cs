@@ -941,7 +941,7 @@ namespace MS
                 vaSpread1.Value = Vlu.gsCurToStr140(Str.gcGetNullValue(Ado.GAdoRst.Fields["PctCSobi"].Value.ToString()));
 
                 vaSpread1.Col = 15;
-                vaSpread1.Value = Str.giGetNullValue(Ado.GAdoRst.Fields["PctSss5"].Value.ToString()) == 1 ? "○" : "";
+                vaSpread1.Value = Str.giGetNullValue(Ado.GAdoRst.Fields["PctMnyWrt"].Value.ToString()) == 1 ? "○" : "";
 
                 vaSpread1.Col = 16;
                 vaSpread1.Value = Com.gsDate8To_Fm(Str.gsGetNullTrim(Ado.GAdoRst.Fields["PctWrtDate"].Value.ToString()));

@@ -1,0 +1,170 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace MS.Tests
+{
+    public class CustomerTests
+    {
+        //CstInstFrm 에 고객명, 휴대폰, 주소를 넣고 등록
+        private static bool ftRegister(string sName, string sHp)
+        {
+            PosDb.gtExecMain("delete from CstCode where CcdHp='" + sHp + "'");
+            using (var frm = new CstInstFrm())
+            {
+                frm.Show();
+                foreach (var o in new[] { new[] { "CstNameTxt", sName }, new[] { "CstHpTxt", sHp }, new[] { "CstJusoTxt", "서울시 중구 1" } })
+                {
+                    PosDb.goField<TextBox>(frm, o[0]).Text = o[1];
+                    PosDb.gtInvoke(frm, o[0] + "_Leave", null, null);
+                }
+                PosDb.gtInvoke(frm, "MdoEnterBtn_Click", null, null);
+                return !frm.Visible;      //등록되면 닫힌다
+            }
+        }
+
+        //고객 조회 (CstHelpFrm) : 검색어 칸 (0 이름, 2 전화) 으로 조회한 줄 수, 첫 줄을 고르면 Com.GcCstHelpKey
+        private static int ftLookUp(CstHelpFrm f, string sTxt, string sSeek)
+        {
+            PosDb.goField<TextBox>(f, sTxt).Text = sSeek;
+            PosDb.gtInvoke(f, "WelderixViewBtn_Click", null, null);
+            int iRows = PosDb.goField<AxFPSpread.AxvaSpread>(f, "vaSpread1").MaxRows;
+            if (iRows > 0) PosDb.gtInvoke(f, "ftGotoSpreadLine", 49);
+            PosDb.gtInvoke(f, "WelderixEnterBtn_Click", null, null);
+            f.Close();
+            return iRows;
+        }
+
+        private static Timer ftPickCst(string sName) => PosDb.goOnDialog<CstHelpFrm>(f => ftLookUp(f, "WelderixSeek0Txt", sName));
+
+        //판매 화면의 [계산] : 계산하기 (CashFrm) 에 받은금액을 넣고 기록
+        private static void ftCheckout(SaleFrm sale, decimal cRecv)
+        {
+            string sCstLbl = "";
+            var t = PosDb.goOnDialog<CashFrm>(cash =>
+            {
+                sCstLbl = PosDb.goField<Label>(cash, "CstNameLbl").Text + " " + PosDb.goField<Label>(cash, "TrsNameLbl").Text;
+                PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = cRecv.ToString();
+                PosDb.gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
+                PosDb.gtInvoke(cash, "MdoWriteBtn_Click", null, null);
+                cash.Close();
+            });
+            PosDb.gtInvoke(sale, "ftCashExecute");
+            t.Dispose();
+            Assert.Equal(1, Com.GiCashExecWrite);
+            Assert.Contains(Dpn.Pct.GcPctCstKey != 0 ? Dpn.Pct.GsPctCstName : Dpn.Pct.GsPctTrsName, sCstLbl);
+        }
+
+        [Fact]
+        public void CustomerIsRegisteredOnCstInstFrm()
+        {
+            PosDb.gtLogOn();
+            Assert.True(ftRegister("홍고객", "010-7000-0001"));
+            Assert.Equal("홍고객", PosDb.gsSelectMain("select CcdName from CstCode where CcdHp='010-7000-0001'").Trim());
+        }
+
+        [Fact]
+        public void RegisteringWithoutNameIsRefused()
+        {
+            PosDb.gtLogOn();
+            Assert.False(ftRegister("", "010-7000-0002"));
+            Assert.Equal("0", PosDb.gsSelectMain("select count(*) from CstCode where CcdHp='010-7000-0002'"));
+        }
+
+        [Fact]
+        public void CustomerIsFoundByNameAndByPhone()
+        {
+            PosDb.gtLogOn();
+            Assert.True(ftRegister("조회고객", "010-7000-0003"));
+            string sKey = PosDb.gsSelectMain("select CcdKey from CstCode where CcdHp='010-7000-0003'");
+            using (var f = new CstHelpFrm()) { f.Show(); Assert.Equal(1, ftLookUp(f, "WelderixSeek0Txt", "조회고객")); }
+            Assert.Equal(decimal.Parse(sKey), Com.GcCstHelpKey);
+            using (var f = new CstHelpFrm()) { f.Show(); Assert.Equal(1, ftLookUp(f, "WelderixSeek2Txt", "7000-0003")); }
+            Assert.Equal(decimal.Parse(sKey), Com.GcCstHelpKey);
+        }
+
+        [Fact]
+        public void LookUpWithNoMatchShowsEmptyListAndChoosesNothing()
+        {
+            PosDb.gtLogOn();
+            using (var f = new CstHelpFrm()) { f.Show(); Assert.Equal(0, ftLookUp(f, "WelderixSeek0Txt", "없는고객이름")); }
+            Assert.Equal(0m, Com.GcCstHelpKey);
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                var t = ftPickCst("없는고객이름");
+                sale.gtCstHelp();
+                t.Dispose();
+                Assert.Equal(0m, Cde.CstRead.GcCcdKey);
+            }
+        }
+
+        [Fact]
+        public void SaleToCustomerAddsPointsShownOnReceiptAndCstGodsFrm()
+        {
+            PosDb.gtLogOn();
+            Assert.True(ftRegister("점수고객", "010-7000-0004"));
+            Sts.GiSetPrint = 4;
+            Sts.GsSetPrnPort = "LPT1";
+            System.IO.File.Delete("LPT1");
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                var t = ftPickCst("점수고객");
+                sale.gtCstHelp();
+                t.Dispose();
+                Assert.Contains("점수고객", sale.Text);
+                sale.gtAddGoods("8801043014809");
+                sale.gtAddGoods("8801043014809");
+                ftCheckout(sale, 5000);
+                Assert.Equal(0m, Cde.CstRead.GcCcdKey);      //다음 판매는 고객 없이
+            }
+            Assert.Equal(20m, Dpn.Pct.GcPctCstAddPnt);          //현금 2,000원 x 1% (PosCstJumsu)
+            string sWhere = " from CstCode where CcdHp='010-7000-0004'";
+            Assert.Equal("20.0000", PosDb.gsSelectMain("select CcdJumsu" + sWhere));
+            Assert.Equal("2000.0000", PosDb.gsSelectMain("select CcdPanme" + sWhere));
+            Assert.Equal("1", PosDb.gsSelectMain("select CcdCnt" + sWhere));
+            string sReceipt = System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1"));
+            Assert.Contains("점수고객", sReceipt);
+            Assert.Matches("추 가 점 수 : +20", sReceipt);
+            using (var f = new CstGodsFrm())
+            {
+                f.Show();
+                var t = ftPickCst("점수고객");
+                PosDb.gtInvoke(f, "MdoCstHelpBtn_Click", null, null);
+                t.Dispose();
+                PosDb.gtInvoke(f, "MdoViewBtn_Click", null, null);
+                var spr = PosDb.goField<AxFPSpread.AxvaSpread>(f, "vaSpread1");
+                string sAll = "";
+                for (int r = 1; r <= spr.MaxRows; r++) for (int c = 1; c <= spr.MaxCols; c++) { spr.Row = r; spr.Col = c; sAll += spr.Value + "|"; }
+                Assert.Contains("신라면", sAll);
+            }
+        }
+
+        [Fact]
+        public void SaleToTraderRaisesReceivable()
+        {
+            PosDb.gtLogOn();
+            string sMisu = "select coalesce(sum(TmsMcMisu), 0) from TrsMast" + System.DateTime.Today.ToString("yyMM") + " where TmsTrsKey=1";
+            decimal cBefore = decimal.Parse(PosDb.gsSelectMain(sMisu));
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                var t = PosDb.goOnDialog<TrsHelpFrm>(f =>
+                {
+                    PosDb.goField<TextBox>(f, "WelderixSeek0Txt").Text = "한빛";
+                    PosDb.gtInvoke(f, "WelderixViewBtn_Click", null, null);
+                    PosDb.gtInvoke(f, "ftGotoSpreadLine", 49);
+                    PosDb.gtInvoke(f, "WelderixEnterBtn_Click", null, null);
+                    f.Close();
+                });
+                sale.gtTrsHelp();
+                t.Dispose();
+                Assert.Equal(1m, Cde.TrsRead.GcTcdKey);
+                sale.gtAddGoods("8801115114154");
+                ftCheckout(sale, 0);
+            }
+            Assert.Equal(2500m, Dpn.Pct.GcPctMisu);
+            Assert.Equal(cBefore + 2500m, decimal.Parse(PosDb.gsSelectMain(sMisu)));
+        }
+    }
+}
