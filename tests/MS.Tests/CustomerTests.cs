@@ -167,4 +167,117 @@ namespace MS.Tests
             Assert.Equal(cBefore + 2500m, decimal.Parse(PosDb.gsSelectMain(sMisu)));
         }
     }
+
+    //고객 점수 규칙 (Pnt) : 판매 전표 (Dpn.Pct / Dpn.Pcg) 와 매장 설정 (St5) 으로 계산. 설정은 다음 로그인이 다시 읽는다
+    public class PntTests
+    {
+        private static void ftSale(decimal cHab, decimal cCard, int iDegree = 0)
+        {
+            Dpn.gtPanChitCsClear();
+            Dpn.gtPanGodsCsClear();
+            Pan.gtSprVarsClear();
+            St5.GcPosCstJumsu = 1; St5.GcPosCstJumsu2 = 0.5m; St5.GiPosBnsMoneyCard = 0; St5.GiPosGdsBnsPoint = 0;
+            St5.GiPosBnsJumsu = 1000; St5.GiPosBnsMoney = 1000; St5.GcPosBnsMoneyPoint = 0; St5.GiPosCstJumSel = 0;
+            St5.GcPosCstPointUpMulti00 = St5.GcPosCstPointUpMulti01 = St5.GcPosCstPointUpMulti02 = St5.GcPosCstPointUpMulti03 = St5.GcPosCstPointUpMulti04 = 0;
+            Dpn.Pct.GcPctHab = cHab;
+            Dpn.Pct.GcPctCard = cCard;
+            Dpn.Pct.GsPctWrtDate = System.DateTime.Today.ToString("yyyyMMdd");
+            Dpn.Pct.GsPctWrtTime = "120000";
+            Dpn.Pcg[1].GcPcgGdsKey = 1; Dpn.Pcg[1].GcPcgSu = 1; Dpn.Pcg[1].GcPcgHab = cHab;
+            Pnt.GiCstCodeDegree = iDegree;
+        }
+
+        private static decimal fcPoints() { Pnt.gtComputeCstCode(); return Dpn.Pct.GcPctCstAddPnt; }
+
+        [Fact]
+        public void CashCardAndSplitPaymentUseTheirRates()
+        {
+            ftSale(10000, 0);
+            Assert.Equal(100m, fcPoints());             //현금 1%
+            Assert.Equal(10000m, Dpn.Pct.GcPctCstAddGum);
+            ftSale(10000, 10000);
+            Assert.Equal(50m, fcPoints());              //카드 0.5%
+            ftSale(10000, 4000);
+            Assert.Equal(80m, fcPoints());              //카드 4,000 x 0.5% + 현금 6,000 x 1%
+            ftSale(-10000, 0);
+            Assert.Equal(-100m, fcPoints());            //반품은 점수를 뺀다
+        }
+
+        [Fact]
+        public void ExcludedGoodsEarnNothingAndGoodsPointsAreAdded()
+        {
+            ftSale(10000, 0);
+            Dpn.Pcg[2].GcPcgGdsKey = 2; Dpn.Pcg[2].GcPcgSu = 1; Dpn.Pcg[2].GcPcgHab = 5000; Dpn.Pcg[2].GiPcgGdsCstNot = 1;
+            Assert.Equal(100m, fcPoints());
+            ftSale(10000, 0);
+            St5.GiPosGdsBnsPoint = 1;
+            Dpn.Pcg[1].GcPcgSu = 2; Dpn.Pcg[1].GcPcgGdsPoint = 5;
+            Assert.Equal(110m, fcPoints());             //상품점수 2 x 5
+            Assert.Equal(10m, Dpn.Pct.GcPctCstPntUpAdd);
+        }
+
+        [Fact]
+        public void DegreeAndEventDayMultiplyThePoints()
+        {
+            ftSale(10000, 0, 2);
+            St5.GcPosCstPointUpMulti01 = 150; St5.GcPosCstPointUpMulti02 = 200; St5.GcPosCstPointUpMulti03 = 300;
+            Assert.Equal(200m, fcPoints());             //차수 2 : 200%
+            Assert.Equal(200m, Pnt.gcCstPaddCompute());
+            ftSale(10000, 0);
+            St5.GiPosCstJumSel = 1; St5.GsPosCstJumYoil = "0000000"; St5.GiPosCstJumMul = 300;
+            St5.GsPosCstJumDate = Dpn.Pct.GsPctWrtDate + Dpn.Pct.GsPctWrtDate;
+            St5.GsPosCstJumTime1 = St5.GsPosCstJumTime2 = St5.GsPosCstJumTime3 = "";
+            Assert.Equal(300m, fcPoints());             //행사일 300%
+            St5.GsPosCstJumDate = "2000010120000101";
+            Assert.Equal(100m, fcPoints());             //행사 기간 밖
+        }
+
+        [Fact]
+        public void PointsPaidAsMoneyAreSubtracted()
+        {
+            ftSale(10000, 0);
+            Dpn.Pct.GcPctCstPntToMoney = 1000;          //1,000점 = 1,000원
+            Assert.Equal(-900m, fcPoints());
+            Assert.Equal(1000m, Dpn.Pct.GcPctCstMoneySubPnt);
+            Assert.Equal(-1000m, Dpn.Pct.GcPctCstAddPntCoin);
+        }
+
+        [Fact]
+        public void PointsAddedToAnEarlierReceiptUpdateCustomerAndReceipt()
+        {
+            PosDb.gtLogOn();
+            PosDb.gtExecMain("delete from CstCode where CcdHp='010-7000-0005'");
+            using (var frm = new CstInstFrm())
+            {
+                frm.Show();
+                foreach (var o in new[] { new[] { "CstNameTxt", "추가고객" }, new[] { "CstHpTxt", "010-7000-0005" }, new[] { "CstJusoTxt", "서울" } })
+                {
+                    PosDb.goField<TextBox>(frm, o[0]).Text = o[1];
+                    PosDb.gtInvoke(frm, o[0] + "_Leave", null, null);
+                }
+                PosDb.gtInvoke(frm, "MdoEnterBtn_Click", null, null);
+            }
+            decimal cKey = decimal.Parse(PosDb.gsSelectMain("select CcdKey from CstCode where CcdHp='010-7000-0005'"));
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                sale.gtAddGoods("1");
+                Pan.gtMovePanChit_Cs();
+                Com.GiCashExecWrite = 0;
+                using (var cash = new CashFrm())
+                {
+                    cash.Show();
+                    PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = "1000";
+                    PosDb.gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
+                    PosDb.gtInvoke(cash, "MdoWriteBtn_Click", null, null);
+                }
+            }
+            PosDb.gtExecMain("delete from CstWnjg" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + " where CwjKey=" + cKey);
+            Assert.True(Dpn.gtPanChitPointCstAdd(Dpn.Pct.GsPctDate, Dpn.Pct.GiPctChtNo, cKey, 1000, 10));
+            Assert.Equal("10.0000", PosDb.gsSelectMain("select CcdJumsu from CstCode where CcdKey=" + cKey));
+            string sYm = Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon);
+            Assert.Equal(cKey.ToString(), PosDb.gsSelectMain("select PctCstKey from PanChit" + sYm + " where PctDate='" + Dpn.Pct.GsPctDate + "' and PctChtNo=" + Dpn.Pct.GiPctChtNo));
+            Assert.Equal("1", PosDb.gsSelectMain("select count(*) from CstWnjg" + sYm + " where CwjKey=" + cKey));
+        }
+    }
 }
