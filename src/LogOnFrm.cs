@@ -132,6 +132,8 @@ namespace MS
                 return;
             }
             Hide();
+            Com.GiDataRecSend = 0;      //로그인 후 : 오프라인 판매 송신, 하루 한 번 코드 수신
+            using (DataRecSendFrm dlg = new DataRecSendFrm()) { dlg.ShowDialog(); }
             using (MainFrm dlg = new MainFrm()) { dlg.ShowDialog(); }
             Ado.gtDbClose();
             Close();

@@ -21,6 +21,8 @@ namespace MS
             MenuPnl.Dock = DockStyle.Fill;
             ftAddMenu("판매", () => new SaleFrm());
             ftAddMenu("환경 설정", () => { Com.GiSetupSelect = 1; return new SetupFrm(); });
+            ftAddMenu("자료 송신", () => { Com.GiDataRecSend = 0; return new DataRecSendFrm(); });
+            ftAddMenu("자료 수신", () => { Com.GiDataRecSend = 1; return new DataRecSendFrm(); });
             Controls.Add(MenuPnl);
             Controls.Add(UserLbl);
             ClientSize = new Size(640, 400);

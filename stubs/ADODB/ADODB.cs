@@ -140,6 +140,7 @@ namespace ADODB
         readonly _Recordset fRst;
         internal string[] fNames;
         internal Fields(_Recordset rst) { fRst = rst; }
+        public int Count => fRst.Rows() == null ? 0 : fNames.Length;   // Cht.ftRget: 컬럼 수
 
         // 이름(대소문자 무시: PostgreSQL 은 소문자로 돌려준다) 또는 번호로 찾는다
         public Field this[object Index]

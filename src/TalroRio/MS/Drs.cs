@@ -208,6 +208,8 @@ namespace MS {
                     Drs.fsMain2Port = "";
                 }
             }
+            Ado.GAdoCon1.BeginTrans();      //받다가 오류가 나면 POS 자료를 받기 전으로 되돌린다
+            try {
             Drs.GsDataRecvFile = "ComCode";
             Drs.ftReceiveCodeSQL("ComCode", "", "");
             Drs.GsDataRecvFile = "WelderixKorea";
@@ -252,6 +254,8 @@ namespace MS {
             Drs.ftReceiveCodeSQL("SlhGods", "", "");
             Drs.GsDataRecvFile = "SleStat";
             Drs.ftReceiveCodeSQL("SleStat", "", "");  
+            } catch { Ado.GAdoCon1.RollbackTrans(); throw; }
+            Ado.GAdoCon1.CommitTrans();
             Reg.giUpdateRegistry(Com.GiCompNo, "PosDataReceiveDate[" + Convert.ToString(Com.GiComputerNo) + "]", Str.giValue(Com.gsGetNowDate8()), 1);
             Reg.giUpdateRegistry(Com.GiCompNo, "PosDataReceiveTime[" + Convert.ToString(Com.GiComputerNo) + "]", Str.giValue(Com.gsGetNowTime6()), 1);
         }

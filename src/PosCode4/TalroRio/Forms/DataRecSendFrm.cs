@@ -14,6 +14,7 @@ namespace MS
         {
             //Windows Form 디자이너 지원에 필요합니다.
             InitializeComponent();
+            this.Shown += new System.EventHandler(this.DataRecSendFrm_Activated);     //창 관리자가 없으면 Activated 가 오지 않는다 (fiFirstRun 으로 한 번만)
         }
 
         //Form은 Dispose를 재정의하여 구성 요소 목록을 정리합니다.
@@ -109,6 +110,7 @@ namespace MS
                 timer1.Enabled = true;
                 this.Cursor = Cursors.WaitCursor;
                 Application.DoEvents();
+                try {
                 if ((Com.GiDataRecSend == 0))
                 {
                     WelderixMessageLbl.Text = "테이블 생성 중 !";
@@ -147,6 +149,11 @@ namespace MS
                         Drs.gtDataReceive();
                         Sts.gtSaveSetting("WelderixPanme", "WelderixPosSet", "gsCodeDate", fsNowDate);
                     }
+                }
+                } catch (Exception e1) {
+                    Com.GsErrMessage = e1.Message;
+                    WelderixMessageLbl.Text = "송수신 오류 !";
+                    MessageBox.Show("* 데이터 송수신 오류 [" + Drs.GsDataRecvFile + "] " + e1.Message, "데이터 송수신");
                 }
                 this.Cursor = Cursors.Default;
                 Application.DoEvents();
