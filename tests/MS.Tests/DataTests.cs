@@ -114,7 +114,12 @@ namespace MS.Tests
         }
 
         [Fact]
-        public void OfflineSaleIsSentToMainLater()
+        public void OfflineSaleIsSentToSqlServerMainLater() { ftOfflineSaleSent(0); }
+
+        [Fact]
+        public void OfflineSaleIsSentToPostgreSqlMainLater() { ftOfflineSaleSent(1); }
+
+        private static void ftOfflineSaleSent(int iMySQL)
         {
             ftLogOn(0);
             Assert.Null(ftDataRecSend(1));
@@ -143,7 +148,7 @@ namespace MS.Tests
             string sCodeDate = Sts.gsGetSetting("WelderixPanme", "WelderixPosSet", "gsCodeDate");
             try
             {
-                ftLogOn(0);
+                ftLogOn(iMySQL);
                 Assert.Null(ftDataRecSend(0));
                 Assert.Equal("0", fsSelectPos("select count(*) from PanChit where PctJunsong=0"));
                 Assert.Equal(iBefore.ToString(), PosDb.gsSelectMain("select count(*) from " + sTbl + sWhere));
