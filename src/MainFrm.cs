@@ -25,6 +25,8 @@ namespace MS
             ftAddMenu("고객 등록", () => new CstInstFrm());
             ftAddMenu("고객 구매 내역", () => new CstGodsFrm());
             ftAddMenu("거래처 조회", () => { Com.GsTrsHelpSeek = ""; Com.GiTrsHelpIO = 1; return new TrsHelpFrm(); });
+            ftAddMenu("자료 송신", () => { Com.GiDataRecSend = 0; return new DataRecSendFrm(); });
+            ftAddMenu("자료 수신", () => { Com.GiDataRecSend = 1; return new DataRecSendFrm(); });
             Controls.Add(MenuPnl);
             Controls.Add(UserLbl);
             ClientSize = new Size(640, 400);
