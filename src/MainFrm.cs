@@ -21,6 +21,8 @@ namespace MS
             MenuPnl.Dock = DockStyle.Fill;
             ftAddMenu("판매", () => new SaleFrm());
             ftAddMenu("환경 설정", () => { Com.GiSetupSelect = 1; return new SetupFrm(); });
+            ftAddMenu("환경 설정 작업", () => new Setup2Frm());
+            ftAddMenu("원격제어", () => new PcAnyFrm());
             Controls.Add(MenuPnl);
             Controls.Add(UserLbl);
             ClientSize = new Size(640, 400);

@@ -93,10 +93,32 @@ namespace MS
         public void gtAddGoodsKey(decimal cKey, string sBar)
         {
             if (cKey == 0 || !Cde.gbReadGdsCode(cKey, 0)) return;
+            if (Sts.GiSetGdsAddNot == 0 && ftAddSameGoods(cKey)) { gtDisplay(); return; }
             int iLn = Pan.giSprVarsLast();
             if (Pan.GsSprBarcode[iLn] != "") return;    // 210 줄 가득 참
             Pan.gtSprVarsMove(iLn, sBar);
             gtDisplay();
+        }
+
+        //같은 상품 (같은 단가) 이 판매 줄에 있으면 상품 중복 합치기 (GdsRepeateFrm) : 확인이면 그 줄 수량에 더한다
+        private bool ftAddSameGoods(decimal cKey)
+        {
+            for (int i = 1; i <= 210; i++)
+            {
+                if (Pan.GsSprBarcode[i] == "" || Pan.GcSprGdsKey[i] != cKey || Pan.GcSprDanga[i] != Cde.GcPanDanga) continue;
+                Com.GsErrBarcode = Pan.GsSprBarcode[i];
+                Com.GiErrGdsLine = i;
+                Com.GsErrGdsName = Pan.GsSprGdsName[i];
+                Com.GsErrGdsKyg = Pan.GsSprGdsKyg[i];
+                Com.GcErrGdsPrice = Pan.GcSprDanga[i];
+                ftShowForm(new GdsRepeateFrm());
+                if (Com.GiGdsRepYesNo != 1) return false;
+                Pan.GcSprSu[i] += 1;
+                Pan.GcSprHab[i] = Vlu.gcMul(Pan.GcSprSu[i], Pan.GcSprDanga[i], 1);
+                Pan.GcSprOrgHab[i] = Vlu.gcMul(Pan.GcSprSu[i], Pan.GcSprOrgDanga[i], 1);
+                return true;
+            }
+            return false;
         }
 
         //판매 줄 합계 (Pan.GcTot...) 와 화면 표시

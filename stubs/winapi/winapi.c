@@ -2,8 +2,15 @@
  * CreateFile : 장치 이름 "LPT1:" / "COM1:9600,N,8,1" 은 ':' 앞 이름의 파일 (실행 폴더의 LPT1 등) 로, 그 밖은 그 경로로 연다.
  *              Mono 의 FileStream 이 받는 핸들이어야 하므로 Mono 자신의 System.IO.MonoIO.Open 으로 연다 (embedding API).
  *              실패하면 -1 (INVALID_HANDLE_VALUE).
- * PlaySound  : 소리 장치가 없으므로 재생하지 않고 실패 (0) 를 돌려준다. */
+ * PlaySound  : 소리 장치가 없으므로 재생하지 않고 실패 (0) 를 돌려준다.
+ * ShellExecuteA (shell32) : 파일이 있으면 그 프로그램을 인자와 함께 실행 (posix_spawn) 하고, 언제나 환경변수 WINAPI_LOG
+ *              가 가리키는 파일에 "ShellExecute <파일> <인자>" 한 줄을 남긴다. Windows 처럼 성공은 32 보다 큰 값, 파일이
+ *              없으면 2 (ERROR_FILE_NOT_FOUND), 실행 실패는 0. */
 #include <stdint.h>
+#include <stdio.h>
+#include <stdlib.h>
+#include <spawn.h>
+#include <unistd.h>
 #include <string.h>
 #include <mono/jit/jit.h>
 #include <mono/metadata/object.h>
@@ -42,4 +49,17 @@ intptr_t CreateFile(const char *name, int32_t access, uint32_t share, void *sec,
 int PlaySound(const char *name, int mod, int flag)
 {
     return 0;
+}
+
+extern char **environ;
+
+intptr_t ShellExecuteA(void *hwnd, const char *op, const char *file, const char *params, const char *dir, int show)
+{
+    const char *log = getenv("WINAPI_LOG");
+    FILE *f = log && *log ? fopen(log, "a") : NULL;
+    if (f) { fprintf(f, "ShellExecute %s %s\n", file ? file : "", params ? params : ""); fclose(f); }
+    if (!file || access(file, F_OK)) return 2;
+    pid_t pid;
+    char *argv[] = { (char *)file, params && *params ? (char *)params : NULL, NULL };
+    return posix_spawn(&pid, file, NULL, NULL, argv, environ) ? 0 : 42;
 }
