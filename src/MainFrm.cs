@@ -27,6 +27,8 @@ namespace MS
             ftAddMenu("거래처 조회", () => { Com.GsTrsHelpSeek = ""; Com.GiTrsHelpIO = 1; return new TrsHelpFrm(); });
             ftAddMenu("자료 송신", () => { Com.GiDataRecSend = 0; return new DataRecSendFrm(); });
             ftAddMenu("자료 수신", () => { Com.GiDataRecSend = 1; return new DataRecSendFrm(); });
+            ftAddMenu("환경 설정 작업", () => new Setup2Frm());
+            ftAddMenu("원격제어", () => new PcAnyFrm());
             Controls.Add(MenuPnl);
             Controls.Add(UserLbl);
             ClientSize = new Size(640, 400);
