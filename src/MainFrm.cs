@@ -21,6 +21,9 @@ namespace MS
             MenuPnl.Dock = DockStyle.Fill;
             ftAddMenu("판매", () => new SaleFrm());
             ftAddMenu("환경 설정", () => { Com.GiSetupSelect = 1; return new SetupFrm(); });
+            ftAddMenu("중간 입금", () => new DepositFrm());
+            ftAddMenu("마감 대기", () => new TemWaitFrm());
+            ftAddMenu("마감 정산", () => new TerminateFrm());
             Controls.Add(MenuPnl);
             Controls.Add(UserLbl);
             ClientSize = new Size(640, 400);

@@ -13,15 +13,15 @@ namespace MS
 		//=============================================================================================
 		private void ftDisplayPanChitCs()
 		{
-			WelderixHabLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemHab);
-			WelderixMoneyLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemMoney);
-			WelderixJaSangpumLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemJaSangpum);
-			WelderixTaSangpumLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemTaSangpum);
-			WelderixCoinAddLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemCoin);
-			WelderixPointSubLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemPoint);
-			WelderixCardLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemCard);
-			WelderixOisangLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemOisang);
-			WelderixCSobiLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemCSobi);
+			MdoHabLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemHab);
+			MdoMoneyLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemMoney);
+			MdoJaSangpumLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemJaSangpum);
+			MdoTaSangpumLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemTaSangpum);
+			MdoCoinAddLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemCoin);
+			MdoPointSubLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemPoint);
+			MdoCardLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemCard);
+			MdoOisangLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemOisang);
+			MdoCSobiLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemCSobi);
 		}
 		
 		//=============================================================================================
@@ -225,11 +225,11 @@ namespace MS
 		private void ftDisplayNowMoney()
 		{
 			Dpn.TemWrt.GcTemMnyNowGum = Dpn.TemWrt.GcTemMnyInitGum + Dpn.TemWrt.GcTemMnyInGum - Dpn.TemWrt.GcTemMnyDpsGum - Dpn.TemWrt.GcTemMnyJkpGum;
-			WelderixInitMoneyLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemMnyInitGum);
-			WelderixInMoneyLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemMnyInGum);
-			WelderixOutMoneyLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemMnyDpsGum);
-			WelderixJkpMoneyLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemMnyJkpGum);
-			WelderixNowMoneyLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemMnyNowGum);
+			MdoInitMoneyLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemMnyInitGum);
+			MdoInMoneyLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemMnyInGum);
+			MdoOutMoneyLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemMnyDpsGum);
+			MdoJkpMoneyLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemMnyJkpGum);
+			MdoNowMoneyLbl.Text = Vlu.gsCurToStr140(Dpn.TemWrt.GcTemMnyNowGum);
 		}
 
 		//=============================================================================================
@@ -238,41 +238,41 @@ namespace MS
 		private void ftDisplayTotalRtn()
 		{
 			//--- 금액 계산
-			fc10M = Str.gcValue(Str.gsTrim(Welderix10MTxt.Text));
+			fc10M = Str.gcValue(Str.gsTrim(Mdo10MTxt.Text));
 			if( fc10M<0 || fc10M>9999 ) fc10M = 0;
-			Welderix10MTxt.Text = Vlu.gsCurToStr140(fc10M,1);
+			Mdo10MTxt.Text = Vlu.gsCurToStr140(fc10M,1);
 			
-			fc5M = Str.gcValue(Str.gsTrim(Welderix5MTxt.Text));
+			fc5M = Str.gcValue(Str.gsTrim(Mdo5MTxt.Text));
 			if( fc5M<0 || fc5M>9999 ) fc5M = 0;
-			Welderix5MTxt.Text = Vlu.gsCurToStr140(fc5M,1);
+			Mdo5MTxt.Text = Vlu.gsCurToStr140(fc5M,1);
 			
-			fc1M = Str.gcValue(Str.gsTrim(Welderix1MTxt.Text));
+			fc1M = Str.gcValue(Str.gsTrim(Mdo1MTxt.Text));
 			if( fc1M<0 || fc1M>9999 ) fc1M = 0;
-			Welderix1MTxt.Text = Vlu.gsCurToStr140(fc1M,1);
+			Mdo1MTxt.Text = Vlu.gsCurToStr140(fc1M,1);
 			
-			fc5000 = Str.gcValue(Str.gsTrim(Welderix5000Txt.Text));
+			fc5000 = Str.gcValue(Str.gsTrim(Mdo5000Txt.Text));
 			if( fc5000<0 || fc5000>9999 ) fc5000 = 0;
-			Welderix5000Txt.Text = Vlu.gsCurToStr140(fc5000,1);
+			Mdo5000Txt.Text = Vlu.gsCurToStr140(fc5000,1);
 			
-			fc1000 = Str.gcValue(Str.gsTrim(Welderix1000Txt.Text));
+			fc1000 = Str.gcValue(Str.gsTrim(Mdo1000Txt.Text));
 			if( fc1000<0 || fc1000>9999 ) fc1000 = 0;
-			Welderix1000Txt.Text = Vlu.gsCurToStr140(fc1000,1);
+			Mdo1000Txt.Text = Vlu.gsCurToStr140(fc1000,1);
 			
-			fc500 = Str.gcValue(Str.gsTrim(Welderix500Txt.Text));
+			fc500 = Str.gcValue(Str.gsTrim(Mdo500Txt.Text));
 			if( fc500<0 || fc500>9999 ) fc500 = 0;
-			Welderix500Txt.Text = Vlu.gsCurToStr140(fc500,1);
+			Mdo500Txt.Text = Vlu.gsCurToStr140(fc500,1);
 			
-			fc100 = Str.gcValue(Str.gsTrim(Welderix100Txt.Text));
+			fc100 = Str.gcValue(Str.gsTrim(Mdo100Txt.Text));
 			if( fc100<0 || fc100>9999 ) fc100 = 0;
-			Welderix100Txt.Text = Vlu.gsCurToStr140(fc100,1);
+			Mdo100Txt.Text = Vlu.gsCurToStr140(fc100,1);
 			
-			fc50 = Str.gcValue(Str.gsTrim(Welderix50Txt.Text));
+			fc50 = Str.gcValue(Str.gsTrim(Mdo50Txt.Text));
 			if( fc50<0 || fc50>9999 ) fc50 = 0;
-			Welderix50Txt.Text = Vlu.gsCurToStr140(fc50,1);
+			Mdo50Txt.Text = Vlu.gsCurToStr140(fc50,1);
 			
-			fc10 = Str.gcValue(Str.gsTrim(Welderix10Txt.Text));
+			fc10 = Str.gcValue(Str.gsTrim(Mdo10Txt.Text));
 			if( fc10<0 || fc10>9999 ) fc10 = 0;
-			Welderix10Txt.Text = Vlu.gsCurToStr140(fc10,1);
+			Mdo10Txt.Text = Vlu.gsCurToStr140(fc10,1);
 			
 			//--- 합계 계산
 			fcW10M = Vlu.gcMul(fc10M,100000,1);
@@ -284,25 +284,25 @@ namespace MS
 			fcW100 = Vlu.gcMul(fc100,100,1);
 			fcW50 = Vlu.gcMul(fc50,50,1);
 			fcW10 = Vlu.gcMul(fc10,10,1);
-			Welderix10MLbl.Text = Vlu.gsCurToStr140(fcW10M,1);
-			Welderix5MLbl.Text = Vlu.gsCurToStr140(fcW5M,1);
-			Welderix1MLbl.Text = Vlu.gsCurToStr140(fcW1M,1);
-			Welderix5000Lbl.Text = Vlu.gsCurToStr140(fcW5000,1);
-			Welderix1000Lbl.Text = Vlu.gsCurToStr140(fcW1000,1);
-			Welderix500Lbl.Text = Vlu.gsCurToStr140(fcW500,1);
-			Welderix100Lbl.Text = Vlu.gsCurToStr140(fcW100,1);
-			Welderix50Lbl.Text =  Vlu.gsCurToStr140(fcW50,1);
-			Welderix10Lbl.Text =  Vlu.gsCurToStr140(fcW10,1);
+			Mdo10MLbl.Text = Vlu.gsCurToStr140(fcW10M,1);
+			Mdo5MLbl.Text = Vlu.gsCurToStr140(fcW5M,1);
+			Mdo1MLbl.Text = Vlu.gsCurToStr140(fcW1M,1);
+			Mdo5000Lbl.Text = Vlu.gsCurToStr140(fcW5000,1);
+			Mdo1000Lbl.Text = Vlu.gsCurToStr140(fcW1000,1);
+			Mdo500Lbl.Text = Vlu.gsCurToStr140(fcW500,1);
+			Mdo100Lbl.Text = Vlu.gsCurToStr140(fcW100,1);
+			Mdo50Lbl.Text =  Vlu.gsCurToStr140(fcW50,1);
+			Mdo10Lbl.Text =  Vlu.gsCurToStr140(fcW10,1);
 			
 			//--- 합계 계산
 			fcTot1 = fcW10M+fcW5M+fcW1M;	// 지폐
 			fcTot2 = fcW5000+fcW1000;		// 지폐
 			fcTot3 = fcW500+fcW100+fcW50+fcW10;	// 주화
 			fcTot = fcTot1+fcTot2+fcTot3;	// 동전포함한 합계
-			WelderixTot1Lbl.Text = Vlu.gsCurToStr140(fcTot1,1);
-			WelderixTot2Lbl.Text =  Vlu.gsCurToStr140(fcTot2,1);
-			WelderixTot3Lbl.Text =  Vlu.gsCurToStr140(fcTot3,1);
-			WelderixTotLbl.Text = Vlu.gsCurToStr140(fcTot,1);
+			MdoTot1Lbl.Text = Vlu.gsCurToStr140(fcTot1,1);
+			MdoTot2Lbl.Text =  Vlu.gsCurToStr140(fcTot2,1);
+			MdoTot3Lbl.Text =  Vlu.gsCurToStr140(fcTot3,1);
+			MdoTotLbl.Text = Vlu.gsCurToStr140(fcTot,1);
 			
 			ftSetCoinCompute();
 		}
@@ -353,15 +353,15 @@ namespace MS
 			fc100     = Str.gcValue(Sts.gsGetSetting("WelderixPanme", "WelderixPosSet", "giSetCoin100"));
 			fc50     = Str.gcValue(Sts.gsGetSetting("WelderixPanme", "WelderixPosSet", "giSetCoin50"));
 			fc10     = Str.gcValue(Sts.gsGetSetting("WelderixPanme", "WelderixPosSet", "giSetCoin10"));
-			Welderix10MTxt.Text = Vlu.gsCurToStr140(fc10M,1);
-			Welderix5MTxt.Text = Vlu.gsCurToStr140(fc5M,1);
-			Welderix1MTxt.Text = Vlu.gsCurToStr140(fc1M,1);
-			Welderix5000Txt.Text = Vlu.gsCurToStr140(fc5000,1);
-			Welderix1000Txt.Text = Vlu.gsCurToStr140(fc1000,1);
-			Welderix500Txt.Text = Vlu.gsCurToStr140(fc500,1);
-			Welderix100Txt.Text = Vlu.gsCurToStr140(fc100,1);
-			Welderix50Txt.Text = Vlu.gsCurToStr140(fc50,1);
-			Welderix10Txt.Text = Vlu.gsCurToStr140(fc10,1);
+			Mdo10MTxt.Text = Vlu.gsCurToStr140(fc10M,1);
+			Mdo5MTxt.Text = Vlu.gsCurToStr140(fc5M,1);
+			Mdo1MTxt.Text = Vlu.gsCurToStr140(fc1M,1);
+			Mdo5000Txt.Text = Vlu.gsCurToStr140(fc5000,1);
+			Mdo1000Txt.Text = Vlu.gsCurToStr140(fc1000,1);
+			Mdo500Txt.Text = Vlu.gsCurToStr140(fc500,1);
+			Mdo100Txt.Text = Vlu.gsCurToStr140(fc100,1);
+			Mdo50Txt.Text = Vlu.gsCurToStr140(fc50,1);
+			Mdo10Txt.Text = Vlu.gsCurToStr140(fc10,1);
 		}
 		
 		//=============================================================================================
@@ -455,7 +455,7 @@ namespace MS
 		//==================================================================
 		private void timer1_Tick(object sender, System.EventArgs e)
 		{
-			WelderixNowDateTimeLbl.Text = Com.GsNowDateFm + " " + Com.GsNowTimeFm;
+			MdoNowDateTimeLbl.Text = Com.GsNowDateFm + " " + Com.GsNowTimeFm;
 		}
 		
 	}

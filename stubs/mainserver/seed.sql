@@ -2,6 +2,9 @@
 -- 회사번호 1 의 첫 사용자 (아이디 admin, 비밀번호 1234) 와 판매 기간 설정.
 insert into PsnCode (PcdKey, PcdNo, PcdIdx, PcdName, PcdHp) values (1, 1, 1, '관리자', '010-0000-0000') on conflict do nothing;
 insert into LogOn (LogIDX, LogID, LogPwd, LogPsnKey) values (1, 'admin', '1234', 1) on conflict do nothing;
+-- 두 번째 계산원 (마감은 계산원마다 : tests/MS.Tests/ClosingTests.cs 가 쓴다)
+insert into PsnCode (PcdKey, PcdNo, PcdIdx, PcdName, PcdHp) values (2, 2, 2, '계산원', '010-0000-0002') on conflict do nothing;
+insert into LogOn (LogIDX, LogID, LogPwd, LogPsnKey) values (1, 'kasa', '1234', 2) on conflict do nothing;
 insert into SleDate (SldNo, SldSaleSel) values (1, 0) on conflict do nothing;
 
 -- 월별 테이블 (이번 달, 다음 달) : 본사 프로그램이 달마다 만든다.
@@ -23,3 +26,6 @@ insert into GdsCode (GcdKey, GcdNo, GcdName, GcdKyg, GcdBarcode, GcdDanga, GcdMe
 -- 매장 정보 (영수증 머리)
 insert into ComCode (ComIDX, ComNo, ComName, ComPsn, ComSaupNo, ComTele1, ComAddr1, ComPrtName) values
   (1, 0, '웰더릭스마트', '홍길동', '1234567890', '02-123-4567', '서울시 중구 세종대로 1', '웰더릭스마트') on conflict do nothing;
+
+-- 중간입금 비밀번호 (본사 설정 : DepositFrm 이 Reg.gsGetRegistry(0, "PosDepositPass") 로 읽는다)
+insert into WelderixRegistry (RegIDX, RegKey, RegChar) values (0, 'PosDepositPass', '5678') on conflict do nothing;

@@ -220,7 +220,7 @@ namespace MS
 
                 if (Dpn.TemWrt.GcTemPlsHab != 0 || Dpn.TemWrt.GcTemMnsHab != 0)
                 {
-                    if (ftYesNoForm("* 마감정산을 할까요 ?") == 1)
+                    if (ftTemYesNoForm("* 마감정산을 할까요 ?") == 1)     //입금금액 / 이월잔액을 받는 마감정산 확인 (TemYesNoFrm)
                     {
                         this.Cursor = Cursors.WaitCursor;
                         System.Windows.Forms.Application.DoEvents();
