@@ -29,6 +29,9 @@ namespace MS
             ftAddMenu("자료 수신", () => { Com.GiDataRecSend = 1; return new DataRecSendFrm(); });
             ftAddMenu("환경 설정 작업", () => new Setup2Frm());
             ftAddMenu("원격제어", () => new PcAnyFrm());
+            ftAddMenu("중간 입금", () => new DepositFrm());
+            ftAddMenu("마감 대기", () => new TemWaitFrm());
+            ftAddMenu("마감 정산", () => new TerminateFrm());
             Controls.Add(MenuPnl);
             Controls.Add(UserLbl);
             ClientSize = new Size(640, 400);
