@@ -106,6 +106,7 @@ namespace MS
         public static string GsWatHelpAllDate = "";
         public static int GoWatHelpAllPosNo = 0;
         public static int GoWatHelpAllChtNo = 0;
+        public static int GiPanListForm = 0;         // 판매 목록 화면 열림
         public static int GiPrtHelpPrint = 0;
         public static string GsPrtHelpDate = "";
         public static int GoPrtHelpChtNo = 0;

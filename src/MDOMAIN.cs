@@ -267,7 +267,7 @@ namespace MS
             vaSpread1.Row           = vaSpread1.ActiveRow;
             if ( vaSpread1.Row >= 1 )
             {
-                if ( Sts.GiSetMdoWdel == 1 )
+                if ( Sts.GiSetWelderixWdel == 1 )
                 {
                     vaSpread1.Col       = 1;
                     Com.GsWatHelpDate   = Str.gsReplace( Str.gsTrim( vaSpread1.Value ) , "-" , "" );

@@ -4,8 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ADODB;
-using Backoffice;
-using static Backoffice.Com;
+using static MS.Com;
 using FPSpread;
 
 namespace MS
