@@ -38,6 +38,11 @@ namespace MS
             ftAddKey("단축 상품", () => { ftShowForm(new GdsSelectFrm()); gtAddGoodsKey(Com.GcGdsSeltectKey, ""); });
             ftAddKey("상품 등록", () => ftShowForm(new GdsInstFrm()));
             ftAddKey("전체 취소", () => { Pan.gtSprVarsClear(); gtDisplay(); });
+            ftAddKey("대기", () => Slp.gtWatChit(this));
+            ftAddKey("배달", () => Slp.gtBdlChit(this));
+            ftAddKey("화면출력", () => Slp.gtPrtChit(this));
+            ftAddKey("반품", () => Slp.gtPanChitCash(this, -1));
+            ftAddKey("외상입금", () => Slp.gtPanChitCash(this, -2));
             ftAddKey("닫기", Close);
             Controls.Add(SprGrd);
             Controls.Add(KeyPnl);

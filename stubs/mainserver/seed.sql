@@ -9,7 +9,7 @@ do $$
 declare t text; m text;
 begin
   foreach m in array array[to_char(now(), 'YYMM'), to_char(now() + interval '1 month', 'YYMM')] loop
-    foreach t in array array['PanChit', 'PanGods', 'PanMoney', 'DlvChit', 'TemData', 'PosLogs', 'GdsMast', 'TrsMast', 'PsnMast', 'BnkMast', 'CstWnjg'] loop
+    foreach t in array array['PanChit', 'PanGods', 'PanMoney', 'DlvChit', 'WatChit', 'WatGods', 'TemData', 'PosLogs', 'GdsMast', 'TrsMast', 'PsnMast', 'BnkMast', 'CstWnjg'] loop
       execute format('create table if not exists %s%s (like %s including all)', t, m, t);
     end loop;
   end loop;

@@ -1,0 +1,114 @@
+using System.Windows.Forms;
+using Xunit;
+
+namespace MS.Tests
+{
+    public class SlipTests
+    {
+        //조회 화면의 목록에서 전표번호 줄을 골라 (활성 셀) 처리기를 부른다
+        private static bool fbPickRow(Form frm, int iCol, int oChtNo, string sRun)
+        {
+            var spr = PosDb.goField<AxFPSpread.AxvaSpread>(frm, "vaSpread1");
+            for (int i = 1; i <= spr.MaxRows; i++)
+            {
+                spr.Row = i; spr.Col = iCol;
+                if (Str.goValue(spr.Value) != oChtNo) continue;
+                spr.Action = FPSpread.ActionConstants.ActionActiveCell;
+                PosDb.gtInvoke(frm, sRun, null, null);
+                return true;
+            }
+            frm.Close();
+            return false;
+        }
+
+        private static void ftCashSale(SaleFrm sale, params string[] sBars)
+        {
+            foreach (string sBar in sBars) sale.gtAddGoods(sBar);
+            Pan.gtMovePanChit_Cs();
+            Com.GiCashExecWrite = 0;
+            using (var cash = new CashFrm())
+            {
+                cash.Show();
+                PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = "10000";
+                PosDb.gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
+                PosDb.gtInvoke(cash, "MdoWriteBtn_Click", null, null);
+            }
+            Pan.gtSprVarsClear();
+        }
+
+        [Fact]
+        public void HeldSaleIsRecalledWithItsLines()
+        {
+            PosDb.gtLogOn();
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                sale.gtAddGoods("8801043014809");
+                sale.gtAddGoods("8801115114154");
+                Slp.gtWatChit(sale);
+                Assert.Equal(0, Pan.giSprVarsCount());
+                string sDate = Dpn.Wct.GsWctDate; int oChtNo = Dpn.Wct.GiWctChtNo;
+                Assert.NotEqual(0, oChtNo);
+                bool bPicked = false;
+                var t = PosDb.goOnDialog<WatHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); bPicked = fbPickRow(f, 2, oChtNo, "MdoEnterBtn_Click"); });
+                Slp.gtWatChit(sale);
+                t.Dispose();
+                Assert.True(bPicked);
+                Assert.Equal(2, Pan.giSprVarsCount());
+                Assert.Equal("서울우유", Pan.GsSprGdsName[2]);
+                Assert.Equal(3500m, Pan.GcTotHab);
+                Assert.True(Pan.gbReadWatChit_Cs(sDate, oChtNo));
+                Assert.Equal(1, Dpn.Wct.GiWctDelt);                    //불러온 대기전표는 삭제 표시
+            }
+        }
+
+        [Fact]
+        public void ReturnLeavesMinusSaleAndMarksBoth()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetPrint = 4; Sts.GsSetPrnPort = "LPT1";
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                ftCashSale(sale, "8801043014809", "8801115114154");
+                string sDate = Dpn.Pct.GsPctDate; int oChtNo = Dpn.Pct.GiPctChtNo;
+                System.IO.File.Delete("LPT1");
+                bool bPicked = false;
+                var t = PosDb.goOnDialog<PanHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); bPicked = fbPickRow(f, 2, oChtNo, "MdoEnterBtn_Click"); });
+                var t2 = PosDb.goOnDialog<CashFrm>(f => PosDb.gtInvoke(f, "MdoWriteBtn_Click", null, null));
+                Slp.gtPanChitCash(sale, -1);
+                t.Dispose(); t2.Dispose();
+                Assert.True(bPicked);
+                Assert.Equal(oChtNo, Com.GoPanHelpChtNo);
+                Assert.Equal(1, Com.GiCashExecWrite);
+                Assert.Equal(-3500m, Dpn.Pct.GcPctHab);
+                Assert.Equal(oChtNo, Dpn.Pct.GiPctBpmChit);
+                string sDate2 = Dpn.Pct.GsPctDate; int oChtNo2 = Dpn.Pct.GiPctChtNo;
+                Assert.Equal("-3500.0000", PosDb.gsSelectMain("select PctHab from PanChit" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + " where PctDate='" + sDate2 + "' and PctChtNo=" + oChtNo2));
+                Assert.True(Pan.gbReadPanChit_Cs(sDate2, oChtNo2));
+                Assert.Equal(-3500m, Dpn.Pct.GcPctHab);
+                Assert.Equal(-1m, Dpn.Pcg[1].GcPcgSu);
+                Assert.True(Pan.gbReadPanChit_Cs(sDate, oChtNo));
+                Assert.Equal(oChtNo2, Dpn.Pct.GiPctBpmChit);      //원 전표에 반품 전표번호
+                string sReceipt = System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1"));
+                Assert.Contains("-3,500", sReceipt);
+            }
+        }
+
+        [Fact]
+        public void ReversalNegatesSumsAndLines()
+        {
+            Dpn.gtPanChitCsClear(); Dpn.gtPanGodsCsClear();
+            Dpn.Pct.GcPctHab = 4500; Dpn.Pct.GcPctMoney = 4500; Dpn.Pct.GcPctRGum = 10000; Dpn.Pct.GcPctCGum = 5500;
+            Dpn.Pcg[1].GcPcgGdsKey = 1; Dpn.Pcg[1].GcPcgSu = 2; Dpn.Pcg[1].GcPcgHab = 2000;
+            Dpn.Pcg[2].GcPcgSu = 5;                        //빈 줄 (상품 없음) 은 그대로
+            Pan.gtReversePanChit_Cs();
+            Assert.Equal(-4500m, Dpn.Pct.GcPctHab);
+            Assert.Equal(-4500m, Dpn.Pct.GcPctMoney);
+            Assert.Equal(-10000m, Dpn.Pct.GcPctRGum);
+            Assert.Equal(-2m, Dpn.Pcg[1].GcPcgSu);
+            Assert.Equal(-2000m, Dpn.Pcg[1].GcPcgHab);
+            Assert.Equal(5m, Dpn.Pcg[2].GcPcgSu);
+        }
+    }
+}
