@@ -21,6 +21,16 @@ namespace MS
             MenuPnl.Dock = DockStyle.Fill;
             ftAddMenu("판매", () => new SaleFrm());
             ftAddMenu("환경 설정", () => { Com.GiSetupSelect = 1; return new SetupFrm(); });
+            ftAddMenu("판매 전표", () => Slp.goHelpFrm(new PanHelpFrm(), () => { if (Com.GoPanHelpChtNo != 0) Prt.gtPrintPanChit(Com.GsPanHelpDate, Com.GoPanHelpChtNo, 1); }));
+            ftAddMenu("일자별 전표", () => new PanChitFrm());
+            ftAddMenu("판매 상품", () => new PanGodsFrm());
+            ftAddMenu("판매 목록", () => new PanListFrm());
+            ftAddMenu("시간대 판매", () => new PanTimeFrm());
+            ftAddMenu("대기 전표", () => Slp.goHelpFrm(new WatHelpFrm(), () => { if (Com.GiWatHelpPrint == 1 && Com.GoWatHelpChtNo != 0) Prt.gtPrintWatChit(Com.GsWatHelpDate, Com.GoWatHelpChtNo, 1); }));
+            ftAddMenu("배달 전표", () => Slp.goHelpFrm(new BdlHelpFrm(), () => { if (Com.GoBdlHelpChtNo != 0) Prt.gtPrintBdlChit(Com.GsBdlHelpDate, Com.GoBdlHelpChtNo, 1); }));
+            ftAddMenu("화면 전표", () => Slp.goHelpFrm(new PrtHelpFrm(), () => { if (Com.GoPrtHelpChtNo != 0) Prt.gtPrintPrtChit(Com.GsPrtHelpDate, Com.GoPrtHelpChtNo, 1); }));
+            ftAddMenu("현금영수증", () => Slp.goHelpFrm(new MnyHelpFrm(), () => { if (Com.GiMnyHelpPrint == 1 && Com.GoMnyHelpChtNo != 0) Prt.gtPrintMnyChit(Com.GsMnyHelpDate, Com.GoMnyHelpChtNo, 1); }));
+            ftAddMenu("카드사 코드", () => new ExtHelpFrm());
             Controls.Add(MenuPnl);
             Controls.Add(UserLbl);
             ClientSize = new Size(640, 400);

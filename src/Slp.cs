@@ -10,6 +10,15 @@ namespace MS
             using (dlg) { dlg.ShowDialog(); }
         }
 
+        //메인 화면의 조회 화면 : 고른 전표는 닫힌 뒤 출력한다 (영수증 / 대기 / 배달 / 화면 / 현금영수증)
+        public static Form goHelpFrm(Form frm, System.Action oAfter)
+        {
+            Com.GiChitSearch = 0;
+            Com.GiPanHelpSelt = 0;
+            if (oAfter != null) frm.FormClosed += (s, e) => oAfter();
+            return frm;
+        }
+
         //대기 : 판매 줄이 있으면 대기전표로 쓰고 지운다. 없으면 대기전표 조회 (WatHelpFrm) 에서 골라 판매 줄로 불러온다
         public static void gtWatChit(SaleFrm oSale)
         {

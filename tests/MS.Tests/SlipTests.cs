@@ -110,5 +110,52 @@ namespace MS.Tests
             Assert.Equal(-2000m, Dpn.Pcg[1].GcPcgHab);
             Assert.Equal(5m, Dpn.Pcg[2].GcPcgSu);
         }
+    
+        [Fact]
+        public void SaleIsFoundByDateAndNumber()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetPrint = 4; Sts.GsSetPrnPort = "LPT1";
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                ftCashSale(sale, "8801115114154");
+            }
+            string sDate = Dpn.Pct.GsPctDate; int oChtNo = Dpn.Pct.GiPctChtNo;
+            using (var frm = new PanChitFrm())                         //일자별 전표 : 그날의 전표 목록
+            {
+                frm.Show();
+                PosDb.goField<DateTimePicker>(frm, "dateTimePicker1").Value = Com.gdtEncodeDate(Com.gsDate8To_Fm(sDate));
+                PosDb.gtInvoke(frm, "MdoViewBtn_Click", null, null);
+                var spr = PosDb.goField<AxFPSpread.AxvaSpread>(frm, "vaSpread1");
+                bool bFound = false;
+                for (int i = 1; i <= spr.MaxRows; i++) { spr.Row = i; spr.Col = 1; if (Str.goValue(spr.Value) == oChtNo) { spr.Col = 4; bFound = Str.gcValue(spr.Value) == 2500; } }
+                Assert.True(bFound);
+            }
+            using (var frm = new PanHelpFrm())                         //판매 전표 : 일자(yyMMdd) + 번호로 영수증
+            {
+                frm.Show();
+                System.IO.File.Delete("LPT1");
+                PosDb.goField<TextBox>(frm, "LptDateTxt").Text = Str.gsMid(sDate, 3, 6);
+                PosDb.goField<TextBox>(frm, "LptChitTxt").Text = oChtNo.ToString();
+                PosDb.gtInvoke(frm, "LptEnterBtn_Click", null, null);
+                Assert.Equal(2500m, Dpn.Pct.GcPctHab);
+                Assert.Contains("서울우유", System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1")));
+            }
+        }
+
+        [Fact]
+        public void DateWithNoSalesListsNothing()
+        {
+            PosDb.gtLogOn();
+            using (var frm = new PanChitFrm())
+            {
+                frm.Show();
+                PosDb.goField<DateTimePicker>(frm, "dateTimePicker1").Value = new System.DateTime(2001, 1, 1);
+                PosDb.gtInvoke(frm, "MdoViewBtn_Click", null, null);
+                Assert.Equal(0, PosDb.goField<AxFPSpread.AxvaSpread>(frm, "vaSpread1").MaxRows);    //합계 줄도 없다
+            }
+            Assert.False(Pan.gbReadPanChit_Cs("20010101", 1));
+        }
     }
 }
