@@ -157,5 +157,28 @@ namespace MS.Tests
             }
             Assert.False(Pan.gbReadPanChit_Cs("20010101", 1));
         }
+    
+        [Fact]
+        public void DeliveryAndScreenPrintSlipsAreWrittenAndPrinted()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetPrint = 4; Sts.GsSetPrnPort = "LPT1";
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                sale.gtAddGoods("8801043014809");
+                System.IO.File.Delete("LPT1");
+                Slp.gtPrtChit(sale);                                   //화면출력 : 줄은 그대로
+                Assert.Equal(1, Pan.giSprVarsCount());
+                Assert.True(Pan.gbReadPrtChit_Cs(Dpn.Prt.GsPrtDate, Dpn.Prt.GiPrtChtNo));
+                Assert.Equal(1000m, Dpn.Prt.GcPrtHab);
+                Slp.gtBdlChit(sale);                                   //배달 : 줄은 지운다
+                Assert.Equal(0, Pan.giSprVarsCount());
+                Assert.True(Pan.gbReadBdlChit_Cs(Dpn.Bct.GsBctDate, Dpn.Bct.GiBctChtNo));
+                Assert.Equal("신라면", Str.gsTrim(Dpn.Bcg[1].GsBcgGdsName));
+                string sPrinted = System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1"));
+                Assert.Contains("신라면", sPrinted);
+            }
+        }
     }
 }
