@@ -20,6 +20,7 @@ namespace MS.Tests
             Sts.GsSetPosDB = Pos;
             Sts.GiSetMainMySQL = 0;
             Sts.GiSetCompNo = 1;
+            Sts.GiSetGdsAddNot = 1;     //상품 중복 합치기 안함 : 같은 상품도 줄마다 (SetupTests 가 합치기를 본다)
             Sts.gtWriteRegSet();
         }
 

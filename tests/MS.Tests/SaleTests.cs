@@ -11,7 +11,6 @@ namespace MS.Tests
             using (var sale = new SaleFrm())
             {
                 sale.Show();
-                Sts.GiSetGdsAddNot = 1;         //상품 중복 합치기 안함 : 같은 상품도 줄마다 (SetupTests 가 합치기를 본다)
                 foreach (string sBar in sBars) sale.gtAddGoods(sBar);
                 Pan.gtMovePanChit_Cs();
                 Com.GiCashExecWrite = 0;
