@@ -32,7 +32,7 @@ namespace MS
             TotHabLbl.Font = new Font(Font.FontFamily, 16F, FontStyle.Bold);
             TotHabLbl.TextAlign = ContentAlignment.MiddleRight;
             KeyPnl.Dock = DockStyle.Right;
-            KeyPnl.Width = 130;
+            KeyPnl.Width = 255;
             ftAddKey("계산", ftCashExecute);
             ftAddKey("상품 조회", () => { Com.GsGdsHelpSeek = Str.gsTrim(BarcodeTxt.Text); ftShowForm(new GdsHelpFrm()); gtAddGoodsKey(Com.GcGdsHelpKey, ""); });
             ftAddKey("단축 상품", () => { ftShowForm(new GdsSelectFrm()); gtAddGoodsKey(Com.GcGdsSeltectKey, ""); });
@@ -50,7 +50,7 @@ namespace MS
             Controls.Add(KeyPnl);
             Controls.Add(TotHabLbl);
             Controls.Add(BarcodeTxt);
-            ClientSize = new Size(900, 560);
+            ClientSize = new Size(1000, 560);
             Name = "SaleFrm";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "판매";

@@ -18,9 +18,11 @@ namespace ADODB
         static readonly Regex fRowSet = new Regex(@"OpenRowSet\s*\(\s*'MSDASQL'\s*,\s*'((?:[^']|'')*)'\s*,\s*'((?:[^']|'')*)'\s*\)", I);
         // Setup2_Frm: Cast(SERVERPROPERTY('ProductLevel') As VarChar)
         static readonly Regex fSrvProp = new Regex(@"SERVERPROPERTY\s*\(\s*'\w+'\s*\)", I);
-        // Dbc.giIsExistTable: Select name from Sysobjects Where name='X' And Xtype='U'
+        // Dbc.giIsExistTable: Select name from Sysobjects Where name='X' And Xtype='U' (#X : 이 연결의 임시 테이블)
         static readonly Regex fSysObj = new Regex(@"\bsysobjects\b", I);
         static readonly Regex fSysName = new Regex(@"\bname\s*=\s*('(?:[^']|'')*')", I);
+        // Dbc.giIsExistTable (giSetMainMySQL=1): information_schema.tables 의 '#X' 는 이 연결의 임시 테이블
+        static readonly Regex fTmpInfo = new Regex(@"table_name\s*=\s*'#(\w+)'\s+And\s+table_type\s*=\s*'BASE TABLE'", I);
 
         static readonly (Regex, string)[] fRules =
         {
@@ -36,7 +38,7 @@ namespace ADODB
             (new Regex(@"\bLen\s*\(", I), "length("),                     // Dpn/Cde/Cdf: Len(KzbDate)=6
             (new Regex(@"\bIsNull\s*\(", I), "coalesce("),                // Ado.gsIsNullz/gsIsNullx: IsNull(x,0)
             (new Regex(@"@@Version\b", I), "version()"),                  // Setup2_Frm: Select (@@Version) As Vr
-            (fSysObj, "(select tablename::text as name, 'U'::text as xtype from pg_tables where schemaname=current_schema()) sysobjects"),
+            (fSysObj, "(select (case when schemaname=current_schema() then '' else '#' end || tablename)::text as name, 'U'::text as xtype from pg_tables where schemaname=current_schema() or schemaname=(select nspname from pg_namespace where oid=pg_my_temp_schema())) sysobjects"),
         };
 
         // null: 보낼 것이 없음
@@ -46,6 +48,7 @@ namespace ADODB
             sSql = fRowSet.Replace(sSql, m => RowSet(m.Groups[1].Value.Replace("''", "'"), m.Groups[2].Value.Replace("''", "'")));
             sSql = fSrvProp.Replace(sSql, "current_setting('server_version')");
             if (fSysObj.IsMatch(sSql)) sSql = fSysName.Replace(sSql, "name=lower($1)");   // SQL Server 이름 비교는 대소문자 무시
+            sSql = fTmpInfo.Replace(sSql, "table_name='$1' And table_type='LOCAL TEMPORARY'");
 
             var sb = new StringBuilder();
             int p = 0;

@@ -97,8 +97,8 @@ namespace MS
                 Dbc.gtCreateTemDepsCs();
             if (Dbc.giIsExistTable("TemJikpCs") == 0)
                 Dbc.gtCreateTemJikpCs();
-            if (Dbc.giIsExistTable(Dbc.fsTemCardFile) == 0)   // 임시 테이블 (#) 은 목록에 없어 다시 부르면 이미 있다 : 그대로 쓴다
-                try { Dbc.gtCreateTemCardCs(); } catch (System.Exception) { }
+            if (Dbc.giIsExistTable(Dbc.fsTemCardFile) == 0)
+                Dbc.gtCreateTemCardCs();
             if (Dbc.giIsExistTable("KzbCardCs") != 0)
                 return;
             Dbc.gtCreateKzbCardCs();
