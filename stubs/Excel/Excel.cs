@@ -73,7 +73,7 @@ namespace Microsoft.Office.Interop.Excel
     public class Cells
     {
         internal Dictionary<Tuple<int, int>, object> Data = new Dictionary<Tuple<int, int>, object>();
-        public object this[int Row, int Col] { get { Data.TryGetValue(Tuple.Create(Row, Col), out object o); return o; } set { Data[Tuple.Create(Row, Col)] = value; } }
+        public object this[int Row, int Col] { get { Data.TryGetValue(Tuple.Create(Row, Col), out object o); return o; } set { Data[Tuple.Create(Row, Col)] = (value as string)?.StartsWith("'") == true ? ((string)value).Substring(1) : value; } }   //앞의 ' 는 Excel 의 문자 표시 (값이 아님)
     }
 
     public class Range

@@ -35,3 +35,7 @@ insert into WelderixRegistry (RegIDX, RegKey, RegInt, RegChar) values
   on conflict do nothing;
 -- 중간입금 비밀번호 (본사 설정 : DepositFrm 이 Reg.gsGetRegistry(0, "PosDepositPass") 로 읽는다)
 insert into WelderixRegistry (RegIDX, RegKey, RegChar) values (0, 'PosDepositPass', '5678') on conflict do nothing;
+
+-- 기념일 코드 (일자별 보기 DayViewFrm) : MmoIO 0 명절 1 절기 2 공휴 3 기념, MmoSel 0 양력, MmoGong 1 공휴일
+insert into MmoCode (MmoKey, MmoIO, MmoMon, MmoDay, MmoName, MmoGong) values (1, 2, 1, 1, '신정', 1), (2, 2, 3, 1, '삼일절', 1),
+  (3, 2, 5, 5, '어린이날', 1), (4, 3, 5, 8, '어버이날', 0), (5, 2, 8, 15, '광복절', 1), (6, 2, 12, 25, '성탄절', 1) on conflict do nothing;

@@ -166,6 +166,38 @@ namespace MS.Tests
             Assert.Equal(2500m, Dpn.Pct.GcPctMisu);
             Assert.Equal(cBefore + 2500m, decimal.Parse(PosDb.gsSelectMain(sMisu)));
         }
+
+        [Fact]
+        public void CstGodsListGoesToFileThroughXlsButton()
+        {
+            PosDb.gtLogOn();
+            Assert.True(ftRegister("엑셀고객", "010-7000-0005"));
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                var t = ftPickCst("엑셀고객");
+                sale.gtCstHelp();
+                t.Dispose();
+                sale.gtAddGoods("8801115114154");
+                ftCheckout(sale, 5000);
+            }
+            foreach (string s in System.IO.Directory.GetFiles(".", "Book*.csv")) System.IO.File.Delete(s);
+            using (var f = new CstGodsFrm())
+            {
+                f.Show();
+                var t = ftPickCst("엑셀고객");
+                PosDb.gtInvoke(f, "MdoCstHelpBtn_Click", null, null);
+                t.Dispose();
+                PosDb.gtInvoke(f, "MdoViewBtn_Click", null, null);
+                PosDb.gtInvoke(f, "XlsViewBtn_Click", null, null);            //엑셀 : 실행 폴더의 Book<n>.csv
+            }
+            Assert.Equal("", Com.GsErrMessage);
+            string[] sFiles = System.IO.Directory.GetFiles(".", "Book*.csv");
+            Assert.Single(sFiles);
+            string sCsv = System.IO.File.ReadAllText(sFiles[0]);
+            Assert.Contains("서울우유", sCsv);
+            Assert.DoesNotContain(",'", sCsv);
+        }
     }
 
     //고객 점수 규칙 (Pnt) : 판매 전표 (Dpn.Pct / Dpn.Pcg) 와 매장 설정 (St5) 으로 계산. 설정은 다음 로그인이 다시 읽는다

@@ -180,5 +180,38 @@ namespace MS.Tests
                 Assert.Contains("신라면", sPrinted);
             }
         }
+        //일자별 보기 : 오늘 칸의 줄3 (판매 건수, 합계) -> 합계
+        private static decimal fcDayView(int iYear, int iMon, int iDay, out string sTot)
+        {
+            using (var frm = new DayViewFrm())
+            {
+                frm.Show();
+                PosDb.gtInvoke(frm, "DayViewFrm_Shown", null, null);
+                PosDb.gtInvoke(frm, "ftDisplayRtn", iYear, iMon);
+                int i = (int)new System.DateTime(iYear, iMon, 1).DayOfWeek + iDay;
+                Assert.Equal(iDay.ToString(), PosDb.goField<Label>(frm, "Day" + i.ToString("00") + "Lbl").Text);
+                string s = PosDb.goField<Label>(frm, "DayMo3" + i.ToString("00") + "Lbl").Text;
+                sTot = PosDb.goField<Label>(frm, "MdoTotLbl").Text;
+                return s == "" ? 0 : Str.gcValue(s.Substring(s.IndexOf(' ') + 1));
+            }
+        }
+
+        [Fact]
+        public void DayViewShowsTheDaysSales()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetPrint = 4; Sts.GsSetPrnPort = "LPT1";
+            System.DateTime d = System.DateTime.Today;
+            string sTot;
+            decimal cBefore = fcDayView(d.Year, d.Month, d.Day, out sTot);
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                ftCashSale(sale, "8801115114154");
+            }
+            Assert.Equal(cBefore + 2500m, fcDayView(d.Year, d.Month, d.Day, out sTot));
+            Assert.Equal(0m, fcDayView(2001, 1, 2, out sTot));                     //판매 없는 날 : 빈 칸
+            Assert.Equal("이 달 판매 0건  합계 0원", sTot);
+        }
     }
 }

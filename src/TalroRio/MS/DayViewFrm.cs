@@ -1208,8 +1208,8 @@ namespace MS
 		private void ftReadMmoCode()
 		{
 			this.fStrSQL = " Select * from MmoCode Order By MmoIO, MmoKey ";
-			this.Ado.GAdoRst.Open(Com.gsSQL(this.fStrSQL, 0), this.Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
-			int recordCount = (int)this.Ado.GAdoRst.RecordCount;
+			Ado.GAdoRst.Open(Com.gsSQL(this.fStrSQL, 0), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
+			int recordCount = (int)Ado.GAdoRst.RecordCount;
 			this.vaSpread1.MaxRows = recordCount;
 			if (recordCount != 0)
 			{
@@ -1217,18 +1217,18 @@ namespace MS
 				while (num <= recordCount)
 				{
 					this.vaSpread1.Row = num;
-					Str.gcGetNullValue(this.Ado.GAdoRst.Fields["MmoKey"].Value.ToString());
-					int mmoIO = Str.giGetNullValue(this.Ado.GAdoRst.Fields["MmoIO"].Value.ToString());
-					int mmoDate = Str.giGetNullValue(this.Ado.GAdoRst.Fields["MmoDate"].Value.ToString());
-					int mmoYear = Str.giGetNullValue(this.Ado.GAdoRst.Fields["MmoYear"].Value.ToString());
-					int mmoMon = Str.giGetNullValue(this.Ado.GAdoRst.Fields["MmoMon"].Value.ToString());
-					int mmoDay = Str.giGetNullValue(this.Ado.GAdoRst.Fields["MmoDay"].Value.ToString());
-					int mmoSel = Str.giGetNullValue(this.Ado.GAdoRst.Fields["MmoSel"].Value.ToString());
-					int mmoOdr = Str.giGetNullValue(this.Ado.GAdoRst.Fields["MmoOdr"].Value.ToString());
-					int mmoYoil = Str.giGetNullValue(this.Ado.GAdoRst.Fields["MmoYoil"].Value.ToString());
-					string mmoName = Str.gsGetNullTrim(this.Ado.GAdoRst.Fields["MmoName"].Value.ToString());
-					Str.gsGetNullTrim(this.Ado.GAdoRst.Fields["MmoBigo"].Value.ToString());
-					int mmoGong = Str.giGetNullValue(this.Ado.GAdoRst.Fields["MmoGong"].Value.ToString());
+					Str.gcGetNullValue(Ado.GAdoRst.Fields["MmoKey"].Value.ToString());
+					int mmoIO = Str.giGetNullValue(Ado.GAdoRst.Fields["MmoIO"].Value.ToString());
+					int mmoDate = Str.giGetNullValue(Ado.GAdoRst.Fields["MmoDate"].Value.ToString());
+					int mmoYear = Str.giGetNullValue(Ado.GAdoRst.Fields["MmoYear"].Value.ToString());
+					int mmoMon = Str.giGetNullValue(Ado.GAdoRst.Fields["MmoMon"].Value.ToString());
+					int mmoDay = Str.giGetNullValue(Ado.GAdoRst.Fields["MmoDay"].Value.ToString());
+					int mmoSel = Str.giGetNullValue(Ado.GAdoRst.Fields["MmoSel"].Value.ToString());
+					int mmoOdr = Str.giGetNullValue(Ado.GAdoRst.Fields["MmoOdr"].Value.ToString());
+					int mmoYoil = Str.giGetNullValue(Ado.GAdoRst.Fields["MmoYoil"].Value.ToString());
+					string mmoName = Str.gsGetNullTrim(Ado.GAdoRst.Fields["MmoName"].Value.ToString());
+					Str.gsGetNullTrim(Ado.GAdoRst.Fields["MmoBigo"].Value.ToString());
+					int mmoGong = Str.giGetNullValue(Ado.GAdoRst.Fields["MmoGong"].Value.ToString());
 					this.vaSpread1.Col = 1;
 					this.vaSpread1.Value = Str.gsIStr(mmoIO);
 					this.vaSpread1.Col = 2;
@@ -1249,11 +1249,11 @@ namespace MS
 					this.vaSpread1.Value = mmoName;
 					this.vaSpread1.Col = 10;
 					this.vaSpread1.Value = Str.gsIStr(mmoGong);
-					this.Ado.GAdoRst.MoveNext();
+					Ado.GAdoRst.MoveNext();
 					num++;
 				}
 			}
-			this.Ado.GAdoRst.Close();
+			Ado.GAdoRst.Close();
 		}
 
 		protected override void Dispose(bool disposing)
