@@ -7,23 +7,6 @@ namespace MS.Tests
     // 마감 : 중간입금 (DepositFrm + PassWordFrm), 마감정산 (TerminateFrm + TemYesNoFrm), 마감 대기 (TemWaitFrm)
     public class ClosingTests
     {
-        private static void ftCashSale(decimal cRecv, params string[] sBars)
-        {
-            using (var sale = new SaleFrm())
-            {
-                sale.Show();
-                foreach (string sBar in sBars) sale.gtAddGoods(sBar);
-                Pan.gtMovePanChit_Cs();
-                Com.GiCashExecWrite = 0;
-                using (var cash = new CashFrm())
-                {
-                    cash.Show();
-                    PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = cRecv.ToString();
-                    PosDb.gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
-                    PosDb.gtInvoke(cash, "MdoWriteBtn_Click", null, null);
-                }
-            }
-        }
 
         //POS DB 의 값 하나
         private static string fsSelectPos(string sSql)
@@ -98,7 +81,7 @@ namespace MS.Tests
         public void ClosingAfterACashSaleShowsTheDayAndWritesAndPrintsTheClosing()
         {
             ftStart(50000);
-            ftCashSale(10000, "8801043014809", "8801115114154");     //1,000 + 2,500
+            PosDb.gtCashSale(10000, "8801043014809", "8801115114154");     //1,000 + 2,500
             using (var frm = foTerminate())
             {
                 Assert.Equal("3,500", fsLbl(frm, "MdoHabLbl"));
@@ -162,8 +145,8 @@ namespace MS.Tests
         public void SalesWaitingForClosingAreListedOnTemWaitFrmUntilClosed()
         {
             ftStart(0);
-            ftCashSale(5000, "8801043014809");
-            ftCashSale(5000, "8801115114154");
+            PosDb.gtCashSale(5000, "8801043014809");
+            PosDb.gtCashSale(5000, "8801115114154");
             AxFPSpread.AxvaSpread spr;
             using (var frm = new TemWaitFrm())
             {
@@ -191,8 +174,8 @@ namespace MS.Tests
         public void TallySumsCashCardDepositsAndNotesCounted()
         {
             ftStart(10000);
-            ftCashSale(10000, "8801043014809", "8801043014809");    //2,000
-            ftCashSale(3000, "8801115114154");                      //2,500
+            PosDb.gtCashSale(10000, "8801043014809", "8801043014809");    //2,000
+            PosDb.gtCashSale(3000, "8801115114154");                      //2,500
             fsDeposit(1500, "5678");
             using (var frm = foTerminate())
             {

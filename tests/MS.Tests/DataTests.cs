@@ -129,15 +129,7 @@ namespace MS.Tests
             {
                 sale.Show();
                 sale.gtAddGoods("8801115114154");
-                Pan.gtMovePanChit_Cs();
-                Com.GiCashExecWrite = 0;
-                using (var cash = new CashFrm())
-                {
-                    cash.Show();
-                    PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = "2500";
-                    PosDb.gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
-                    PosDb.gtInvoke(cash, "MdoWriteBtn_Click", null, null);
-                }
+                PosDb.gtCashWrite(2500);
             }
             Assert.Equal(1, Com.GiCashExecWrite);
             string sDate = Dpn.Pct.GsPctDate, sTbl = "PanChit" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon);

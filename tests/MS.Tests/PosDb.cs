@@ -35,6 +35,31 @@ namespace MS.Tests
             }
         }
 
+        //계산하기 (CashFrm) : 판매 줄을 전표로 옮기고 받은금액을 넣어 기록한다
+        public static void gtCashWrite(decimal cRecv)
+        {
+            Pan.gtMovePanChit_Cs();
+            Com.GiCashExecWrite = 0;
+            using (var cash = new CashFrm())
+            {
+                cash.Show();
+                goField<System.Windows.Forms.TextBox>(cash, "MdoRecvTxt").Text = cRecv.ToString();
+                gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
+                gtInvoke(cash, "MdoWriteBtn_Click", null, null);
+            }
+        }
+
+        //판매 화면에 바코드 / 상품번호를 넣고 현금으로 계산한다
+        public static void gtCashSale(decimal cRecv, params string[] sBars)
+        {
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                foreach (string sBar in sBars) sale.gtAddGoods(sBar);
+                gtCashWrite(cRecv);
+            }
+        }
+
         //폼의 비공개 필드 / 처리기
         public static T goField<T>(object oFrm, string sName)
         {

@@ -5,25 +5,6 @@ namespace MS.Tests
 {
     public class SaleTests
     {
-        //판매 화면에 바코드 / 상품번호를 넣고 현금으로 계산한다 (CashFrm 의 받은금액, 기록)
-        private static void ftCashSale(decimal cRecv, params string[] sBars)
-        {
-            using (var sale = new SaleFrm())
-            {
-                sale.Show();
-                foreach (string sBar in sBars) sale.gtAddGoods(sBar);
-                Pan.gtMovePanChit_Cs();
-                Com.GiCashExecWrite = 0;
-                using (var cash = new CashFrm())
-                {
-                    cash.Show();
-                    PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = cRecv.ToString();
-                    PosDb.gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
-                    PosDb.gtInvoke(cash, "MdoWriteBtn_Click", null, null);
-                }
-            }
-        }
-
         [Fact]
         public void CashSaleIsWrittenToPosAndMainDatabase()
         {
@@ -31,7 +12,7 @@ namespace MS.Tests
             Sts.GiSetPrint = 4;                 //소형 프린터, 포트 LPT1 (stubs/winapi : 실행 폴더의 파일 LPT1)
             Sts.GsSetPrnPort = "LPT1";
             System.IO.File.Delete("LPT1");
-            ftCashSale(10000, "8801043014809", "8801043014809", "2");
+            PosDb.gtCashSale(10000, "8801043014809", "8801043014809", "2");
             Assert.Equal(1, Com.GiCashExecWrite);
             Assert.Equal(4500m, Dpn.Pct.GcPctHab);
             Assert.Equal(5500m, Dpn.Pct.GcPctCGum);
@@ -48,7 +29,7 @@ namespace MS.Tests
         public void ReceivedLessThanTotalIsNotWritten()
         {
             PosDb.gtLogOn();
-            ftCashSale(1000, "8801043014809", "8801043014809");
+            PosDb.gtCashSale(1000, "8801043014809", "8801043014809");
             Assert.Equal(0, Com.GiCashExecWrite);
         }
 

@@ -63,15 +63,7 @@ namespace MS.Tests
                 Assert.Equal(2m, Pan.GcSprSu[1]);
                 Assert.Equal(5000m, Pan.GcSprHab[2]);
                 Assert.Equal(7000m, Pan.GcTotHab);
-                Pan.gtMovePanChit_Cs();
-                Com.GiCashExecWrite = 0;
-                using (var cash = new CashFrm())
-                {
-                    cash.Show();
-                    PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = "10000";
-                    PosDb.gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
-                    PosDb.gtInvoke(cash, "MdoWriteBtn_Click", null, null);
-                }
+                PosDb.gtCashWrite(10000);
             }
             Assert.Equal(1, Com.GiCashExecWrite);
             string sYm = Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon);

@@ -24,15 +24,7 @@ namespace MS.Tests
         private static void ftCashSale(SaleFrm sale, params string[] sBars)
         {
             foreach (string sBar in sBars) sale.gtAddGoods(sBar);
-            Pan.gtMovePanChit_Cs();
-            Com.GiCashExecWrite = 0;
-            using (var cash = new CashFrm())
-            {
-                cash.Show();
-                PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = "10000";
-                PosDb.gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
-                PosDb.gtInvoke(cash, "MdoWriteBtn_Click", null, null);
-            }
+            PosDb.gtCashWrite(10000);
             Pan.gtSprVarsClear();
         }
 
