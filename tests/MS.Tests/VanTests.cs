@@ -148,10 +148,24 @@ namespace MS.Tests
             Assert.Equal(1, Van.GiVanMoneyFlg);
             Assert.NotEqual("", Van.GsVanMoneyCmitNo);
 
-            using (var frm = new SupyoFrm()) { frm.gtSupyoExecute("12345678", "20261201", "123456", 100000); }
+            using (var frm = new SupyoFrm()) { frm.gtSupyoExecute("12345678", "20261201", "123456", 100000, 1, 1, ""); }
             Assert.Equal(1, Van.GiVanSupyoFlg);
-            using (var frm = new SupyoFrm()) { frm.gtSupyoExecute("", "20261201", "123456", 100000); }
+            using (var frm = new SupyoFrm()) { frm.gtSupyoExecute("", "20261201", "123456", 100000, 1, 1, ""); }
             Assert.Equal(0, Van.GiVanSupyoFlg);
+        }
+
+        //SMARTRO 는 권종 ([59] 수표종류, [60] 금액) 없이 "80 금액 오류" : 자기앞수표 10만원
+        [Fact]
+        public void ChequeKindAndDenominationAreSentAndSaved()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetVan = 5;
+            Van.GiVanSupyoGbn = 0; Van.GiVanSupyoKwn = 0; Van.gtWriteVanSupyoRegSet();     //저장된 구분 / 권종 없음 (새 PC)
+            using (var frm = new SupyoFrm()) { frm.gtSupyoExecute("12345678", "20261201", "123456", 100000, 1, 1, ""); }
+            Assert.Equal(1, Van.GiVanSupyoFlg);
+            Van.gtReadVanSupyoRgetSet();
+            Assert.Equal(1, Van.GiVanSupyoGbn);
+            Assert.Equal(1, Van.GiVanSupyoKwn);
         }
     }
 }
