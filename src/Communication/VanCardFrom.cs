@@ -1158,11 +1158,10 @@ namespace MS
         // 스마트로 로컬정보 읽기
         //=======================================================================================
         private void ftRead_SmartroInfo ()
-        {	string	lsResCount;
+        {	string	lsResCount, lsSendCmd = fsSendCmd;     // 채워 둔 승인 요청 (워킹키를 읽은 뒤 되돌린다)
             int		iReturnCode;
 
             fsSendCmd = "5201";
-            axSmtSndRcvVCAT1.InitData();
             axSmtSndRcvVCAT1.SetTRData(1, "5201");
             iReturnCode = axSmtSndRcvVCAT1.PosToVCATSndRcv("127.0.0.1", Convert.ToInt32(13855), 30);
             if (iReturnCode == 1)
@@ -1175,6 +1174,8 @@ namespace MS
             {	fsSMT_WorkKey  = "";
                 fsSMT_MasterIdx= "";
             }
+            fsSendCmd = lsSendCmd;
+            axSmtSndRcvVCAT1.SetTRData(1, (Van.GiKaKaoZero == 1) ? (Van.GiVanCardExecute == 0 ? "4101" : "4201") : (Van.GiVanCardExecute == 0 ? "0101" : "2101"));
         }
 
         //=======================================================================================

@@ -167,5 +167,30 @@ namespace MS.Tests
             Assert.Equal(1, Van.GiVanSupyoGbn);
             Assert.Equal(1, Van.GiVanSupyoKwn);
         }
+
+        //SMARTRO 서명 없음 (Sign0 : sign0.bmp 를 워킹키로 암호화) : 워킹키를 읽은 뒤에도 승인 요청이 그대로 가서 끝난다
+        [Fact]
+        public void SmartroPaymentWithSign0EndsApproved()
+        {
+            PosDb.gtLogOn();
+            System.IO.File.WriteAllBytes("sign0.bmp", new byte[] { 0x42, 0x4d });
+            ftCardRequest(60000, "");
+            Sts.GiSetVan = 5;
+            Sts.GiSetSign0 = 1;
+            Com.GiSelectSign = 1;       //서명 받지 않음
+            try
+            {
+                using (var frm = new CardFrm()) { frm.gtCardExecute(0, 0); }
+            }
+            finally
+            {
+                Sts.GiSetSign0 = 0;
+                Com.GiSelectSign = 0;
+                System.IO.File.Delete("sign0.bmp");
+            }
+            Assert.Equal(1, Van.GiVanCardFlg);
+            Assert.NotEqual("", Van.GsVanCardCmitNo);
+            Assert.Equal("금액 60000", Van.GsVanCardMsg3);      //승인 요청의 금액 (대체 에이전트의 전표 메시지)
+        }
     }
 }
