@@ -1,5 +1,6 @@
 /* Windows API 대체 (stand-in) : Mono dllmap (MS.exe.config) 으로 kernel32 / winmm 호출을 이 라이브러리로 보낸다.
  * CreateFile : 장치 이름 "LPT1:" / "COM1:9600,N,8,1" 은 ':' 앞 이름의 파일 (실행 폴더의 LPT1 등) 로, 그 밖은 그 경로로 연다.
+ *              장치는 프린터처럼 앞 작업 뒤에 이어 받는다 : 그 파일은 덧붙여 쓰기 (O_APPEND) 로 연다.
  *              Mono 의 FileStream 이 받는 핸들이어야 하므로 Mono 자신의 System.IO.MonoIO.Open 으로 연다 (embedding API).
  *              실패하면 -1 (INVALID_HANDLE_VALUE).
  * PlaySound  : 소리 장치가 없으므로 재생하지 않고 실패 (0) 를 돌려준다.
@@ -11,6 +12,7 @@
 #include <stdlib.h>
 #include <spawn.h>
 #include <unistd.h>
+#include <fcntl.h>
 #include <string.h>
 #include <mono/jit/jit.h>
 #include <mono/metadata/object.h>
@@ -43,7 +45,9 @@ intptr_t CreateFile(const char *name, int32_t access, uint32_t share, void *sec,
     void *args[] = { mono_string_new(mono_domain_get(), path), &mode, &access, &shr, &opt, &err };
     MonoObject *exc = NULL;
     MonoObject *ret = mono_runtime_invoke(open, NULL, args, &exc);
-    return (exc || !ret) ? -1 : *(intptr_t *)mono_object_unbox(ret);
+    intptr_t h = (exc || !ret) ? -1 : *(intptr_t *)mono_object_unbox(ret);
+    if (h != -1 && name[n] == ':') fcntl((int)h, F_SETFL, fcntl((int)h, F_GETFL) | O_APPEND);   /* Mono 의 파일 핸들 = fd */
+    return h;
 }
 
 int PlaySound(const char *name, int mod, int flag)

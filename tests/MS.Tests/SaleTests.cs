@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -20,9 +21,14 @@ namespace MS.Tests
             Assert.Equal("4500.0000", PosDb.gsSelectMain("select PctHab from PanChit" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + sWhere));
             Assert.Equal("3", PosDb.gsSelectMain("select count(*) from PanGods" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + " where PcgDate='" + Dpn.Pct.GsPctDate + "' and PcgChtNo=" + Dpn.Pct.GiPctChtNo));
             Assert.True(Pan.gbReadPanChit_Cs(Dpn.Pct.GsPctDate, Dpn.Pct.GiPctChtNo));
-            string sReceipt = System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1"));
+            byte[] bFirst = System.IO.File.ReadAllBytes("LPT1");
+            string sReceipt = System.Text.Encoding.GetEncoding(949).GetString(bFirst);
             Assert.Contains("신라면", sReceipt);
             Assert.Contains("4,500", sReceipt);
+            PosDb.gtCashSale(3000, "8801115114154");             //다음 (더 짧은) 영수증은 앞 영수증 뒤에
+            byte[] bBoth = System.IO.File.ReadAllBytes("LPT1");
+            Assert.Equal(bFirst, bBoth.Take(bFirst.Length));
+            Assert.Contains("서울우유", System.Text.Encoding.GetEncoding(949).GetString(bBoth, bFirst.Length, bBoth.Length - bFirst.Length));
         }
 
         [Fact]
