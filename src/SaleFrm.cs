@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace MS
 {
-    // 판매 화면 : 바코드 / 상품번호 입력 -> 상품 읽기 (Cdf, Cde) -> 판매 줄 (Pan.gtSprVarsMove) -> 할인 (Slw, Slg, Slh) -> 계산 (CashFrm)
+    // 판매 화면 : 바코드 / 상품번호 입력 -> 상품 읽기 (Cdf, Cde) -> 판매 줄 (Pan.gtSprVarsMove) -> 할인 (Slw, Slg, Slh, Sla) -> 계산 (CashFrm)
     public class SaleFrm : Form
     {
         internal TextBox BarcodeTxt;
@@ -117,6 +117,25 @@ namespace MS
             {
                 Slh.gtCmsGodsCompute(iLn, Slw.GcShgCodeGdsKey, Slw.GcShgCodeDcHab);
             }
+            //옵션 판매 (Sla) : 행사 바코드 (SleCode SleIO=3) 의 줄은 행사 키를 갖고, 판매 중인 행사 상품 (SleGods) 을 SleSelt 방식으로 계산. 같은 행사는 한 번만
+            if (Slw.giGetSleAppsRead(0, Cde.CstRead.GcCcdKey, Pan.GsSprBarcode[iLn], Pan.GcTotHab) >= 1)
+            {
+                if (Sla.giSleAppsDuplicate(Slw.GcSlaKey, Slw.GiSlaSelt) != 0)
+                {
+                    Com.GsErrTitle = "이미 적용된 행사";
+                    Com.GsErrBarcode = Pan.GsSprBarcode[iLn];
+                    Com.GiErrCount = 0;
+                    Pan.gtSprVarsClear(iLn);
+                    ftShowForm(new GdsNewFrm());
+                    return;
+                }
+                Pan.GcSprSleAppsKey[iLn] = Slw.GcSlaKey;
+                Pan.GiSprSleAppsSel[iLn] = Slw.GiSlaSelt;
+                if (Slw.GiSlaSelt == 0) Sla.gtSleAppsCompute_0(iLn, Slw.GcSlaKey, Slw.GiSlaPNot);
+                if (Slw.GiSlaSelt == 1) Sla.gtSleAppsCompute_1(iLn, Slw.GcSlaKey);
+                if (Slw.GiSlaSelt == 2) Sla.gtSleAppsCompute_2(iLn, Slw.GcSlaKey);
+                if (Slw.GiSlaSelt == 3) Sla.gtSleAppsCompute_3(iLn, Slw.GcSlaKey, Slw.GiSlaPNot);
+            }
             gtDisplay();
         }
 
@@ -125,7 +144,7 @@ namespace MS
         {
             for (int i = 1; i <= 210; i++)
             {
-                if (Pan.GsSprBarcode[i] == "" || Pan.GcSprGdsKey[i] != cKey || Pan.GcSprDanga[i] != Cde.GcPanDanga) continue;
+                if (Pan.GsSprBarcode[i] == "" || Pan.GcSprGdsKey[i] != cKey || Pan.GcSprDanga[i] != Cde.GcPanDanga || Pan.GcSprSleAppsKey[i] != 0) continue;
                 Com.GsErrBarcode = Pan.GsSprBarcode[i];
                 Com.GiErrGdsLine = i;
                 Com.GsErrGdsName = Pan.GsSprGdsName[i];

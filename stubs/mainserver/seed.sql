@@ -39,3 +39,11 @@ insert into WelderixRegistry (RegIDX, RegKey, RegChar) values (0, 'PosDepositPas
 -- 기념일 코드 (일자별 보기 DayViewFrm) : MmoIO 0 명절 1 절기 2 공휴 3 기념, MmoSel 0 양력, MmoGong 1 공휴일
 insert into MmoCode (MmoKey, MmoIO, MmoMon, MmoDay, MmoName, MmoGong) values (1, 2, 1, 1, '신정', 1), (2, 2, 3, 1, '삼일절', 1),
   (3, 2, 5, 5, '어린이날', 1), (4, 3, 5, 8, '어버이날', 0), (5, 2, 8, 15, '광복절', 1), (6, 2, 12, 25, '성탄절', 1) on conflict do nothing;
+
+-- 옵션 판매 행사 (SleCode SleIO=3, SleSelt 0 : 행사 상품 할인) : 행사 바코드 8800000000024 (상품 3 '라면 행사 쿠폰', 0원) 를
+-- 신라면 뒤에 찍으면 신라면 10 % 할인. 매장 환경 SleAppsSelt = 1 (옵션 판매 계산)
+insert into GdsCode (GcdKey, GcdNo, GcdName, GcdKyg, GcdBarcode) values (3, 3, '라면 행사 쿠폰', '10%', '8800000000024') on conflict do nothing;
+insert into SleCode (SleKey, SleIO, SleNos, SleName, SleSelt, SleStDate, SleEdDate, SleBarcode) values
+  (1, 3, 1, '신라면 10% 행사', 0, '20000101', '29991231', '8800000000024') on conflict do nothing;
+insert into SleGods (SlgKey, SlgIdx, SlgGdsKey, SlgDc) values (1, 0, 1, 10) on conflict do nothing;
+insert into WelderixRegistry (RegIDX, RegKey, RegInt) values (0, 'SleAppsSelt', 1) on conflict do nothing;

@@ -130,6 +130,47 @@ namespace MS.Tests
         }
 
         [Fact]
+        public void OptionSaleEventLowersTheTotalAndASecondScanIsRefused()
+        {
+            //옵션 판매 (SleCode SleIO=3 의 행사 바코드 = 상품 9003, SleGods, 매장 환경 SleAppsSelt = 1) : 신라면 10 % 할인
+            string sDel = "delete from SleCode where SleKey=9003; delete from SleGods where SlgKey=9003; delete from GdsCode where GcdKey=9003;";
+            PosDb.gtExecMain(sDel + " delete from WelderixRegistry where RegKey='SleAppsSelt';"
+                + " insert into GdsCode (GcdKey, GcdNo, GcdName, GcdBarcode) values (9003, 9003, '라면 행사', '8800000090037');"
+                + " insert into SleCode (SleKey, SleIO, SleNos, SleSelt, SleStDate, SleEdDate, SleBarcode) values (9003, 3, 9003, 0, '20000101', '29991231', '8800000090037');"
+                + " insert into SleGods (SlgKey, SlgIdx, SlgGdsKey, SlgDc) values (9003, 0, 1, 10);"
+                + " insert into WelderixRegistry (RegIDX, RegKey, RegInt) values (0, 'SleAppsSelt', 1)");
+            try
+            {
+                PosDb.gtLogOn();
+                using (var sale = new SaleFrm())
+                {
+                    sale.Show();
+                    sale.gtAddGoods("8801043014809");
+                    sale.gtAddGoods("8801115114154");
+                    sale.gtAddGoods("8800000090037");
+                    Assert.Equal(9003m, Pan.GcSprSleAppsKey[3]);
+                    Assert.Equal(900m, Pan.GcSprHab[1]);
+                    Assert.Equal(3400m, Pan.GcTotHab);
+                    bool bRefused = false;
+                    var t = PosDb.goOnDialog<GdsNewFrm>(f => { bRefused = true; f.Close(); });
+                    sale.gtAddGoods("8800000090037");
+                    t.Dispose();
+                    Assert.True(bRefused);
+                    Assert.Equal(3, Pan.giSprVarsCount());
+                    Assert.Equal(3400m, Pan.GcTotHab);
+                    PosDb.gtCashWrite(5000);
+                }
+                string sWhere = " where PcgDate='" + Dpn.Pct.GsPctDate + "' and PcgChtNo=" + Dpn.Pct.GiPctChtNo;
+                Assert.Equal("3400.0000", PosDb.gsSelectMain("select sum(PcgHab) from PanGods" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + sWhere));
+                Assert.Equal("100.0000", PosDb.gsSelectMain("select PcgSleAppsGdsComp from PanGods" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + sWhere + " and PcgSleAppsKey=9003"));
+            }
+            finally
+            {
+                PosDb.gtExecMain(sDel);
+            }
+        }
+
+        [Fact]
         public void GoodsFoundByBarcodeAndNumberAreTotalled()
         {
             PosDb.gtLogOn();
