@@ -1384,7 +1384,7 @@ namespace MS
                 }
                 Dpn.Pct.GcPctTrsYMisu = fcTrsCodeYMisu;
                 Dpn.Pct.GcPctTrsCMisu = fcTrsCodeNMisu;
-                Dpn.Pct.GcPctTrsNMisu = Dpn.Pct.GcPctTrsCMisu;
+                Dpn.Pct.GcPctTrsNMisu = Dpn.Pct.GcPctTrsCMisu + Dpn.Pct.GcPctOisang;
             }
             //
             ftDisplayPanCSobiName();

@@ -168,6 +168,25 @@ namespace MS.Tests
         }
 
         [Fact]
+        public void CreditReceiptBalanceIncludesThisSale()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetPrint = 4; Sts.GsSetPrnPort = "LPT1";
+            System.IO.File.Delete("LPT1");
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                Cde.gbReadTrsCode(1, 0);
+                sale.gtAddGoods("8801043014809");
+                ftCheckout(sale, 0);
+            }
+            decimal cNow = Dpn.Pct.GcPctTrsCMisu + 1000m;
+            Assert.Equal(cNow, Dpn.Pct.GcPctTrsNMisu);
+            Assert.Equal(cNow, decimal.Parse(PosDb.gsSelectMain("select PctTrsNMisu from PanChit" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + " where PctDate='" + Dpn.Pct.GsPctDate + "' and PctChtNo=" + Dpn.Pct.GiPctChtNo)));
+            Assert.Contains("현 재 잔 액 : " + Str.gsRightSpaceH(Vlu.gsCurToStr140(cNow), 28), System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1")));
+        }
+
+        [Fact]
         public void CstGodsListGoesToFileThroughXlsButton()
         {
             PosDb.gtLogOn();
