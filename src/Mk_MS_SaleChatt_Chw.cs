@@ -412,7 +412,8 @@ namespace MS
             }
             else
             {
-                giMipChitDelete_Wrk(2);
+                //앞선 입금 (수정분, PctRead 로 다시 만든 MipChitWrtOrg) 이 있을 때만 지운다 : 외상 판매 때 쓴 것은 수정분이 아니다
+                if (Cht.PctRead.GiPctOiRecv != 0) giMipChitDelete_Wrk(2);
 
                 gtMovePanChitToMipChitUdt();
                 giMipChitInsert_Wrk(2);

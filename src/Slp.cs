@@ -124,6 +124,14 @@ namespace MS
                 Pan.gtReversePanChit_Cs();
                 Pan.gtSetPanChitNowDate();
             }
+            if (iWrite == -2)
+            {
+                //외상입금 : 계산하기는 합계 - 외상을 받을 금액으로 하고, -2 에서는 거래처 잔액을 읽지 않는다 : 지금 잔액과 입금 뒤 잔액을 넘긴다
+                int oTrsNo = 0; string sTrsName = "";
+                Cde.gtReadTrsCodeMisu(Dpn.Pct.GcPctTrsKey, 0, ref oTrsNo, ref sTrsName, ref Dpn.Pct.GcPctTrsYMisu, ref Dpn.Pct.GcPctTrsCMisu);
+                Dpn.Pct.GcPctTrsNMisu = Dpn.Pct.GcPctTrsCMisu - Dpn.Pct.GcPctOisang;
+                Dpn.Pct.GcPctOisang = 0;
+            }
             Com.GiCashExecWrite = iWrite;
             ftShowForm(new CashFrm());
             oSale.gtDisplay();

@@ -88,6 +88,48 @@ namespace MS.Tests
         }
 
         [Fact]
+        public void CreditPaymentIsWrittenAndLowersTheReceivable()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetPrint = 4; Sts.GsSetPrnPort = "LPT1";
+            string sMisu = "select coalesce(sum(TmsMcMisu), 0) from TrsMast" + System.DateTime.Today.ToString("yyMM") + " where TmsTrsKey=1";
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                Cde.gbReadTrsCode(1, 0);                              //거래처 (한빛상사) 판매 : 외상
+                sale.gtAddGoods("8801043014809");
+                var t0 = PosDb.goOnDialog<CashFrm>(f => PosDb.gtInvoke(f, "MdoWriteBtn_Click", null, null));
+                PosDb.gtInvoke(sale, "ftCashExecute");
+                t0.Dispose();
+                string sDate = Dpn.Pct.GsPctDate; int oChtNo = Dpn.Pct.GiPctChtNo;
+                Assert.Equal(1000m, Dpn.Pct.GcPctOisang);
+                decimal cBefore = decimal.Parse(PosDb.gsSelectMain(sMisu));
+                System.IO.File.Delete("LPT1");
+                bool bPicked = false; string sDue = "";
+                var t = PosDb.goOnDialog<PanHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); bPicked = fbPickRow(f, 2, oChtNo, "MdoEnterBtn_Click"); });
+                var t2 = PosDb.goOnDialog<CashFrm>(f =>
+                {
+                    sDue = PosDb.goField<TextBox>(f, "MdoInMoneyTxt").Text;
+                    PosDb.goField<TextBox>(f, "MdoRecvTxt").Text = "1000";
+                    PosDb.gtInvoke(f, "MdoRecvTxt_Leave", null, null);
+                    PosDb.gtInvoke(f, "MdoWriteBtn_Click", null, null);
+                });
+                Slp.gtPanChitCash(sale, -2);
+                t.Dispose(); t2.Dispose();
+                Assert.True(bPicked);
+                Assert.Equal(1, Com.GiCashExecWrite);
+                Assert.Equal("1,000", sDue.Trim());
+                Assert.Equal(cBefore - 1000m, decimal.Parse(PosDb.gsSelectMain(sMisu)));
+                Assert.True(Pan.gbReadPanChit_Cs(sDate, oChtNo));
+                Assert.Equal(1000m, Dpn.Pct.GcPctMoney);
+                Assert.Equal(0m, Dpn.Pct.GcPctOisang);                //외상입금 목록에서 빠진다 (PctOisang<>0)
+                string sReceipt = System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1"));
+                Assert.Contains("(외 상 입 금 전 표)", sReceipt);
+                Assert.Contains("1,000", sReceipt);
+            }
+        }
+
+        [Fact]
         public void ReversalNegatesSumsAndLines()
         {
             Dpn.gtPanChitCsClear(); Dpn.gtPanGodsCsClear();
