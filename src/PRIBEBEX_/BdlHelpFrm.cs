@@ -742,7 +742,7 @@ namespace MS
             System.Windows.Forms.Application.DoEvents();
 
             fStrSQL = 
-" Select  A.*,          B.PcdNo As PsnNo, B.PcdName As PsnName,          C.CcdNo As CstNo, C.CcdName As CstName, C.CcdJuso As CstJuso, C.CcdTel As CstTel, C.CcdHp As CstHp, C.CcdEmail As CstEmail,          D.TcdNo As TrsNo, D.TcdName As TrsName  From    BdlChitCs A          Left Outer Join PsnCode B On A.BctPsnKey=B.PcdKey          Left Outer Join CstCode C On A.BctCstKey=C.CcdKey          Left Outer Join TrsCode D On A.BctTrsKey=D.TcdKey  Where   BctYear=" + Str.gsIStr(fiYear) + 
+" Select  A.*,          B.PcdNo As PsnNo, B.PcdName As PsnName,          C.CcdNo As CstNo, C.CcdName As CstName, C.CcdJuso1 As CstJuso, C.CcdTele As CstTel, C.CcdHp As CstHp, C.CcdEmail As CstEmail,          D.TcdNo As TrsNo, D.TcdName As TrsName  From    BdlChitCs A          Left Outer Join PsnCode B On A.BctPsnKey=B.PcdKey          Left Outer Join CstCode C On A.BctCstKey=C.CcdKey          Left Outer Join TrsCode D On A.BctTrsKey=D.TcdKey  Where   BctYear=" + Str.gsIStr(fiYear) + 
 "    And   BctMon=" + Str.gsIStr(fiMon) + 
 "    And   BctDay=" + Str.gsIStr(fiDay) + 
 " ";

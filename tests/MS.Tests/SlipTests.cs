@@ -205,5 +205,26 @@ namespace MS.Tests
             Assert.Equal(0m, fcDayView(2001, 1, 2, out sTot));                     //판매 없는 날 : 빈 칸
             Assert.Equal("이 달 판매 0건  합계 0원", sTot);
         }
+
+        [Fact]
+        public void DeliveryLookupListsTheDaysDeliveries()
+        {
+            PosDb.gtLogOn();
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                sale.gtAddGoods("8801115114154");
+                Slp.gtBdlChit(sale);
+            }
+            using (var frm = new BdlHelpFrm())                         //배달 전표 : 고객 (CstCode) 을 붙여 읽는다
+            {
+                frm.Show();
+                PosDb.gtInvoke(frm, "ftMdoViewBtn_Click");
+                var spr = PosDb.goField<AxFPSpread.AxvaSpread>(frm, "vaSpread1");
+                bool bFound = false;
+                for (int i = 1; i <= spr.MaxRows; i++) { spr.Row = i; spr.Col = 2; if (Str.goValue(spr.Value) == Dpn.Bct.GiBctChtNo) { spr.Col = 5; bFound = Str.gcValue(spr.Value) == 2500; } }
+                Assert.True(bFound);
+            }
+        }
     }
 }
