@@ -21,6 +21,23 @@ namespace MS.Tests
             return false;
         }
 
+        //메인 화면의 메뉴 버튼을 누른다 (화면은 대화상자로 열린다)
+        private static void ftMainMenu(string sText)
+        {
+            using (var main = new MainFrm())
+            {
+                main.Show();
+                foreach (Control c in main.Controls)
+                    foreach (Control b in c.Controls)
+                        if (b.Text == sText) ((Button)b).PerformClick();
+            }
+        }
+
+        private static string fsLpt1()
+        {
+            return System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1"));
+        }
+
         private static void ftCashSale(SaleFrm sale, params string[] sBars)
         {
             foreach (string sBar in sBars) sale.gtAddGoods(sBar);
@@ -225,6 +242,36 @@ namespace MS.Tests
                 for (int i = 1; i <= spr.MaxRows; i++) { spr.Row = i; spr.Col = 2; if (Str.goValue(spr.Value) == Dpn.Bct.GiBctChtNo) { spr.Col = 5; bFound = Str.gcValue(spr.Value) == 2500; } }
                 Assert.True(bFound);
             }
+        }
+
+        [Fact]
+        public void ReceiptIsPrintedWithTheTypedDateOnce()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetPrint = 4; Sts.GsSetPrnPort = "LPT1";
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                ftCashSale(sale, "8801043014809");
+            }
+            string sDate = Dpn.Pct.GsPctDate; int oChtNo = Dpn.Pct.GiPctChtNo;
+            System.IO.File.Delete("LPT1");
+            var t = PosDb.goOnDialog<PanHelpFrm>(f =>                  //판매 전표 F3 출력dt : 확인
+            {
+                PosDb.gtInvoke(f, "ftMdoViewBtn_Click");
+                if (!fbPickRow(f, 2, oChtNo, "MdoF03Btn_Click")) return;
+                PosDb.goField<TextBox>(f, "PrtDateTxt").Text = "20010203";
+                PosDb.gtInvoke(f, "PrtEnterBtn_Click", null, null);
+                if (Com.GoPanHelpChtNo == 0) f.Close();                //확인이 아무 일도 안 하면 (고른 전표 없음) 닫는다
+            });
+            ftMainMenu("판매 전표");
+            t.Dispose();
+            Assert.Contains("Date: 2001-02-03", fsLpt1());
+            System.IO.File.Delete("LPT1");
+            t = PosDb.goOnDialog<PanHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); fbPickRow(f, 2, oChtNo, "MdoEnterBtn_Click"); });
+            ftMainMenu("판매 전표");                                   //다음 재발행은 판매일로
+            t.Dispose();
+            Assert.Contains("Date: " + Com.gsDate8To_Fm(sDate), fsLpt1());
         }
     }
 }

@@ -1148,7 +1148,6 @@ namespace MS
             
             if (fiChitExecuteBtn == 0)
             {
-                fiChitExecuteBtn = 1;
                 string sPrtDate = Str.gsTrim(PrtDateTxt.Text);
                 if (Str.giLen(sPrtDate) == 8)
                 {
