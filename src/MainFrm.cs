@@ -38,7 +38,7 @@ namespace MS
             ftAddMenu("판매 목록", () => new PanListFrm());
             ftAddMenu("시간대 판매", () => new PanTimeFrm());
             ftAddMenu("일자별 보기", () => new DayViewFrm());
-            ftAddMenu("대기 전표", () => Slp.goHelpFrm(new WatHelpFrm(), () => { if (Com.GiWatHelpPrint == 1 && Com.GoWatHelpChtNo != 0) Prt.gtPrintWatChit(Com.GsWatHelpDate, Com.GoWatHelpChtNo, 1); }));
+            ftAddMenu("대기 전표", () => Slp.goHelpFrm(new WatHelpFrm(), () => Slp.gtWatHelpAfter(null)));
             ftAddMenu("배달 전표", () => Slp.goHelpFrm(new BdlHelpFrm(), () => { if (Com.GoBdlHelpChtNo != 0) Prt.gtPrintBdlChit(Com.GsBdlHelpDate, Com.GoBdlHelpChtNo, 1); }));
             ftAddMenu("화면 전표", () => Slp.goHelpFrm(new PrtHelpFrm(), () => { if (Com.GoPrtHelpChtNo != 0) Prt.gtPrintPrtChit(Com.GsPrtHelpDate, Com.GoPrtHelpChtNo, 1); }));
             ftAddMenu("현금영수증", () => Slp.goHelpFrm(new MnyHelpFrm(), () => { if (Com.GiMnyHelpPrint == 1 && Com.GoMnyHelpChtNo != 0) Prt.gtPrintMnyChit(Com.GsMnyHelpDate, Com.GoMnyHelpChtNo, 1); }));

@@ -15,7 +15,7 @@ namespace MS
         {
             Com.GiChitSearch = 0;
             Com.GiPanHelpSelt = 0;
-            if (oAfter != null) frm.FormClosed += (s, e) => oAfter();
+            if (oAfter != null) frm.Disposed += (s, e) => oAfter();
             return frm;
         }
 
@@ -32,6 +32,14 @@ namespace MS
             }
             Com.GiChitSearch = 0;
             ftShowForm(new WatHelpFrm());
+            gtWatHelpAfter(oSale);
+        }
+
+        //대기전표 조회 (WatHelpFrm) 가 닫힌 뒤 : F3 배달출력은 배달전표 출력, F4 상품출력은 대기전표 출력,
+        //불러오기는 판매 줄로 (메인 화면에서 열었으면 (oSale null) 판매 화면을 열어 불러온다)
+        public static void gtWatHelpAfter(SaleFrm oSale)
+        {
+            if (Com.GiDlvSeltFlg == 1) Prt.gtPrintBdlChit(Dpn.Bct.GsBctDate, Dpn.Bct.GiBctChtNo, 0);
             if (Com.GsWatHelpDate == "" || Com.GoWatHelpChtNo == 0) return;
             string sDate = Com.GsWatHelpDate;
             int oChtNo = Com.GoWatHelpChtNo;
@@ -40,9 +48,24 @@ namespace MS
                 Prt.gtPrintWatChit(sDate, oChtNo, 1);
                 return;
             }
+            if (oSale == null)
+            {
+                using (SaleFrm oNew = new SaleFrm())
+                {
+                    oNew.Shown += (s, e) => ftWatRecall(oNew, sDate, oChtNo);
+                    oNew.ShowDialog();
+                }
+                return;
+            }
+            ftWatRecall(oSale, sDate, oChtNo);
+        }
+
+        private static void ftWatRecall(SaleFrm oSale, string sDate, int oChtNo)
+        {
             if (!Pan.gbReadWatChit_Cs(sDate, oChtNo)) return;
             gtWatGodsToSpr();
             Dpn.gtUpdateWatChitCs_Del(Dpn.Wct.GiWctYear, Dpn.Wct.GiWctMon, Dpn.Wct.GiWctDay, oChtNo);     //불러온 대기전표는 삭제 표시 (○)
+            if (Com.GiOnLineChk == 1) Dpn.gtUpdateWatChitMain_Del(sDate, Dpn.Wct.GiWctPosNo, oChtNo);     //메인의 것도 (전체대기)
             oSale.gtDisplay();
         }
 

@@ -68,6 +68,7 @@ namespace MS.Tests
                 Assert.Equal(3500m, Pan.GcTotHab);
                 Assert.True(Pan.gbReadWatChit_Cs(sDate, oChtNo));
                 Assert.Equal(1, Dpn.Wct.GiWctDelt);                    //불러온 대기전표는 삭제 표시
+                Assert.Equal("1", PosDb.gsSelectMain("select WctDelt from WatChit" + Com.gsYyMm_Dt(sDate) + " where WctDate='" + sDate + "' and WctPosNo=" + Sts.GiSetPosNo + " and WctChtNo=" + oChtNo));  //메인의 것도 (전체대기)
             }
         }
 
@@ -272,6 +273,27 @@ namespace MS.Tests
             ftMainMenu("판매 전표");                                   //다음 재발행은 판매일로
             t.Dispose();
             Assert.Contains("Date: " + Com.gsDate8To_Fm(sDate), fsLpt1());
+        }
+
+        [Fact]
+        public void HeldSlipDeliveryFromMainWindowIsPrinted()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetPrint = 4; Sts.GsSetPrnPort = "LPT1";
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                sale.gtAddGoods("8801043014809");
+                Slp.gtWatChit(sale);
+            }
+            int oChtNo = Dpn.Wct.GiWctChtNo;
+            System.IO.File.Delete("LPT1");
+            var t2 = PosDb.goOnDialog<DlvSeltFrm>(f => { PosDb.gtInvoke(f, "ftReadDataRtn"); PosDb.gtInvoke(f, "WelderixEnterBtn_Click", null, null); });
+            var t = PosDb.goOnDialog<WatHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); fbPickRow(f, 2, oChtNo, "MdoF03Btn_Click"); });
+            ftMainMenu("대기 전표");                                   //대기 전표 F3 배달출력
+            t.Dispose(); t2.Dispose();
+            Assert.Equal(1, Com.GiDlvSeltFlg);
+            Assert.Contains("신라면", fsLpt1());
         }
     }
 }

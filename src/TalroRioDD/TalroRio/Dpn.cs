@@ -200,6 +200,18 @@ namespace MS
                 Ado.GAdoCon1.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
             }
         }
+
+        //메인 서버의 대기전표 (WatChit<yymm>) 도 삭제 표시 : 전체대기 (WatHelpAllFrm) 목록에서 빠진다
+        public static void gtUpdateWatChitMain_Del(string sDate, int iPosNo, int oChtNo)
+        {
+            fStrSQL = " Update  WatChit" + Com.gsYyMm_Dt(sDate) +
+                      " Set          WctDelt=1 " +
+                      " Where   WctIDX=" + Com.GiCompNo +
+                      "    And   WctDate='" + fsSqlText(sDate) + "'" +
+                      "    And   WctPosNo=" + iPosNo +
+                      "    And   WctChtNo=" + oChtNo + " ";
+            Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
+        }
         #endregion
 
 
