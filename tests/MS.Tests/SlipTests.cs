@@ -295,5 +295,17 @@ namespace MS.Tests
             Assert.Equal(1, Com.GiDlvSeltFlg);
             Assert.Contains("신라면", fsLpt1());
         }
+
+        [Fact]
+        public void SaleIsReadBackFromTheMainServer()
+        {
+            PosDb.gtLogOn();
+            PosDb.gtCashSale(10000, "8801043014809", "8801115114154");
+            var oPct = Dpn.Pct; var oPcg1 = Dpn.Pcg[1]; var oPcg2 = Dpn.Pcg[2];
+            Assert.True(Pan.gbReadPanChit_Cs(oPct.GsPctDate, oPct.GiPctChtNo, 1));   //출력M : 메인 PosLogs<yymm> 에서
+            Assert.Equal(oPct, Dpn.Pct);
+            Assert.Equal(oPcg1, Dpn.Pcg[1]);
+            Assert.Equal(oPcg2, Dpn.Pcg[2]);
+        }
     }
 }

@@ -339,6 +339,7 @@ namespace MS
             }
 
             Cht.gtWritePanGods(0);
+            gtWritePosLogs_Main(9, "판매전표", Pan.gsPanLogs_PanChit(), Dpn.Pct.GsPctDate, Dpn.Pct.GiPctChtNo, 0, Mpr.gsDetailPanChitMain());   //출력M 용 (Mpr.gtReadPanChitMain)
             Cht.gtUpdateCstCode_Add();
             if (Com.GiOnLineChk == 2)
             {
