@@ -21,6 +21,23 @@ namespace MS.Tests
             return false;
         }
 
+        //메인 화면의 메뉴 버튼을 누른다 (화면은 대화상자로 열린다)
+        private static void ftMainMenu(string sText)
+        {
+            using (var main = new MainFrm())
+            {
+                main.Show();
+                foreach (Control c in main.Controls)
+                    foreach (Control b in c.Controls)
+                        if (b.Text == sText) ((Button)b).PerformClick();
+            }
+        }
+
+        private static string fsLpt1()
+        {
+            return System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1"));
+        }
+
         private static void ftCashSale(SaleFrm sale, params string[] sBars)
         {
             foreach (string sBar in sBars) sale.gtAddGoods(sBar);
@@ -51,6 +68,7 @@ namespace MS.Tests
                 Assert.Equal(3500m, Pan.GcTotHab);
                 Assert.True(Pan.gbReadWatChit_Cs(sDate, oChtNo));
                 Assert.Equal(1, Dpn.Wct.GiWctDelt);                    //불러온 대기전표는 삭제 표시
+                Assert.Equal("1", PosDb.gsSelectMain("select WctDelt from WatChit" + Com.gsYyMm_Dt(sDate) + " where WctDate='" + sDate + "' and WctPosNo=" + Sts.GiSetPosNo + " and WctChtNo=" + oChtNo));  //메인의 것도 (전체대기)
             }
         }
 
@@ -246,6 +264,90 @@ namespace MS.Tests
             Assert.Equal(cBefore + 2500m, fcDayView(d.Year, d.Month, d.Day, out sTot));
             Assert.Equal(0m, fcDayView(2001, 1, 2, out sTot));                     //판매 없는 날 : 빈 칸
             Assert.Equal("이 달 판매 0건  합계 0원", sTot);
+        }
+
+        [Fact]
+        public void DeliveryLookupListsTheDaysDeliveries()
+        {
+            PosDb.gtLogOn();
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                sale.gtAddGoods("8801115114154");
+                Slp.gtBdlChit(sale);
+            }
+            using (var frm = new BdlHelpFrm())                         //배달 전표 : 고객 (CstCode) 을 붙여 읽는다
+            {
+                frm.Show();
+                PosDb.gtInvoke(frm, "ftMdoViewBtn_Click");
+                var spr = PosDb.goField<AxFPSpread.AxvaSpread>(frm, "vaSpread1");
+                bool bFound = false;
+                for (int i = 1; i <= spr.MaxRows; i++) { spr.Row = i; spr.Col = 2; if (Str.goValue(spr.Value) == Dpn.Bct.GiBctChtNo) { spr.Col = 5; bFound = Str.gcValue(spr.Value) == 2500; } }
+                Assert.True(bFound);
+            }
+        }
+
+        [Fact]
+        public void ReceiptIsPrintedWithTheTypedDateOnce()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetPrint = 4; Sts.GsSetPrnPort = "LPT1";
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                ftCashSale(sale, "8801043014809");
+            }
+            string sDate = Dpn.Pct.GsPctDate; int oChtNo = Dpn.Pct.GiPctChtNo;
+            System.IO.File.Delete("LPT1");
+            var t = PosDb.goOnDialog<PanHelpFrm>(f =>                  //판매 전표 F3 출력dt : 확인
+            {
+                PosDb.gtInvoke(f, "ftMdoViewBtn_Click");
+                if (!fbPickRow(f, 2, oChtNo, "MdoF03Btn_Click")) return;
+                PosDb.goField<TextBox>(f, "PrtDateTxt").Text = "20010203";
+                PosDb.gtInvoke(f, "PrtEnterBtn_Click", null, null);
+                if (Com.GoPanHelpChtNo == 0) f.Close();                //확인이 아무 일도 안 하면 (고른 전표 없음) 닫는다
+            });
+            ftMainMenu("판매 전표");
+            t.Dispose();
+            Assert.Contains("Date: 2001-02-03", fsLpt1());
+            System.IO.File.Delete("LPT1");
+            t = PosDb.goOnDialog<PanHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); fbPickRow(f, 2, oChtNo, "MdoEnterBtn_Click"); });
+            ftMainMenu("판매 전표");                                   //다음 재발행은 판매일로
+            t.Dispose();
+            Assert.Contains("Date: " + Com.gsDate8To_Fm(sDate), fsLpt1());
+        }
+
+        [Fact]
+        public void HeldSlipDeliveryFromMainWindowIsPrinted()
+        {
+            PosDb.gtLogOn();
+            Sts.GiSetPrint = 4; Sts.GsSetPrnPort = "LPT1";
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                sale.gtAddGoods("8801043014809");
+                Slp.gtWatChit(sale);
+            }
+            int oChtNo = Dpn.Wct.GiWctChtNo;
+            System.IO.File.Delete("LPT1");
+            var t2 = PosDb.goOnDialog<DlvSeltFrm>(f => { PosDb.gtInvoke(f, "ftReadDataRtn"); PosDb.gtInvoke(f, "WelderixEnterBtn_Click", null, null); });
+            var t = PosDb.goOnDialog<WatHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); fbPickRow(f, 2, oChtNo, "MdoF03Btn_Click"); });
+            ftMainMenu("대기 전표");                                   //대기 전표 F3 배달출력
+            t.Dispose(); t2.Dispose();
+            Assert.Equal(1, Com.GiDlvSeltFlg);
+            Assert.Contains("신라면", fsLpt1());
+        }
+
+        [Fact]
+        public void SaleIsReadBackFromTheMainServer()
+        {
+            PosDb.gtLogOn();
+            PosDb.gtCashSale(10000, "8801043014809", "8801115114154");
+            var oPct = Dpn.Pct; var oPcg1 = Dpn.Pcg[1]; var oPcg2 = Dpn.Pcg[2];
+            Assert.True(Pan.gbReadPanChit_Cs(oPct.GsPctDate, oPct.GiPctChtNo, 1));   //출력M : 메인 PosLogs<yymm> 에서
+            Assert.Equal(oPct, Dpn.Pct);
+            Assert.Equal(oPcg1, Dpn.Pcg[1]);
+            Assert.Equal(oPcg2, Dpn.Pcg[2]);
         }
     }
 }
