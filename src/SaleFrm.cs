@@ -35,7 +35,7 @@ namespace MS
             KeyPnl.Width = 255;
             ftAddKey("계산", ftCashExecute);
             ftAddKey("상품 조회", () => { Com.GsGdsHelpSeek = Str.gsTrim(BarcodeTxt.Text); ftShowForm(new GdsHelpFrm()); gtAddGoodsKey(Com.GcGdsHelpKey, ""); });
-            ftAddKey("단축 상품", () => { ftShowForm(new GdsSelectFrm()); gtAddGoodsKey(Com.GcGdsSeltectKey, ""); });
+            ftAddKey("단축 상품", () => { gtKeyGoods(Str.giValue(Str.gsTrim(BarcodeTxt.Text))); BarcodeTxt.Text = ""; });
             ftAddKey("상품 등록", () => ftShowForm(new GdsInstFrm()));
             ftAddKey("고객", gtCstHelp);
             ftAddKey("거래처", gtTrsHelp);
@@ -118,6 +118,16 @@ namespace MS
                 Slh.gtCmsGodsCompute(iLn, Slw.GcShgCodeGdsKey, Slw.GcShgCodeDcHab);
             }
             gtDisplay();
+        }
+
+        //단축 상품 (바코드 칸의 단축키 번호) : Cde.giReadKeyCode 가 1 이면 그 상품을 곧 판매, 2 (묶음, KeyCode2) 면 상품 선택 (GdsSelectFrm) 에서 고른 상품
+        internal void gtKeyGoods(int iNo)
+        {
+            Cde.gtKeyCodeClear();
+            Cde.gtKeyCode2Clear();
+            int iKey = Cde.giReadKeyCode(iNo);
+            if (iKey == 1) gtAddGoodsKey(Cde.KeyRead.GcKeyGcdKey, "");
+            if (iKey == 2) { ftShowForm(new GdsSelectFrm()); gtAddGoodsKey(Com.GcGdsSeltectKey, ""); }
         }
 
         //같은 상품 (같은 단가) 이 판매 줄에 있으면 상품 중복 합치기 (GdsRepeateFrm) : 확인이면 그 줄 수량에 더한다

@@ -82,3 +82,5 @@ create table if not exists watgods (wcgidx integer NOT NULL DEFAULT 0, wcgdate c
 do $$ begin alter table watgods add constraint pk_watgods PRIMARY KEY (wcgidx, wcgdate, wcgposno, wcgchtno, wcgseqno); exception when others then null; end $$;
 create table if not exists mmocode (mmokey numeric(10,0) NOT NULL DEFAULT 0, mmoio integer NOT NULL DEFAULT 0, mmodate integer NOT NULL DEFAULT 0, mmoyear integer NOT NULL DEFAULT 0, mmomon integer NOT NULL DEFAULT 0, mmoday integer NOT NULL DEFAULT 0, mmosel integer NOT NULL DEFAULT 0, mmoodr integer NOT NULL DEFAULT 0, mmoyoil integer NOT NULL DEFAULT 0, mmoname character(50) NOT NULL DEFAULT '', mmobigo character(50) NOT NULL DEFAULT '', mmogong integer NOT NULL DEFAULT 0);
 do $$ begin alter table mmocode add constraint pk_mmocode PRIMARY KEY (mmokey); exception when others then null; end $$;
+-- 상품 등급 : 상품 조회 (GdsHelpFrm) 가 GdsAbcd B On A.GcdKey=B.GabKey And B.GabIDX=매장 으로 B.GabDegree 를 읽는다 (그 열만)
+create table if not exists gdsabcd (gabkey numeric(10,0) NOT NULL DEFAULT 0, gabidx integer NOT NULL DEFAULT 0, gabdegree integer NOT NULL DEFAULT 0);

@@ -33,9 +33,15 @@ insert into TrsCode (TcdKey, TcdIO, TcdNo, TcdIdx, TcdName, TcdPsn, TcdTele1) va
 insert into WelderixRegistry (RegIDX, RegKey, RegInt, RegChar) values
   (0, 'PosCstJumsu', 0, '1'), (0, 'PosCstJumsu2', 0, '0.5'), (0, 'PosBnsJumsu', 1000, ''), (0, 'PosBnsMoney', 1000, '')
   on conflict do nothing;
+-- 점수로 지불 (계산하기 F8 고객점수 : PosBnsMnySel 1, PosBnsJumsu 점 = PosBnsMoney 원) 과 잔돈 적립 (F9 : 잔돈 1원 = PosBnsMoneyPoint 점)
+insert into WelderixRegistry (RegIDX, RegKey, RegInt, RegChar) values (0, 'PosBnsMnySel', 1, ''), (0, 'PosBnsMoneyPoint', 0, '1') on conflict do nothing;
 -- 중간입금 비밀번호 (본사 설정 : DepositFrm 이 Reg.gsGetRegistry(0, "PosDepositPass") 로 읽는다)
 insert into WelderixRegistry (RegIDX, RegKey, RegChar) values (0, 'PosDepositPass', '5678') on conflict do nothing;
 
 -- 기념일 코드 (일자별 보기 DayViewFrm) : MmoIO 0 명절 1 절기 2 공휴 3 기념, MmoSel 0 양력, MmoGong 1 공휴일
 insert into MmoCode (MmoKey, MmoIO, MmoMon, MmoDay, MmoName, MmoGong) values (1, 2, 1, 1, '신정', 1), (2, 2, 3, 1, '삼일절', 1),
   (3, 2, 5, 5, '어린이날', 1), (4, 3, 5, 8, '어버이날', 0), (5, 2, 8, 15, '광복절', 1), (6, 2, 12, 25, '성탄절', 1) on conflict do nothing;
+
+-- 단축 상품 (KeyCode, 매장 1) : KeyPack 0 은 상품 하나, 1 은 묶음 (그 상품과 KeyCode2 의 상품, Key2Seq 2 ~ 60). 1 신라면, 2 묶음 (신라면, 서울우유)
+insert into KeyCode (KeyIDX, KeyNo, KeyGcdKey, KeyPack) values (1, 1, 1, 0), (1, 2, 1, 1) on conflict do nothing;
+insert into KeyCode2 (Key2IDX, Key2No, Key2Seq, Key2GcdKey) values (1, 2, 2, 2) on conflict do nothing;

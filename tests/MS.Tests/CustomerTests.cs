@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Xunit;
 
@@ -36,8 +37,8 @@ namespace MS.Tests
 
         private static Timer ftPickCst(string sName) => PosDb.goOnDialog<CstHelpFrm>(f => ftLookUp(f, "WelderixSeek0Txt", sName));
 
-        //판매 화면의 [계산] : 계산하기 (CashFrm) 에 받은금액을 넣고 기록
-        private static void ftCheckout(SaleFrm sale, decimal cRecv)
+        //판매 화면의 [계산] : 계산하기 (CashFrm) 에 받은금액을 넣고 (oPay : 점수 지불 F8, 잔돈 적립 F9) 기록
+        private static void ftCheckout(SaleFrm sale, decimal cRecv, Action<CashFrm> oPay = null)
         {
             string sCstLbl = "";
             var t = PosDb.goOnDialog<CashFrm>(cash =>
@@ -45,6 +46,7 @@ namespace MS.Tests
                 sCstLbl = PosDb.goField<Label>(cash, "CstNameLbl").Text + " " + PosDb.goField<Label>(cash, "TrsNameLbl").Text;
                 PosDb.goField<TextBox>(cash, "MdoRecvTxt").Text = cRecv.ToString();
                 PosDb.gtInvoke(cash, "MdoRecvTxt_Leave", null, null);
+                oPay?.Invoke(cash);
                 PosDb.gtInvoke(cash, "MdoWriteBtn_Click", null, null);
                 cash.Close();
             });
@@ -103,6 +105,8 @@ namespace MS.Tests
         {
             PosDb.gtLogOn();
             Assert.True(ftRegister("점수고객", "010-7000-0004"));
+            string sWhere = " from CstCode where CcdHp='010-7000-0004'";
+            PosDb.gtExecMain("update CstCode set CcdJumsu=1000 where CcdHp='010-7000-0004'");     //1,000점 = 1,000원 (PosBnsJumsu, PosBnsMoney)
             Sts.GiSetPrint = 4;
             Sts.GsSetPrnPort = "LPT1";
             System.IO.File.Delete("LPT1");
@@ -115,17 +119,24 @@ namespace MS.Tests
                 Assert.Contains("점수고객", sale.Text);
                 sale.gtAddGoods("8801043014809");
                 sale.gtAddGoods("8801043014809");
-                ftCheckout(sale, 5000);
+                ftCheckout(sale, 5050, cash =>
+                {
+                    var oPoint = PosDb.goField<TextBox>(cash, "MdoPointTxt");     //F8 고객점수 : 설정 PosBnsMnySel 이 있어야 열린다
+                    if (oPoint.Enabled) { oPoint.Text = "1000"; PosDb.gtInvoke(cash, "MdoPointTxt_Leave", null, null); }
+                    PosDb.gtInvoke(cash, "MdoCoinBtn_Click", null, null);        //F9 잔돈적립 (PosBnsMoneyPoint) : 거스름 4,050 의 50 원
+                });
                 Assert.Equal(0m, Cde.CstRead.GcCcdKey);      //다음 판매는 고객 없이
             }
-            Assert.Equal(20m, Dpn.Pct.GcPctCstAddPnt);          //현금 2,000원 x 1% (PosCstJumsu)
-            string sWhere = " from CstCode where CcdHp='010-7000-0004'";
-            Assert.Equal("20.0000", PosDb.gsSelectMain("select CcdJumsu" + sWhere));
+            Assert.Equal(1000m, Dpn.Pct.GcPctCstPntToMoney);
+            Assert.Equal(50m, Dpn.Pct.GcPctCstCoinToMoney);
+            Assert.Equal(-930m, Dpn.Pct.GcPctCstAddPnt);        //현금 2,000원 x 1% (PosCstJumsu) 20 + 잔돈 50 - 지불 1,000
+            Assert.Equal("70.0000", PosDb.gsSelectMain("select CcdJumsu" + sWhere));
             Assert.Equal("2000.0000", PosDb.gsSelectMain("select CcdPanme" + sWhere));
             Assert.Equal("1", PosDb.gsSelectMain("select CcdCnt" + sWhere));
             string sReceipt = System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1"));
             Assert.Contains("점수고객", sReceipt);
-            Assert.Matches("추 가 점 수 : +20", sReceipt);
+            Assert.Matches("추 가 점 수 : +-930", sReceipt);
+            Assert.Matches("현 재 점 수 : +70", sReceipt);
             using (var f = new CstGodsFrm())
             {
                 f.Show();

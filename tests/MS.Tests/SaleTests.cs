@@ -5,6 +5,65 @@ namespace MS.Tests
 {
     public class SaleTests
     {
+        //판매 화면의 키 (상품 조회, 단축 상품, ...) 를 누른다
+        private static void ftKey(SaleFrm sale, string sText)
+        {
+            foreach (Control c in PosDb.goField<FlowLayoutPanel>(sale, "KeyPnl").Controls) if (c.Text == sText) ((Button)c).PerformClick();
+        }
+
+        [Fact]
+        public void GoodsLookUpListsSeededGoodsAndPutsTheChosenOnTheSale()
+        {
+            PosDb.gtLogOn();
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                string sRow = "";
+                var t = PosDb.goOnDialog<GdsHelpFrm>(f =>
+                {
+                    PosDb.goField<TextBox>(f, "WelderixSeek0Txt").Text = "우유";
+                    PosDb.goField<TextBox>(f, "WelderixSeek1Txt").Text = "1L";
+                    PosDb.goField<TextBox>(f, "WelderixSeek2Txt").Text = "5114154";
+                    PosDb.gtInvoke(f, "WelderixViewBtn_Click", null, null);
+                    var spr = PosDb.goField<AxFPSpread.AxvaSpread>(f, "vaSpread1");
+                    spr.Row = 1; spr.Col = 3;
+                    sRow = spr.MaxRows + " " + spr.Value;
+                    PosDb.gtInvoke(f, "ftGotoSpreadLine", 49);
+                    PosDb.gtInvoke(f, "WelderixEnterBtn_Click", null, null);
+                });
+                ftKey(sale, "상품 조회");
+                t.Dispose();
+                Assert.Equal("1 서울우유", sRow);
+                Assert.Equal("서울우유", Pan.GsSprGdsName[1]);
+                Assert.Equal(2500m, Pan.GcTotHab);
+            }
+        }
+
+        [Fact]
+        public void QuickKeySellsAtOnceAndPackKeySellsTheGoodsChosenOnGdsSelectFrm()
+        {
+            PosDb.gtLogOn();
+            using (var sale = new SaleFrm())
+            {
+                sale.Show();
+                sale.BarcodeTxt.Text = "1";             //단축키 1 : 신라면
+                ftKey(sale, "단축 상품");
+                Assert.Equal("신라면", Pan.GsSprGdsName[1]);
+                string sPack = "";
+                var t = PosDb.goOnDialog<GdsSelectFrm>(f =>
+                {
+                    sPack = PosDb.goField<Button>(f, "GdsName01Cmd").Text + "," + PosDb.goField<Button>(f, "GdsName02Cmd").Text;
+                    PosDb.gtInvoke(f, "GdsName02Cmd_Click", null, null);
+                });
+                sale.BarcodeTxt.Text = "2";             //단축키 2 : 묶음
+                ftKey(sale, "단축 상품");
+                t.Dispose();
+                Assert.Equal("신라면 120g,서울우유 1L", sPack);
+                Assert.Equal("서울우유", Pan.GsSprGdsName[2]);
+                Assert.Equal(3500m, Pan.GcTotHab);
+            }
+        }
+
         [Fact]
         public void CashSaleIsWrittenToPosAndMainDatabase()
         {

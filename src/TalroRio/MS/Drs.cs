@@ -222,6 +222,8 @@ namespace MS {
             Drs.ftReceiveCodeSQL("GdsCode", "", "");
             Drs.GsDataRecvFile = "GdsMejg";
             Drs.ftReceiveCodeSQL("GdsMejg", "", "");
+            Drs.GsDataRecvFile = "GdsAbcd";
+            Drs.ftReceiveCodeSQL("GdsAbcd", "", "");
             Drs.GsDataRecvFile = "PsnCode";
             Drs.ftReceiveCodeSQL("PsnCode", "", "");
             Drs.GsDataRecvFile = "TrsCode";
@@ -300,6 +302,9 @@ namespace MS {
             }
             if(sTblName == "GdsMejg") {
                 result = Drs.fsGetTlbCol_GdsMejg();
+            }
+            if(sTblName == "GdsAbcd") {
+                result = "GabKey, GabIDX, GabDegree ";
             }
             if(sTblName == "PsnCode") {
                 result = Drs.fsGetTlbCol_PsnCode();

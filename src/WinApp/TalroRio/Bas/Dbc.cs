@@ -23,6 +23,8 @@ namespace MS
                 Dbc.gtCreateGdsCode();
             if (Dbc.giIsExistTable("GdsMejg") == 0)
                 Dbc.gtCreateGdsMejg();
+            if (Dbc.giIsExistTable("GdsAbcd") == 0)
+                Dbc.gtCreateGdsAbcd();
             if (Dbc.giIsExistTable("PsnCode") == 0)
                 Dbc.gtCreatePsnCode();
             if (Dbc.giIsExistTable("TrsCode") == 0)
@@ -184,6 +186,12 @@ namespace MS
             ((_Connection)Ado.GAdoCon1).Execute(Dbc.fStrSQL, out Ado.GobjRecAffected, 0);
 
             Dbc.fStrSQL = "ALTER TABLE [dbo].[GdsMejg] WITH NOCHECK ADD CONSTRAINT [PK_GdsMejg] PRIMARY KEY CLUSTERED ([GmjKey],[GmjIDX]) ON [PRIMARY]";
+            ((_Connection)Ado.GAdoCon1).Execute(Dbc.fStrSQL, out Ado.GobjRecAffected, 0);
+        }
+        //상품 등급 : 상품 조회 (GdsHelpFrm) 가 읽는 열만
+        public static void gtCreateGdsAbcd()
+        {
+            Dbc.fStrSQL = "CREATE TABLE [dbo].[GdsAbcd] (        [GabKey] [Decimal] (10, 0) Not NULL,        [GabIDX] [int] Not NULL,        [GabDegree] [int] Not NULL ) ON [PRIMARY]";
             ((_Connection)Ado.GAdoCon1).Execute(Dbc.fStrSQL, out Ado.GobjRecAffected, 0);
         }
     }
