@@ -33,6 +33,8 @@ insert into TrsCode (TcdKey, TcdIO, TcdNo, TcdIdx, TcdName, TcdPsn, TcdTele1) va
 insert into WelderixRegistry (RegIDX, RegKey, RegInt, RegChar) values
   (0, 'PosCstJumsu', 0, '1'), (0, 'PosCstJumsu2', 0, '0.5'), (0, 'PosBnsJumsu', 1000, ''), (0, 'PosBnsMoney', 1000, '')
   on conflict do nothing;
+-- 점수로 지불 (계산하기 F8 고객점수 : PosBnsMnySel 1, PosBnsJumsu 점 = PosBnsMoney 원) 과 잔돈 적립 (F9 : 잔돈 1원 = PosBnsMoneyPoint 점)
+insert into WelderixRegistry (RegIDX, RegKey, RegInt, RegChar) values (0, 'PosBnsMnySel', 1, ''), (0, 'PosBnsMoneyPoint', 0, '1') on conflict do nothing;
 -- 중간입금 비밀번호 (본사 설정 : DepositFrm 이 Reg.gsGetRegistry(0, "PosDepositPass") 로 읽는다)
 insert into WelderixRegistry (RegIDX, RegKey, RegChar) values (0, 'PosDepositPass', '5678') on conflict do nothing;
 
@@ -47,3 +49,6 @@ insert into SleCode (SleKey, SleIO, SleNos, SleName, SleSelt, SleStDate, SleEdDa
   (1, 3, 1, '신라면 10% 행사', 0, '20000101', '29991231', '8800000000024') on conflict do nothing;
 insert into SleGods (SlgKey, SlgIdx, SlgGdsKey, SlgDc) values (1, 0, 1, 10) on conflict do nothing;
 insert into WelderixRegistry (RegIDX, RegKey, RegInt) values (0, 'SleAppsSelt', 1) on conflict do nothing;
+-- 단축 상품 (KeyCode, 매장 1) : KeyPack 0 은 상품 하나, 1 은 묶음 (그 상품과 KeyCode2 의 상품, Key2Seq 2 ~ 60). 1 신라면, 2 묶음 (신라면, 서울우유)
+insert into KeyCode (KeyIDX, KeyNo, KeyGcdKey, KeyPack) values (1, 1, 1, 0), (1, 2, 1, 1) on conflict do nothing;
+insert into KeyCode2 (Key2IDX, Key2No, Key2Seq, Key2GcdKey) values (1, 2, 2, 2) on conflict do nothing;
