@@ -116,7 +116,6 @@ namespace MS
             Text = "마감정산";
             Load += TerminateFrm_Load;
             Activated += TerminateFrm_Activated;
-            Shown += TerminateFrm_Activated;      //창 관리자가 없으면 (Xvfb) Activated 가 오지 않는다 : 처음 한 번은 fiFirstRun 이 막는다
             FormClosed += TerminateFrm_FormClosed;
             ResumeLayout(false);
         }

@@ -23,6 +23,7 @@ namespace MS.Tests
         {
             PosDb.gtWriteSettings();
             using (var frm = new LogOnFrm()) { frm.Show(); Assert.Equal("", frm.gsLogOn("kasa", "1234")); }
+            Assert.Null(PosDb.gsDataRecSend(1));     //로그인 뒤의 코드 수신 : 마감 대기는 POS DB 의 PsnCode / LogOn 을 읽는다
             Sts.GiSetPrint = 4;
             Sts.GsSetPrnPort = "LPT1";
             System.IO.File.Delete("LPT1");
@@ -38,7 +39,7 @@ namespace MS.Tests
         {
             var frm = new TerminateFrm();
             frm.Show();
-            PosDb.gtInvoke(frm, "ftDisplayTerminate");
+            PosDb.gtInvoke(frm, "TerminateFrm_Activated", null, null);
             return frm;
         }
         private static string fsLbl(Form frm, string sName) { return PosDb.goField<Label>(frm, sName).Text.Trim(); }

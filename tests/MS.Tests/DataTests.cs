@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using Xunit;
 
 namespace MS.Tests
@@ -33,27 +32,6 @@ namespace MS.Tests
             }
         }
 
-        //데이터 송수신 화면 (iRecSend 0 : 송신 + 하루 한 번 수신, 1 : 수신) : 처음 활성화될 때 일하고 닫힌다
-        private static string ftDataRecSend(int iRecSend)
-        {
-            string sMsg = null;
-            var oTimer = new Timer { Interval = 200 };
-            oTimer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                    if (f.GetType().Name == "MessageBoxForm" && f.Visible) { sMsg = f.Text + " " + Com.GsErrMessage; f.Close(); return; }
-            };
-            oTimer.Start();
-            Com.GiDataRecSend = iRecSend;
-            using (var frm = new DataRecSendFrm())
-            {
-                frm.Show();
-                PosDb.gtInvoke(frm, "DataRecSendFrm_Activated", null, null);
-            }
-            oTimer.Dispose();
-            return sMsg;
-        }
-
         private static void ftReceiveGoods(int iMySQL)
         {
             PosDb.gtExecMain("delete from GdsCode where GcdKey=9001; insert into GdsCode (GcdKey, GcdNo, GcdName, GcdBarcode, GcdMech) values (9001, 9001, '수신 과자', '8800000090013', 1200)"
@@ -61,7 +39,7 @@ namespace MS.Tests
             try
             {
                 ftLogOn(iMySQL);
-                Assert.Null(ftDataRecSend(1));
+                Assert.Null(PosDb.gsDataRecSend(1));
                 Assert.Equal("수신 과자", fsSelectPos("select GcdName from GdsCode where GcdKey=9001"));
                 Assert.Equal("1200.0000", fsSelectPos("select GcdMech from GdsCode where GcdKey=9001"));
                 Assert.Equal("수신 고객", fsSelectPos("select CcdName from CstCode where CcdKey=9001"));
@@ -83,13 +61,13 @@ namespace MS.Tests
         public void ReceiveWithWrongMainPasswordReportsAndKeepsPosData()
         {
             ftLogOn(0);
-            Assert.Null(ftDataRecSend(1));
+            Assert.Null(PosDb.gsDataRecSend(1));
             string sCount = fsSelectPos("select count(*) from GdsCode");
             PosDb.gtExecMain("insert into GdsCode (GcdKey, GcdNo, GcdName) values (9002, 9002, '안 올 과자') on conflict do nothing");
             try
             {
                 Sts.GsSetMain2DB = PosDb.Main.Replace("pwd=pos1234", "pwd=wrong");
-                string sMsg = ftDataRecSend(1);
+                string sMsg = PosDb.gsDataRecSend(1);
                 Assert.NotNull(sMsg);
                 Assert.Contains("password", sMsg);
                 Assert.Equal(sCount, fsSelectPos("select count(*) from GdsCode"));
@@ -106,7 +84,7 @@ namespace MS.Tests
         public void OfflineLogOnUsesPosDatabase()
         {
             ftLogOn(0);
-            Assert.Null(ftDataRecSend(1));          //사용자 (LogOn) 를 POS DB 로 받아 둔다
+            Assert.Null(PosDb.gsDataRecSend(1));    //사용자 (LogOn) 를 POS DB 로 받아 둔다
             ftLogOn(0, PosDb.Main.Replace("server=127.0.0.1", "server=127.0.0.1;port=5999"));
             Assert.Equal(2, Com.GiOnLineChk);
             Assert.Equal("관리자", Com.GsUserNameDisp);
@@ -122,7 +100,7 @@ namespace MS.Tests
         private static void ftOfflineSaleSent(int iMySQL)
         {
             ftLogOn(0);
-            Assert.Null(ftDataRecSend(1));
+            Assert.Null(PosDb.gsDataRecSend(1));
             ftLogOn(0, PosDb.Main.Replace("pwd=pos1234", "pwd=wrong"));
             Assert.Equal(2, Com.GiOnLineChk);
             using (var sale = new SaleFrm())
@@ -141,7 +119,7 @@ namespace MS.Tests
             try
             {
                 ftLogOn(iMySQL);
-                Assert.Null(ftDataRecSend(0));
+                Assert.Null(PosDb.gsDataRecSend(0));
                 Assert.Equal("0", fsSelectPos("select count(*) from PanChit where PctJunsong=0"));
                 Assert.Equal(iBefore.ToString(), PosDb.gsSelectMain("select count(*) from " + sTbl + sWhere));
                 Assert.Equal("2500.0000", PosDb.gsSelectMain("select PctHab from " + sTbl + sWhere + " order by PctWrtTime desc"));

@@ -35,6 +35,27 @@ namespace MS.Tests
             }
         }
 
+        //데이터 송수신 화면 (iRecSend 0 : 송신 + 하루 한 번 수신, 1 : 수신) : 처음 활성화될 때 일하고 닫힌다
+        public static string gsDataRecSend(int iRecSend)
+        {
+            string sMsg = null;
+            var oTimer = new System.Windows.Forms.Timer { Interval = 200 };
+            oTimer.Tick += (s, e) =>
+            {
+                foreach (System.Windows.Forms.Form f in System.Windows.Forms.Application.OpenForms)
+                    if (f.GetType().Name == "MessageBoxForm" && f.Visible) { sMsg = f.Text + " " + Com.GsErrMessage; f.Close(); return; }
+            };
+            oTimer.Start();
+            Com.GiDataRecSend = iRecSend;
+            using (var frm = new DataRecSendFrm())
+            {
+                frm.Show();
+                gtInvoke(frm, "DataRecSendFrm_Activated", null, null);
+            }
+            oTimer.Dispose();
+            return sMsg;
+        }
+
         //계산하기 (CashFrm) : 판매 줄을 전표로 옮기고 받은금액을 넣어 기록한다
         public static void gtCashWrite(decimal cRecv)
         {

@@ -162,7 +162,6 @@ namespace MS
             this.Text = "중간입금";
             base.Load += new EventHandler(this.DepositFrm_Load);
             base.Activated += new EventHandler(this.DepositFrm_Activated);
-            base.Shown += new EventHandler(this.DepositFrm_Activated);     //창 관리자가 없으면 Activated 가 오지 않는다 (fiFirstRun)
             this.vaSpread1.EndInit();
             base.ResumeLayout(false);
             base.PerformLayout();

@@ -14,7 +14,6 @@ namespace MS
         {
             //Windows Form 디자이너 지원에 필요합니다.
             InitializeComponent();
-            this.Shown += new System.EventHandler(this.DataRecSendFrm_Activated);     //창 관리자가 없으면 Activated 가 오지 않는다 (fiFirstRun 으로 한 번만)
         }
 
         //Form은 Dispose를 재정의하여 구성 요소 목록을 정리합니다.
