@@ -440,6 +440,19 @@ namespace MS
         //===========[ 버 튼 : 회원식별필드 관리(삭제) ]=================
         private void CardTableBtn_Click(object sender, EventArgs e)
         {
+            try
+            {
+                //메인DB 에 설정된 VAN 의 카드사 (ExtCode : EcdIO=401)
+                ftSetMainDB();
+                Ado.GAdoCon.Open(Sts.GsSetMainDB, "", "", 0);
+                ftInsertCardTable();
+                Ado.GAdoCon.Close();
+            }
+            catch (Exception e1)
+            {
+                Com.GsErrMessage = e1.Message;
+                MessageBox.Show("* 작업 오류 발생 [" + Com.GsErrMessage + "] !", "오류발생");
+            }
         }
 
         //===========[ 메인DB-서버명 ]===========================================

@@ -80,6 +80,14 @@ namespace MS
         //레지스트리에서 설정값을 읽는다.
         private void ftReadSetting()
         {
+            gtReadSetting();
+            LogIdTxt.Text = Sts.GsSetID;
+            MessageLbl.Text = Sts.GsSetPosDB == "" ? "* DB 설정이 없습니다. [설정]에서 입력하세요 !" : "";
+        }
+
+        //설정값 (로그인 화면, 환경 설정을 닫은 메인 화면)
+        public static void gtReadSetting()
+        {
             Sts.gtReadRegSet();
             Sts.gtReadRegInstallDate();
             if (Sts.GsSetInstallDate == "")
@@ -89,8 +97,16 @@ namespace MS
             }
             Com.GiCompNo = Sts.GiSetCompNo;
             Com.GiComputerNo = Sts.GiSetPosNo;
-            LogIdTxt.Text = Sts.GsSetID;
-            MessageLbl.Text = Sts.GsSetPosDB == "" ? "* DB 설정이 없습니다. [설정]에서 입력하세요 !" : "";
+        }
+
+        //DB 접속 : 메인 서버가 안 되면 POS DB 로 오프라인 ("" 이면 정상, 아니면 오류 메시지)
+        public static string gsDbConnect()
+        {
+            Ado.gtDbClose();
+            if (Sts.GsSetPosDB == "") return "* DB 설정이 없습니다. [설정]에서 입력하세요 !";
+            Com.GiOnLineChk = 1;
+            if (Ado.gtDbConnect() != 0) return "* DB 연결 오류 [" + Com.GsErrMessage + "] !";
+            return "";
         }
 
         //---------------------------------------------------------------------------------------
@@ -99,10 +115,8 @@ namespace MS
         //---------------------------------------------------------------------------------------
         public string gsLogOn(string sID, string sPwd)
         {
-            Ado.gtDbClose();
-            if (Sts.GsSetPosDB == "") return "* DB 설정이 없습니다. [설정]에서 입력하세요 !";
-            Com.GiOnLineChk = 1;
-            if (Ado.gtDbConnect() != 0) return "* DB 연결 오류 [" + Com.GsErrMessage + "] !";
+            string sMsg = gsDbConnect();
+            if (sMsg != "") return sMsg;
             try
             {
                 Dbc.gtCreateTable();

@@ -17,10 +17,10 @@ namespace MS
             UserLbl.Dock = DockStyle.Top;
             UserLbl.Height = 30;
             UserLbl.TextAlign = ContentAlignment.MiddleLeft;
-            UserLbl.Text = " 사용자 : " + Com.GsUserNameDisp + " [" + Com.GsUserID + "]   POS : " + Sts.GiSetPosNo + "   " + (Com.GiOnLineChk == 1 ? "온라인" : "오프라인");
+            ftUserDisp();
             MenuPnl.Dock = DockStyle.Fill;
             ftAddMenu("판매", () => new SaleFrm());
-            ftAddMenu("환경 설정", () => { Com.GiSetupSelect = 1; return new SetupFrm(); });
+            ftAddMenu("환경 설정", () => { Com.GiSetupSelect = 1; return new SetupFrm(); }, ftReConnect);
             ftAddMenu("고객 조회", () => { Com.GsCstHelpSeek = ""; return new CstHelpFrm(); });
             ftAddMenu("고객 등록", () => new CstInstFrm());
             ftAddMenu("고객 구매 내역", () => new CstGodsFrm());
@@ -51,13 +51,27 @@ namespace MS
             Text = "POS";
         }
 
-        //메뉴 버튼 : 누르면 화면을 대화상자로 연다.
-        private void ftAddMenu(string sText, Func<Form> oNewForm)
+        private void ftUserDisp()
+        {
+            UserLbl.Text = " 사용자 : " + Com.GsUserNameDisp + " [" + Com.GsUserID + "]   POS : " + Sts.GiSetPosNo + "   " + (Com.GiOnLineChk == 1 ? "온라인" : "오프라인");
+        }
+
+        //환경 설정을 닫으면 : 설정 화면이 세션의 연결을 열고 닫으므로 로그인처럼 설정을 읽고 다시 접속한다
+        private void ftReConnect()
+        {
+            LogOnFrm.gtReadSetting();
+            string sMsg = LogOnFrm.gsDbConnect();
+            ftUserDisp();
+            if (sMsg != "") MessageBox.Show(sMsg, "환경 설정");
+        }
+
+        //메뉴 버튼 : 누르면 화면을 대화상자로 연다 (닫은 뒤 oAfter).
+        private void ftAddMenu(string sText, Func<Form> oNewForm, Action oAfter = null)
         {
             Button btn = new Button();
             btn.Size = new Size(140, 60);
             btn.Text = sText;
-            btn.Click += (s, e) => { using (Form dlg = oNewForm()) { dlg.ShowDialog(); } };
+            btn.Click += (s, e) => { using (Form dlg = oNewForm()) { dlg.ShowDialog(); } oAfter?.Invoke(); };
             MenuPnl.Controls.Add(btn);
         }
     }

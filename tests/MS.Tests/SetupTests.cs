@@ -4,9 +4,52 @@ using Xunit;
 
 namespace MS.Tests
 {
-    // 환경 설정 작업 (Setup2Frm), 상품 중복 합치기 (GdsRepeateFrm), 원격제어 (PcAnyFrm)
+    // 환경 설정 (SetupFrm), 환경 설정 작업 (Setup2Frm), 상품 중복 합치기 (GdsRepeateFrm), 원격제어 (PcAnyFrm)
     public class SetupTests
     {
+        [Fact]
+        public void SessionReadsBothDatabasesAfterSetupTestedTheConnections()
+        {
+            PosDb.gtLogOn();
+            using (var main = new MainFrm())
+            {
+                main.Show();
+                var t = PosDb.goOnDialog<SetupFrm>(f =>
+                {
+                    foreach (string s in new[] { "MdoMainBtn_Click", "MdoPosBtn_Click", "MdoExitBtn_Click" }) PosDb.gtInvoke(f, s, null, null);   //메인 ?, 포스 ?, 취소
+                });
+                foreach (Control c in main.Controls[0].Controls) if (c.Text == "환경 설정") ((Button)c).PerformClick();
+                t.Dispose();
+            }
+            Assert.Equal(1, Com.GiOnLineChk);
+            Assert.Null(PosDb.gsDataRecSend(1));        //자료 수신 : 메인 DB 를 읽어 POS DB 에 쓴다
+        }
+
+        [Fact]
+        public void CardTableButtonWritesTheCardCompaniesOfTheVan()
+        {
+            PosDb.gtWriteSettings();
+            int iVan = Sts.GiSetVan;
+            Sts.GiSetVan = 10;      //KiS
+            Sts.gtWriteRegSet();
+            try
+            {
+                using (var frm = new SetupFrm())
+                {
+                    frm.Show();
+                    PosDb.gtInvoke(frm, "CardTableBtn_Click", null, null);
+                }
+                Assert.Equal("20", PosDb.gsSelectMain("select count(*) from ExtCode where EcdIO=401"));
+                Assert.Equal("국민카드", PosDb.gsSelectMain("select EcdName from ExtCode where EcdIO=401 and EcdNo=2").Trim());
+            }
+            finally
+            {
+                Sts.GiSetVan = iVan;
+                Sts.gtWriteRegSet();
+                PosDb.gtExecMain("delete from ExtCode where EcdIO=401");
+            }
+        }
+
         //설정 두 가지를 켜거나 끄고 저장 후 종료
         private static void ftSaveSetup2(bool bOn)
         {
