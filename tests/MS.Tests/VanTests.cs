@@ -160,7 +160,7 @@ namespace MS.Tests
         {
             PosDb.gtLogOn();
             Sts.GiSetVan = 5;
-            Van.GiVanSupyoGbn = 0; Van.GiVanSupyoKwn = 0; Van.gtWriteVanSupyoRegSet();     //저장된 구분 / 권종 없음 (새 PC)
+            Van.gtReadVanSupyoRgetSet(); Van.GiVanSupyoGbn = 0; Van.GiVanSupyoKwn = 0; Van.gtWriteVanSupyoRegSet();     //저장된 구분 / 권종 없음 (새 PC)
             using (var frm = new SupyoFrm()) { frm.gtSupyoExecute("12345678", "20261201", "123456", 100000, 1, 1, ""); }
             Assert.Equal(1, Van.GiVanSupyoFlg);
             Van.gtReadVanSupyoRgetSet();
