@@ -99,13 +99,21 @@ namespace MS
             Com.GiComputerNo = Sts.GiSetPosNo;
         }
 
-        //DB 접속 : 메인 서버가 안 되면 POS DB 로 오프라인 ("" 이면 정상, 아니면 오류 메시지)
+        //DB 접속, 테이블 생성 : 메인 서버가 안 되면 POS DB 로 오프라인 ("" 이면 정상, 아니면 오류 메시지)
         public static string gsDbConnect()
         {
             Ado.gtDbClose();
             if (Sts.GsSetPosDB == "") return "* DB 설정이 없습니다. [설정]에서 입력하세요 !";
             Com.GiOnLineChk = 1;
             if (Ado.gtDbConnect() != 0) return "* DB 연결 오류 [" + Com.GsErrMessage + "] !";
+            try
+            {
+                Dbc.gtCreateTable();        //없는 테이블과 이 연결의 임시 테이블 (#TemCardCs 등)
+            }
+            catch (Exception e1)
+            {
+                return "* 작업 오류 발생 [" + e1.Message + "] !";
+            }
             return "";
         }
 
@@ -119,7 +127,6 @@ namespace MS
             if (sMsg != "") return sMsg;
             try
             {
-                Dbc.gtCreateTable();
                 if (Ado.giLogOnIs(sID, sPwd) != 0) return "* 아이디 또는 비밀번호가 틀립니다 !";
                 Run.gtFirstRunAfterOn();
                 St5.gtGetSetup0Min();       //매장 환경 (할인 규칙 선택 등)

@@ -23,6 +23,11 @@ namespace MS.Tests
             }
             Assert.Equal(1, Com.GiOnLineChk);
             Assert.Null(PosDb.gsDataRecSend(1));        //자료 수신 : 메인 DB 를 읽어 POS DB 에 쓴다
+            using (var frm = new TerminateFrm())        //마감 정산 : 이 연결의 임시 테이블 (#TemCardCs) 을 쓴다
+            {
+                frm.Show();
+                PosDb.gtInvoke(frm, "TerminateFrm_Activated", null, null);
+            }
         }
 
         [Fact]
