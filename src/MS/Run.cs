@@ -12,6 +12,7 @@ namespace MS
 		
 		public static void gtFirstRunBeforeOn()
 		{
+			Prt.gtPrintInit();	//영수증 프린터 줄바꿈, 확대 인쇄 코드
 		}
 
         public static void gtFirstRunAfterOn()

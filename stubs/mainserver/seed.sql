@@ -52,3 +52,7 @@ insert into WelderixRegistry (RegIDX, RegKey, RegInt) values (0, 'SleAppsSelt', 
 -- 단축 상품 (KeyCode, 매장 1) : KeyPack 0 은 상품 하나, 1 은 묶음 (그 상품과 KeyCode2 의 상품, Key2Seq 2 ~ 60). 1 신라면, 2 묶음 (신라면, 서울우유)
 insert into KeyCode (KeyIDX, KeyNo, KeyGcdKey, KeyPack) values (1, 1, 1, 0), (1, 2, 1, 1) on conflict do nothing;
 insert into KeyCode2 (Key2IDX, Key2No, Key2Seq, Key2GcdKey) values (1, 2, 2, 2) on conflict do nothing;
+-- 카드사 코드 (CdeCode, 매장 1 : 메인 화면 '카드사 코드' ExtHelpFrm 이 CdeNo, CdeName 을 보인다). 번호는 KiS 의 카드사 번호.
+-- CdeEcdKey 0 (기본값) : 본사 자료에 ExtCode 카드사 (EcdIO=401) 가 없고, 그 행은 환경 설정의 카드사 테이블 생성이 만들 때마다 새 키를 받는다.
+insert into CdeCode (CdeIDX, CdeNo, CdeName) values (1, 1, '비씨카드'), (1, 2, '국민카드'), (1, 4, '삼성카드'), (1, 5, '신한카드'), (1, 9, '현대카드')
+  on conflict do nothing;

@@ -84,6 +84,7 @@ namespace MS.Tests
             string sReceipt = System.Text.Encoding.GetEncoding(949).GetString(bFirst);
             Assert.Contains("신라면", sReceipt);
             Assert.Contains("4,500", sReceipt);
+            Assert.Contains(sReceipt.Split('\n'), s => s.StartsWith("거 스 름 돈 : ") && s.TrimEnd().EndsWith("5,500")); //줄마다 (로그인이 줄바꿈을 정한다)
             PosDb.gtCashSale(3000, "8801115114154");             //다음 (더 짧은) 영수증은 앞 영수증 뒤에
             byte[] bBoth = System.IO.File.ReadAllBytes("LPT1");
             Assert.Equal(bFirst, bBoth.Take(bFirst.Length));

@@ -55,6 +55,33 @@ namespace MS.Tests
             }
         }
 
+        [Fact]
+        public void CardCodeListsTheStoresCardCompaniesAndEnterPicksOne()
+        {
+            PosDb.gtLogOn();
+            string sList = ""; bool bClosed = false;
+            using (var main = new MainFrm())
+            {
+                main.Show();
+                var t = PosDb.goOnDialog<ExtHelpFrm>(f =>
+                {
+                    PosDb.gtInvoke(f, "ExtHelpFrm_Activated", null, null);
+                    var spr = PosDb.goField<AxFPSpread.AxvaSpread>(f, "vaSpread1");
+                    for (int i = 1; i <= spr.MaxRows; i++) { spr.Row = i; spr.Col = 2; sList += spr.Value + ","; }
+                    spr.Row = 2; spr.Col = 1; spr.Action = FPSpread.ActionConstants.ActionActiveCell;
+                    f.FormClosing += (s, e) => bClosed = true;
+                    PosDb.gtInvoke(f, "MdoEnterBtn_Click", null, null);
+                    if (!bClosed) f.Close();
+                });
+                foreach (Control c in main.Controls[0].Controls) if (c.Text == "카드사 코드") ((Button)c).PerformClick();
+                t.Dispose();
+            }
+            Assert.Equal("비씨카드,국민카드,삼성카드,신한카드,현대카드,", sList);
+            Assert.Equal(2, Com.GoExtHelpNo);
+            Assert.Equal("국민카드", Com.GsExtHelpName);
+            Assert.True(bClosed);
+        }
+
         //설정 두 가지를 켜거나 끄고 저장 후 종료
         private static void ftSaveSetup2(bool bOn)
         {
