@@ -81,6 +81,18 @@ namespace MS.Tests
             }
         }
 
+        //메인 화면의 메뉴 버튼을 누른다 (화면은 대화상자로 열린다)
+        public static void gtMainMenu(string sText)
+        {
+            using (var main = new MainFrm())
+            {
+                main.Show();
+                foreach (System.Windows.Forms.Control c in main.Controls)
+                    foreach (System.Windows.Forms.Control b in c.Controls)
+                        if (b.Text == sText) ((System.Windows.Forms.Button)b).PerformClick();
+            }
+        }
+
         //폼의 비공개 필드 / 처리기
         public static T goField<T>(object oFrm, string sName)
         {

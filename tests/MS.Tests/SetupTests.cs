@@ -11,16 +11,12 @@ namespace MS.Tests
         public void SessionReadsBothDatabasesAfterSetupTestedTheConnections()
         {
             PosDb.gtLogOn();
-            using (var main = new MainFrm())
+            var t = PosDb.goOnDialog<SetupFrm>(f =>
             {
-                main.Show();
-                var t = PosDb.goOnDialog<SetupFrm>(f =>
-                {
-                    foreach (string s in new[] { "MdoMainBtn_Click", "MdoPosBtn_Click", "MdoExitBtn_Click" }) PosDb.gtInvoke(f, s, null, null);   //메인 ?, 포스 ?, 취소
-                });
-                foreach (Control c in main.Controls[0].Controls) if (c.Text == "환경 설정") ((Button)c).PerformClick();
-                t.Dispose();
-            }
+                foreach (string s in new[] { "MdoMainBtn_Click", "MdoPosBtn_Click", "MdoExitBtn_Click" }) PosDb.gtInvoke(f, s, null, null);   //메인 ?, 포스 ?, 취소
+            });
+            PosDb.gtMainMenu("환경 설정");
+            t.Dispose();
             Assert.Equal(1, Com.GiOnLineChk);
             Assert.Null(PosDb.gsDataRecSend(1));        //자료 수신 : 메인 DB 를 읽어 POS DB 에 쓴다
             using (var frm = new TerminateFrm())        //마감 정산 : 이 연결의 임시 테이블 (#TemCardCs) 을 쓴다
@@ -60,22 +56,18 @@ namespace MS.Tests
         {
             PosDb.gtLogOn();
             string sList = ""; bool bClosed = false;
-            using (var main = new MainFrm())
+            var t = PosDb.goOnDialog<ExtHelpFrm>(f =>
             {
-                main.Show();
-                var t = PosDb.goOnDialog<ExtHelpFrm>(f =>
-                {
-                    PosDb.gtInvoke(f, "ExtHelpFrm_Activated", null, null);
-                    var spr = PosDb.goField<AxFPSpread.AxvaSpread>(f, "vaSpread1");
-                    for (int i = 1; i <= spr.MaxRows; i++) { spr.Row = i; spr.Col = 2; sList += spr.Value + ","; }
-                    spr.Row = 2; spr.Col = 1; spr.Action = FPSpread.ActionConstants.ActionActiveCell;
-                    f.FormClosing += (s, e) => bClosed = true;
-                    PosDb.gtInvoke(f, "MdoEnterBtn_Click", null, null);
-                    if (!bClosed) f.Close();
-                });
-                foreach (Control c in main.Controls[0].Controls) if (c.Text == "카드사 코드") ((Button)c).PerformClick();
-                t.Dispose();
-            }
+                PosDb.gtInvoke(f, "ExtHelpFrm_Activated", null, null);
+                var spr = PosDb.goField<AxFPSpread.AxvaSpread>(f, "vaSpread1");
+                for (int i = 1; i <= spr.MaxRows; i++) { spr.Row = i; spr.Col = 2; sList += spr.Value + ","; }
+                spr.Row = 2; spr.Col = 1; spr.Action = FPSpread.ActionConstants.ActionActiveCell;
+                f.FormClosing += (s, e) => bClosed = true;
+                PosDb.gtInvoke(f, "MdoEnterBtn_Click", null, null);
+                if (!bClosed) f.Close();
+            });
+            PosDb.gtMainMenu("카드사 코드");
+            t.Dispose();
             Assert.Equal("비씨카드,국민카드,삼성카드,신한카드,현대카드,", sList);
             Assert.Equal(2, Com.GoExtHelpNo);
             Assert.Equal("국민카드", Com.GsExtHelpName);

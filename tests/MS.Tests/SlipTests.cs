@@ -21,18 +21,6 @@ namespace MS.Tests
             return false;
         }
 
-        //메인 화면의 메뉴 버튼을 누른다 (화면은 대화상자로 열린다)
-        private static void ftMainMenu(string sText)
-        {
-            using (var main = new MainFrm())
-            {
-                main.Show();
-                foreach (Control c in main.Controls)
-                    foreach (Control b in c.Controls)
-                        if (b.Text == sText) ((Button)b).PerformClick();
-            }
-        }
-
         private static string fsLpt1()
         {
             return System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1"));
@@ -307,12 +295,12 @@ namespace MS.Tests
                 PosDb.gtInvoke(f, "PrtEnterBtn_Click", null, null);
                 if (Com.GoPanHelpChtNo == 0) f.Close();                //확인이 아무 일도 안 하면 (고른 전표 없음) 닫는다
             });
-            ftMainMenu("판매 전표");
+            PosDb.gtMainMenu("판매 전표");
             t.Dispose();
             Assert.Contains("Date: 2001-02-03", fsLpt1());
             System.IO.File.Delete("LPT1");
             t = PosDb.goOnDialog<PanHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); fbPickRow(f, 2, oChtNo, "MdoEnterBtn_Click"); });
-            ftMainMenu("판매 전표");                                   //다음 재발행은 판매일로
+            PosDb.gtMainMenu("판매 전표");                                   //다음 재발행은 판매일로
             t.Dispose();
             Assert.Contains("Date: " + Com.gsDate8To_Fm(sDate), fsLpt1());
         }
@@ -332,7 +320,7 @@ namespace MS.Tests
             System.IO.File.Delete("LPT1");
             var t2 = PosDb.goOnDialog<DlvSeltFrm>(f => { PosDb.gtInvoke(f, "ftReadDataRtn"); PosDb.gtInvoke(f, "WelderixEnterBtn_Click", null, null); });
             var t = PosDb.goOnDialog<WatHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); fbPickRow(f, 2, oChtNo, "MdoF03Btn_Click"); });
-            ftMainMenu("대기 전표");                                   //대기 전표 F3 배달출력
+            PosDb.gtMainMenu("대기 전표");                                   //대기 전표 F3 배달출력
             t.Dispose(); t2.Dispose();
             Assert.Equal(1, Com.GiDlvSeltFlg);
             Assert.Contains("신라면", fsLpt1());
