@@ -36,7 +36,7 @@ namespace MS
             GdsName10Cmd.Text = Cde.gsGetPanCSobiName(10);
 
             GdsName11Cmd.Text = Cde.gsGetPanCSobiName(11);
-            GdsName12Cmd.Text = Cde.gsGetPanCSobiName(22);
+            GdsName12Cmd.Text = Cde.gsGetPanCSobiName(12);
         }
 
         private void CSobiFrm_Activated(object sender, EventArgs e)
