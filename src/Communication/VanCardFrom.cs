@@ -342,11 +342,15 @@ namespace MS
             }
 
             HttpObj.SetTimeouts(60000, 60000, 60000, 60000);
-            HttpObj.Open("POST", lsRequest, true);
-            HttpObj.Send("");
-            HttpObj.WaitForResponse(0);
+            try
+            {
+                HttpObj.Open("POST", lsRequest, false);
+                HttpObj.Send("");
+                HttpObj.WaitForResponse(0);
 
-            lsRecvStr = System.Text.Encoding.Default.GetString((byte[])HttpObj.ResponseBody);
+                lsRecvStr = System.Text.Encoding.Default.GetString((byte[])HttpObj.ResponseBody);
+            }
+            catch (COMException) { lsRecvStr = ""; }    //에이전트 없음, 응답 없음 : 알수없는오류
             Van.GiVanCardDanFlg = 2;
 
             if (Van.gsKiccJsonReturn(lsRecvStr) == "00")
