@@ -381,6 +381,7 @@ namespace MS
 
 			((ADODB._Connection)Ado.GAdoCon).BeginTrans();
 			((ADODB._Connection)Ado.GAdoCon1).BeginTrans();
+			try {
 
 			//------ PanChit Update	
 			fStrSQL =
@@ -561,6 +562,11 @@ namespace MS
 				" ";
 			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 			
+			} catch {
+				((ADODB._Connection)Ado.GAdoCon).RollbackTrans();
+				((ADODB._Connection)Ado.GAdoCon1).RollbackTrans();
+				throw;
+			}
 			if (Com.GiOnLineChk == 1) {
 				((ADODB._Connection)Ado.GAdoCon).CommitTrans();
 				((ADODB._Connection)Ado.GAdoCon1).CommitTrans();
