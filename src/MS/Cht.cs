@@ -55,7 +55,7 @@ namespace MS
             {
                 Com.GsErrMessage = e.Message;   //해당 월 테이블 없음 : 미수 0
             }
-            Ado.GAdoRst.Close();
+            if (Ado.GAdoRst.State == (int)ADODB.ObjectStateEnum.adStateOpen) Ado.GAdoRst.Close();
             return cMisu;
         }
 

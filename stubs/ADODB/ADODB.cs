@@ -11,6 +11,7 @@ namespace ADODB
     public enum CursorTypeEnum { adOpenKeyset = 1, adOpenStatic = 3 }
     public enum LockTypeEnum { adLockReadOnly = 1, adLockOptimistic = 3 }
     public enum CursorLocationEnum { adUseServer = 2, adUseClient = 3 }
+    public enum ObjectStateEnum { adStateClosed = 0, adStateOpen = 1 }
 
     public class _Connection
     {
@@ -20,6 +21,7 @@ namespace ADODB
         public int ConnectionTimeout { get; set; } = 15;
         public int CommandTimeout { get; set; } = 30;
         public CursorLocationEnum CursorLocation { get; set; } = CursorLocationEnum.adUseServer;
+        public int State => (int)(fCon == null ? ObjectStateEnum.adStateClosed : ObjectStateEnum.adStateOpen);
 
         // 연결 문자열: driver {SQL Server}/{PostgreSQL Ansi} -> {PostgreSQL Unicode}, Charset 은 뺀다
         public void Open(string ConnectionString, string UserID, string Password, int Options)
@@ -116,6 +118,7 @@ namespace ADODB
         }
 
         public void Close() { fRows = null; Fields.fNames = null; }
+        public int State => (int)(fRows == null ? ObjectStateEnum.adStateClosed : ObjectStateEnum.adStateOpen);
 
         public int RecordCount => Rows().Count;
         public bool EOF => fPos >= Rows().Count;
