@@ -633,31 +633,31 @@ namespace MS
                 Cht.PsnMastWrite.GcPmsMcSugumCard -= (Cht.MipChitWrtOrg.GcMctCard + Cht.MipChitWrtOrg.GcMctCard2);
                 Cht.PsnMastWrite.GcPmsMcMechTaxs -= (Cht.MipChitWrtOrg.GiMctIsTax == 1 ? Cht.MipChitWrtOrg.GcMctHab : 0);
                 Cht.PsnMastWrite.GcPmsMcMechMony -= (Cht.MipChitWrtOrg.GiMctIsMoney == 1 ? Cht.MipChitWrtOrg.GcMctHab : 0);
-                Cht.PsnMastWrite.GcPmsMech1 -= Cht.MipChitWrtOrg.GcMctHab;
-                Cht.PsnMastWrite.GcPmsMech1Ex -= Cht.MipChitWrtOrg.GcMctHabEx;
-                Cht.PsnMastWrite.GcPmsMech1Ps -= Cht.MipChitWrtOrg.GcMctHabPs;
-                Cht.PsnMastWrite.GcPmsMc1Tax -= Cht.MipChitWrtOrg.GcMctTax;
-                Cht.PsnMastWrite.GcPmsMc1Gum -= Cht.MipChitWrtOrg.GcMctGum;
-                Cht.PsnMastWrite.GcPmsMc1Buga -= Cht.MipChitWrtOrg.GcMctBuga;
-                Cht.PsnMastWrite.GcPmsMc1Ntx -= Cht.MipChitWrtOrg.GcMctNtx;
-                Cht.PsnMastWrite.GcPmsMc1Ztx -= Cht.MipChitWrtOrg.GcMctZtx;
-                Cht.PsnMastWrite.GcPmsMc1Dc -= Cht.MipChitWrtOrg.GcMctDc;
-                Cht.PsnMastWrite.GcPmsMc1Sugum -= Cht.MipChitWrtOrg.GcMctJikup;
-                Cht.PsnMastWrite.GcPmsMc1Misu -= Cht.MipChitWrtOrg.GcMctMiji;
-                Cht.PsnMastWrite.GcPmsMc1Iik -= Cht.MipChitWrtOrg.GcMctIik;
-                Cht.PsnMastWrite.GcPmsMc1Chaek -= Cht.MipChitWrtOrg.GcMctChaek;
-                Cht.PsnMastWrite.GcPmsMc1Meip1 -= Cht.MipChitWrtOrg.GcMctMiMc1;
-                Cht.PsnMastWrite.GcPmsMc1Meip2 -= Cht.MipChitWrtOrg.GcMctMiMc2;
-                Cht.PsnMastWrite.GcPmsMc1Unban -= Cht.MipChitWrtOrg.GcMctUnban;
-                Cht.PsnMastWrite.GcPmsMc1SangHa -= Cht.MipChitWrtOrg.GcMctSangHa;
-                Cht.PsnMastWrite.GcPmsMc1Mny -= fcPtsMnyPan;
-                Cht.PsnMastWrite.GcPmsMc1Ois -= fcPtsOisPan;
-                Cht.PsnMastWrite.GcPmsMc1Oin -= fcPtsOiWhesu;
-                Cht.PsnMastWrite.GcPmsMc1SugumMony -= (Cht.MipChitWrtOrg.GcMctJikup - Cht.MipChitWrtOrg.GcMctBank - Cht.MipChitWrtOrg.GcMctBank2 - Cht.MipChitWrtOrg.GcMctCard - Cht.MipChitWrtOrg.GcMctCard2);
-                Cht.PsnMastWrite.GcPmsMc1SugumTong -= (Cht.MipChitWrtOrg.GcMctBank + Cht.MipChitWrtOrg.GcMctBank2);
-                Cht.PsnMastWrite.GcPmsMc1SugumCard -= (Cht.MipChitWrtOrg.GcMctCard + Cht.MipChitWrtOrg.GcMctCard2);
-                Cht.PsnMastWrite.GcPmsMc1MechTaxs -= (Cht.MipChitWrtOrg.GiMctIsTax == 1 ? Cht.MipChitWrtOrg.GcMctHab : 0);
-                Cht.PsnMastWrite.GcPmsMc1MechMony -= (Cht.MipChitWrtOrg.GiMctIsMoney == 1 ? Cht.MipChitWrtOrg.GcMctHab : 0);
+                Cht.PsnMastWrite.GcPmsMech2 -= Cht.MipChitWrtOrg.GcMctHab;
+                Cht.PsnMastWrite.GcPmsMech2Ex -= Cht.MipChitWrtOrg.GcMctHabEx;
+                Cht.PsnMastWrite.GcPmsMech2Ps -= Cht.MipChitWrtOrg.GcMctHabPs;
+                Cht.PsnMastWrite.GcPmsMc2Tax -= Cht.MipChitWrtOrg.GcMctTax;
+                Cht.PsnMastWrite.GcPmsMc2Gum -= Cht.MipChitWrtOrg.GcMctGum;
+                Cht.PsnMastWrite.GcPmsMc2Buga -= Cht.MipChitWrtOrg.GcMctBuga;
+                Cht.PsnMastWrite.GcPmsMc2Ntx -= Cht.MipChitWrtOrg.GcMctNtx;
+                Cht.PsnMastWrite.GcPmsMc2Ztx -= Cht.MipChitWrtOrg.GcMctZtx;
+                Cht.PsnMastWrite.GcPmsMc2Dc -= Cht.MipChitWrtOrg.GcMctDc;
+                Cht.PsnMastWrite.GcPmsMc2Sugum -= Cht.MipChitWrtOrg.GcMctJikup;
+                Cht.PsnMastWrite.GcPmsMc2Misu -= Cht.MipChitWrtOrg.GcMctMiji;
+                Cht.PsnMastWrite.GcPmsMc2Iik -= Cht.MipChitWrtOrg.GcMctIik;
+                Cht.PsnMastWrite.GcPmsMc2Chaek -= Cht.MipChitWrtOrg.GcMctChaek;
+                Cht.PsnMastWrite.GcPmsMc2Meip1 -= Cht.MipChitWrtOrg.GcMctMiMc1;
+                Cht.PsnMastWrite.GcPmsMc2Meip2 -= Cht.MipChitWrtOrg.GcMctMiMc2;
+                Cht.PsnMastWrite.GcPmsMc2Unban -= Cht.MipChitWrtOrg.GcMctUnban;
+                Cht.PsnMastWrite.GcPmsMc2SangHa -= Cht.MipChitWrtOrg.GcMctSangHa;
+                Cht.PsnMastWrite.GcPmsMc2Mny -= fcPtsMnyPan;
+                Cht.PsnMastWrite.GcPmsMc2Ois -= fcPtsOisPan;
+                Cht.PsnMastWrite.GcPmsMc2Oin -= fcPtsOiWhesu;
+                Cht.PsnMastWrite.GcPmsMc2SugumMony -= (Cht.MipChitWrtOrg.GcMctJikup - Cht.MipChitWrtOrg.GcMctBank - Cht.MipChitWrtOrg.GcMctBank2 - Cht.MipChitWrtOrg.GcMctCard - Cht.MipChitWrtOrg.GcMctCard2);
+                Cht.PsnMastWrite.GcPmsMc2SugumTong -= (Cht.MipChitWrtOrg.GcMctBank + Cht.MipChitWrtOrg.GcMctBank2);
+                Cht.PsnMastWrite.GcPmsMc2SugumCard -= (Cht.MipChitWrtOrg.GcMctCard + Cht.MipChitWrtOrg.GcMctCard2);
+                Cht.PsnMastWrite.GcPmsMc2MechTaxs -= (Cht.MipChitWrtOrg.GiMctIsTax == 1 ? Cht.MipChitWrtOrg.GcMctHab : 0);
+                Cht.PsnMastWrite.GcPmsMc2MechMony -= (Cht.MipChitWrtOrg.GiMctIsMoney == 1 ? Cht.MipChitWrtOrg.GcMctHab : 0);
             }
 
             if (iRec == 0)
@@ -706,28 +706,28 @@ namespace MS
                 Cht.TrsMastWrite.GcTmsMcSugumCard -= (Cht.MipChitWrtOrg.GcMctCard + Cht.MipChitWrtOrg.GcMctCard2);
                 Cht.TrsMastWrite.GcTmsMcMechTaxs -= (Cht.MipChitWrtOrg.GiMctIsTax == 1 ? Cht.MipChitWrtOrg.GcMctHab : 0);
                 Cht.TrsMastWrite.GcTmsMcMechMony -= (Cht.MipChitWrtOrg.GiMctIsMoney == 1 ? Cht.MipChitWrtOrg.GcMctHab : 0);
-                Cht.TrsMastWrite.GcTmsMech1 -= Cht.MipChitWrtOrg.GcMctHab;
-                Cht.TrsMastWrite.GcTmsMech1Ex -= Cht.MipChitWrtOrg.GcMctHabEx;
-                Cht.TrsMastWrite.GcTmsMech1Ps -= Cht.MipChitWrtOrg.GcMctHabPs;
-                Cht.TrsMastWrite.GcTmsMc1Tax -= Cht.MipChitWrtOrg.GcMctTax;
-                Cht.TrsMastWrite.GcTmsMc1Gum -= Cht.MipChitWrtOrg.GcMctGum;
-                Cht.TrsMastWrite.GcTmsMc1Buga -= Cht.MipChitWrtOrg.GcMctBuga;
-                Cht.TrsMastWrite.GcTmsMc1Ntx -= Cht.MipChitWrtOrg.GcMctNtx;
-                Cht.TrsMastWrite.GcTmsMc1Ztx -= Cht.MipChitWrtOrg.GcMctZtx;
-                Cht.TrsMastWrite.GcTmsMc1Dc -= Cht.MipChitWrtOrg.GcMctDc;
-                Cht.TrsMastWrite.GcTmsMc1Sugum -= Cht.MipChitWrtOrg.GcMctJikup;
-                Cht.TrsMastWrite.GcTmsMc1Misu -= Cht.MipChitWrtOrg.GcMctMiji;
-                Cht.TrsMastWrite.GcTmsMc1Iik -= Cht.MipChitWrtOrg.GcMctIik;
-                Cht.TrsMastWrite.GcTmsMc1Chaek -= Cht.MipChitWrtOrg.GcMctChaek;
-                Cht.TrsMastWrite.GcTmsMc1Meip1 -= Cht.MipChitWrtOrg.GcMctMiMc1;
-                Cht.TrsMastWrite.GcTmsMc1Meip2 -= Cht.MipChitWrtOrg.GcMctMiMc2;
-                Cht.TrsMastWrite.GcTmsMc1Unban -= Cht.MipChitWrtOrg.GcMctUnban;
-                Cht.TrsMastWrite.GcTmsMc1SangHa -= Cht.MipChitWrtOrg.GcMctSangHa;
-                Cht.TrsMastWrite.GcTmsMc1SugumMony -= (Cht.MipChitWrtOrg.GcMctJikup - Cht.MipChitWrtOrg.GcMctBank - Cht.MipChitWrtOrg.GcMctBank2 - Cht.MipChitWrtOrg.GcMctCard - Cht.MipChitWrtOrg.GcMctCard2);
-                Cht.TrsMastWrite.GcTmsMc1SugumTong -= (Cht.MipChitWrtOrg.GcMctBank + Cht.MipChitWrtOrg.GcMctBank2);
-                Cht.TrsMastWrite.GcTmsMc1SugumCard -= (Cht.MipChitWrtOrg.GcMctCard + Cht.MipChitWrtOrg.GcMctCard2);
-                Cht.TrsMastWrite.GcTmsMc1MechTaxs -= (Cht.MipChitWrtOrg.GiMctIsTax == 1 ? Cht.MipChitWrtOrg.GcMctHab : 0);
-                Cht.TrsMastWrite.GcTmsMc1MechMony -= (Cht.MipChitWrtOrg.GiMctIsMoney == 1 ? Cht.MipChitWrtOrg.GcMctHab : 0);
+                Cht.TrsMastWrite.GcTmsMech2 -= Cht.MipChitWrtOrg.GcMctHab;
+                Cht.TrsMastWrite.GcTmsMech2Ex -= Cht.MipChitWrtOrg.GcMctHabEx;
+                Cht.TrsMastWrite.GcTmsMech2Ps -= Cht.MipChitWrtOrg.GcMctHabPs;
+                Cht.TrsMastWrite.GcTmsMc2Tax -= Cht.MipChitWrtOrg.GcMctTax;
+                Cht.TrsMastWrite.GcTmsMc2Gum -= Cht.MipChitWrtOrg.GcMctGum;
+                Cht.TrsMastWrite.GcTmsMc2Buga -= Cht.MipChitWrtOrg.GcMctBuga;
+                Cht.TrsMastWrite.GcTmsMc2Ntx -= Cht.MipChitWrtOrg.GcMctNtx;
+                Cht.TrsMastWrite.GcTmsMc2Ztx -= Cht.MipChitWrtOrg.GcMctZtx;
+                Cht.TrsMastWrite.GcTmsMc2Dc -= Cht.MipChitWrtOrg.GcMctDc;
+                Cht.TrsMastWrite.GcTmsMc2Sugum -= Cht.MipChitWrtOrg.GcMctJikup;
+                Cht.TrsMastWrite.GcTmsMc2Misu -= Cht.MipChitWrtOrg.GcMctMiji;
+                Cht.TrsMastWrite.GcTmsMc2Iik -= Cht.MipChitWrtOrg.GcMctIik;
+                Cht.TrsMastWrite.GcTmsMc2Chaek -= Cht.MipChitWrtOrg.GcMctChaek;
+                Cht.TrsMastWrite.GcTmsMc2Meip1 -= Cht.MipChitWrtOrg.GcMctMiMc1;
+                Cht.TrsMastWrite.GcTmsMc2Meip2 -= Cht.MipChitWrtOrg.GcMctMiMc2;
+                Cht.TrsMastWrite.GcTmsMc2Unban -= Cht.MipChitWrtOrg.GcMctUnban;
+                Cht.TrsMastWrite.GcTmsMc2SangHa -= Cht.MipChitWrtOrg.GcMctSangHa;
+                Cht.TrsMastWrite.GcTmsMc2SugumMony -= (Cht.MipChitWrtOrg.GcMctJikup - Cht.MipChitWrtOrg.GcMctBank - Cht.MipChitWrtOrg.GcMctBank2 - Cht.MipChitWrtOrg.GcMctCard - Cht.MipChitWrtOrg.GcMctCard2);
+                Cht.TrsMastWrite.GcTmsMc2SugumTong -= (Cht.MipChitWrtOrg.GcMctBank + Cht.MipChitWrtOrg.GcMctBank2);
+                Cht.TrsMastWrite.GcTmsMc2SugumCard -= (Cht.MipChitWrtOrg.GcMctCard + Cht.MipChitWrtOrg.GcMctCard2);
+                Cht.TrsMastWrite.GcTmsMc2MechTaxs -= (Cht.MipChitWrtOrg.GiMctIsTax == 1 ? Cht.MipChitWrtOrg.GcMctHab : 0);
+                Cht.TrsMastWrite.GcTmsMc2MechMony -= (Cht.MipChitWrtOrg.GiMctIsMoney == 1 ? Cht.MipChitWrtOrg.GcMctHab : 0);
             }
 
             if (iRec == 0)
@@ -788,8 +788,8 @@ namespace MS
                         Cht.GdsMastWrite.GcGmsMcChaek += Cht.MipGodsWrite[i].GcMcgChaek;
                         Cht.GdsMastWrite.GcGmsMcMeip1 += Cht.MipGodsWrite[i].GcMcgMiMc1;
                         Cht.GdsMastWrite.GcGmsMcMeip2 += Cht.MipGodsWrite[i].GcMcgMiMc2;
-                        Cht.GdsMastWrite.GcGmsMcDanga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab, Cht.GdsMastWrite.GcGmsMcSu, 1);
-                        Cht.GdsMastWrite.GcGmsMcGDanga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab - Cht.GdsMastWrite.GcGmsMcBuga, Cht.GdsMastWrite.GcGmsMcSu, 1);
+                        Cht.GdsMastWrite.GcGmsMcDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab, Cht.GdsMastWrite.GcGmsMcSu, 1);
+                        Cht.GdsMastWrite.GcGmsMcGDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMcHab - Cht.GdsMastWrite.GcGmsMcBuga, Cht.GdsMastWrite.GcGmsMcSu, 1);
 
                         Cht.GdsMastWrite.GcGmsMc2Su += Cht.MipGodsWrite[i].GcMcgSu;
                         Cht.GdsMastWrite.GcGmsMc2SuEx += (Cht.MipGodsWrite[i].GcMcgSu < 0 ? Cht.MipGodsWrite[i].GcMcgSu : 0);
@@ -806,8 +806,8 @@ namespace MS
                         Cht.GdsMastWrite.GcGmsMc2Chaek += Cht.MipGodsWrite[i].GcMcgChaek;
                         Cht.GdsMastWrite.GcGmsMc2Meip1 += Cht.MipGodsWrite[i].GcMcgMiMc1;
                         Cht.GdsMastWrite.GcGmsMc2Meip2 += Cht.MipGodsWrite[i].GcMcgMiMc2;
-                        Cht.GdsMastWrite.GcGmsMc2Danga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc1Hab, Cht.GdsMastWrite.GcGmsMc1Su, 1);
-                        Cht.GdsMastWrite.GcGmsMc2GDanga += Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc1Hab - Cht.GdsMastWrite.GcGmsMc1Buga, Cht.GdsMastWrite.GcGmsMc1Su, 1);
+                        Cht.GdsMastWrite.GcGmsMc2Danga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc2Hab, Cht.GdsMastWrite.GcGmsMc2Su, 1);
+                        Cht.GdsMastWrite.GcGmsMc2GDanga = Vlu.gcDiv(Cht.GdsMastWrite.GcGmsMc2Hab - Cht.GdsMastWrite.GcGmsMc2Buga, Cht.GdsMastWrite.GcGmsMc2Su, 1);
                     }
 
                     if (iRec == 0)

@@ -80,6 +80,8 @@ namespace MS.Tests
             Assert.Equal("4500.0000", PosDb.gsSelectMain("select PctHab from PanChit" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + sWhere));
             Assert.Equal("3", PosDb.gsSelectMain("select count(*) from PanGods" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + " where PcgDate='" + Dpn.Pct.GsPctDate + "' and PcgChtNo=" + Dpn.Pct.GiPctChtNo));
             Assert.True(Pan.gbReadPanChit_Cs(Dpn.Pct.GsPctDate, Dpn.Pct.GiPctChtNo));
+            Assert.Equal("1", PosDb.gsSelectMain("select count(*) from GdsMast" + Com.gsYyMm(0, Dpn.Pct.GiPctYear, Dpn.Pct.GiPctMon) + " where GmsDate='" + Dpn.Pct.GsPctDate +
+                "' and GmsGdsKey=(select GcdKey from GdsCode where GcdBarcode='8801043014809') and abs(GmsMcDanga - GmsMcHab / GmsMcSu) < 1"));   //상품 집계 단가는 금액 / 수량
             byte[] bFirst = System.IO.File.ReadAllBytes("LPT1");
             string sReceipt = System.Text.Encoding.GetEncoding(949).GetString(bFirst);
             Assert.Contains("신라면", sReceipt);
