@@ -113,6 +113,31 @@ namespace MS.Tests
             }
         }
 
+        //같은 반품 구분 (00) 의 반품 두 건 : 마감의 구분별 반품 금액은 두 건의 합
+        [Fact]
+        public void ReturnsOfOneKindAreSummedOnTheClosing()
+        {
+            ftStart(50000);
+            foreach (string sBar in new[] { "8801043014809", "8801115114154" })
+            {
+                PosDb.gtCashSale(10000, sBar);
+                int oChtNo = Dpn.Pct.GiPctChtNo;
+                using (var sale = new SaleFrm())
+                {
+                    sale.Show();
+                    var t = PosDb.goOnDialog<PanHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); SlipTests.fbPickRow(f, 2, oChtNo, "MdoEnterBtn_Click"); });
+                    var t2 = PosDb.goOnDialog<CashFrm>(f => PosDb.gtInvoke(f, "MdoWriteBtn_Click", null, null));
+                    Slp.gtPanChitCash(sale, -1);
+                    t.Dispose(); t2.Dispose();
+                }
+            }
+            using (var frm = foTerminate())
+            {
+                Assert.Equal(2, Dpn.TemWrt.GiTemBapum00Cnt);
+                Assert.Equal(-3500m, Dpn.TemWrt.GcTemBapum00);
+            }
+        }
+
         [Fact]
         public void ClosingWithNothingSoldShowsZerosAndIsNotWritten()
         {

@@ -6,7 +6,7 @@ namespace MS.Tests
     public class SlipTests
     {
         //조회 화면의 목록에서 전표번호 줄을 골라 (활성 셀) 처리기를 부른다
-        private static bool fbPickRow(Form frm, int iCol, int oChtNo, string sRun)
+        internal static bool fbPickRow(Form frm, int iCol, int oChtNo, string sRun)
         {
             var spr = PosDb.goField<AxFPSpread.AxvaSpread>(frm, "vaSpread1");
             for (int i = 1; i <= spr.MaxRows; i++)

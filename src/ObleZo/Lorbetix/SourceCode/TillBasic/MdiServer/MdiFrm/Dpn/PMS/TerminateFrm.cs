@@ -138,55 +138,55 @@ namespace MS {
                         Dpn.TemWrt.GcTemBapum = Dpn.TemWrt.GcTemBapum + Dpn.Pct.GcPctHab;
                         if( Dpn.Pct.GiPctBpmSel == 0 ) {
                             ++Dpn.TemWrt.GiTemBapum00Cnt;
-                            Dpn.TemWrt.GcTemBapum00 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum00 = Dpn.TemWrt.GcTemBapum00 + Dpn.Pct.GcPctHab;
                         }
                         if( Dpn.Pct.GiPctBpmSel == 1 ) {
                             ++Dpn.TemWrt.GiTemBapum01Cnt;
-                            Dpn.TemWrt.GcTemBapum01 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum01 = Dpn.TemWrt.GcTemBapum01 + Dpn.Pct.GcPctHab;
                         }
                         if( Dpn.Pct.GiPctBpmSel == 2 ) {
                             ++Dpn.TemWrt.GiTemBapum02Cnt;
-                            Dpn.TemWrt.GcTemBapum02 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum02 = Dpn.TemWrt.GcTemBapum02 + Dpn.Pct.GcPctHab;
                         }
                         if( Dpn.Pct.GiPctBpmSel == 3 ) {
                             ++Dpn.TemWrt.GiTemBapum03Cnt;
-                            Dpn.TemWrt.GcTemBapum03 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum03 = Dpn.TemWrt.GcTemBapum03 + Dpn.Pct.GcPctHab;
                         }
                         if( Dpn.Pct.GiPctBpmSel == 4 ) {
                             ++Dpn.TemWrt.GiTemBapum04Cnt;
-                            Dpn.TemWrt.GcTemBapum04 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum04 = Dpn.TemWrt.GcTemBapum04 + Dpn.Pct.GcPctHab;
                         }
                         if( Dpn.Pct.GiPctBpmSel == 5 ) {
                             ++Dpn.TemWrt.GiTemBapum05Cnt;
-                            Dpn.TemWrt.GcTemBapum05 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum05 = Dpn.TemWrt.GcTemBapum05 + Dpn.Pct.GcPctHab;
                         }
                         if( Dpn.Pct.GiPctBpmSel == 6 ) {
                             ++Dpn.TemWrt.GiTemBapum06Cnt;
-                            Dpn.TemWrt.GcTemBapum06 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum06 = Dpn.TemWrt.GcTemBapum06 + Dpn.Pct.GcPctHab;
                         }
                         if( Dpn.Pct.GiPctBpmSel == 7 ) {
                             ++Dpn.TemWrt.GiTemBapum07Cnt;
-                            Dpn.TemWrt.GcTemBapum07 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum07 = Dpn.TemWrt.GcTemBapum07 + Dpn.Pct.GcPctHab;
                         }
                         if( Dpn.Pct.GiPctBpmSel == 8 ) {
                             ++Dpn.TemWrt.GiTemBapum08Cnt;
-                            Dpn.TemWrt.GcTemBapum08 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum08 = Dpn.TemWrt.GcTemBapum08 + Dpn.Pct.GcPctHab;
                         }
                         if( Dpn.Pct.GiPctBpmSel == 9 ) {
                             ++Dpn.TemWrt.GiTemBapum09Cnt;
-                            Dpn.TemWrt.GcTemBapum09 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum09 = Dpn.TemWrt.GcTemBapum09 + Dpn.Pct.GcPctHab;
                         }
                         if( Dpn.Pct.GiPctBpmSel == 10 ) {
                             ++Dpn.TemWrt.GiTemBapum10Cnt;
-                            Dpn.TemWrt.GcTemBapum10 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum10 = Dpn.TemWrt.GcTemBapum10 + Dpn.Pct.GcPctHab;
                         }
                         if( Dpn.Pct.GiPctBpmSel == 11 ) {
                             ++Dpn.TemWrt.GiTemBapum11Cnt;
-                            Dpn.TemWrt.GcTemBapum11 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum11 = Dpn.TemWrt.GcTemBapum11 + Dpn.Pct.GcPctHab;
                         }
                         if( Dpn.Pct.GiPctBpmSel == 12 ) {
                             ++Dpn.TemWrt.GiTemBapum12Cnt;
-                            Dpn.TemWrt.GcTemBapum12 = Dpn.Pct.GcPctHab;
+                            Dpn.TemWrt.GcTemBapum12 = Dpn.TemWrt.GcTemBapum12 + Dpn.Pct.GcPctHab;
                         }
                     }
                     if( Dpn.Pct.GcPctCSobi!=0 ) {
@@ -194,55 +194,55 @@ namespace MS {
                         Dpn.TemWrt.GcTemCSobi = Dpn.TemWrt.GcTemCSobi + Dpn.Pct.GcPctCSobi;
                         if( Dpn.Pct.GiPctCSobiSel == 0 ) {
                             ++Dpn.TemWrt.GiTemCSobi00Cnt;
-                            Dpn.TemWrt.GcTemCSobi00 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi00 = Dpn.TemWrt.GcTemCSobi00 + Dpn.Pct.GcPctCSobi;
                         }
                         if( Dpn.Pct.GiPctCSobiSel == 1 ) {
                             ++Dpn.TemWrt.GiTemCSobi01Cnt;
-                            Dpn.TemWrt.GcTemCSobi01 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi01 = Dpn.TemWrt.GcTemCSobi01 + Dpn.Pct.GcPctCSobi;
                         }
                         if( Dpn.Pct.GiPctCSobiSel == 2 ) {
                             ++Dpn.TemWrt.GiTemCSobi02Cnt;
-                            Dpn.TemWrt.GcTemCSobi02 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi02 = Dpn.TemWrt.GcTemCSobi02 + Dpn.Pct.GcPctCSobi;
                         }
                         if( Dpn.Pct.GiPctCSobiSel == 3 ) {
                             ++Dpn.TemWrt.GiTemCSobi03Cnt;
-                            Dpn.TemWrt.GcTemCSobi03 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi03 = Dpn.TemWrt.GcTemCSobi03 + Dpn.Pct.GcPctCSobi;
                         }
                         if( Dpn.Pct.GiPctCSobiSel == 4 ) {
                             ++Dpn.TemWrt.GiTemCSobi04Cnt;
-                            Dpn.TemWrt.GcTemCSobi04 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi04 = Dpn.TemWrt.GcTemCSobi04 + Dpn.Pct.GcPctCSobi;
                         }
                         if( Dpn.Pct.GiPctCSobiSel == 5 ) {
                             ++Dpn.TemWrt.GiTemCSobi05Cnt;
-                            Dpn.TemWrt.GcTemCSobi05 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi05 = Dpn.TemWrt.GcTemCSobi05 + Dpn.Pct.GcPctCSobi;
                         }
                         if( Dpn.Pct.GiPctCSobiSel == 6 ) {
                             ++Dpn.TemWrt.GiTemCSobi06Cnt;
-                            Dpn.TemWrt.GcTemCSobi06 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi06 = Dpn.TemWrt.GcTemCSobi06 + Dpn.Pct.GcPctCSobi;
                         }
                         if( Dpn.Pct.GiPctCSobiSel == 7 ) {
                             ++Dpn.TemWrt.GiTemCSobi07Cnt;
-                            Dpn.TemWrt.GcTemCSobi07 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi07 = Dpn.TemWrt.GcTemCSobi07 + Dpn.Pct.GcPctCSobi;
                         }
                         if( Dpn.Pct.GiPctCSobiSel == 8 ) {
                             ++Dpn.TemWrt.GiTemCSobi08Cnt;
-                            Dpn.TemWrt.GcTemCSobi08 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi08 = Dpn.TemWrt.GcTemCSobi08 + Dpn.Pct.GcPctCSobi;
                         }
                         if( Dpn.Pct.GiPctCSobiSel == 9 ) {
                             ++Dpn.TemWrt.GiTemCSobi09Cnt;
-                            Dpn.TemWrt.GcTemCSobi09 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi09 = Dpn.TemWrt.GcTemCSobi09 + Dpn.Pct.GcPctCSobi;
                         }
                         if( Dpn.Pct.GiPctCSobiSel == 10 ) {
                             ++Dpn.TemWrt.GiTemCSobi10Cnt;
-                            Dpn.TemWrt.GcTemCSobi10 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi10 = Dpn.TemWrt.GcTemCSobi10 + Dpn.Pct.GcPctCSobi;
                         }
                         if( Dpn.Pct.GiPctCSobiSel == 11 ) {
                             ++Dpn.TemWrt.GiTemCSobi11Cnt;
-                            Dpn.TemWrt.GcTemCSobi11 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi11 = Dpn.TemWrt.GcTemCSobi11 + Dpn.Pct.GcPctCSobi;
                         }
                         if( Dpn.Pct.GiPctCSobiSel == 12 ) {
                             ++Dpn.TemWrt.GiTemCSobi12Cnt;
-                            Dpn.TemWrt.GcTemCSobi12 = Dpn.Pct.GcPctCSobi;
+                            Dpn.TemWrt.GcTemCSobi12 = Dpn.TemWrt.GcTemCSobi12 + Dpn.Pct.GcPctCSobi;
                         }
                     }
                     Dpn.TemWrt.GiTemCnt = Dpn.TemWrt.GiTemPlsCnt + Dpn.TemWrt.GiTemMnsCnt;
