@@ -145,6 +145,11 @@ namespace MS
             {
                 I = 1;
                 Com.GsErrMessage = e.Message + " " + sTmp;
+
+                if ((iSvr == 0) && (GAdoCon.State != (int)ObjectStateEnum.adStateClosed))
+                {
+                    GAdoCon.Close();
+                }
             }
             return I;
 
