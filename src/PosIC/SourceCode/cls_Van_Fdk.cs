@@ -139,7 +139,7 @@ namespace MS
                 return gsRtn;
             }
 
-            giRtn = MS.Fdk.FDK_WIN4POS_Init(pszBuffer1.ToString(), "MAIN", "FDK");
+            giRtn = MS.Fdk.FDK_WIN4POS_Init(Str.gsReplace(Encoding.Default.GetString(pszBuffer1), Str.gsChr(0), ""), "MAIN", "FDK");
             if (giRtn != 0)
             {
                 gsTmp = "Call Dll :: FDK_WIN4POS_Init()" + Str.gsCrLf() +
@@ -152,7 +152,7 @@ namespace MS
                 return gsRtn;
             }
 
-            giRtn = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("화면구분"), "ENV");
+            giRtn = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("화면구분\0"), "ENV");
             if (giRtn != 0)
             {
                 gsTmp = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -213,7 +213,7 @@ namespace MS
                 return gsRtn;
             }
 
-            giRtn = MS.Fdk.FDK_WIN4POS_Init(pszBuffer1.ToString(), "MAIN", "FDK");
+            giRtn = MS.Fdk.FDK_WIN4POS_Init(Str.gsReplace(Encoding.Default.GetString(pszBuffer1), Str.gsChr(0), ""), "MAIN", "FDK");
             if (giRtn != 0)
             {
                 gsTmp = "Call Dll :: FDK_WIN4POS_Init()" + Str.gsCrLf() +
@@ -227,7 +227,7 @@ namespace MS
                 return gsRtn;
             }
 
-            giRtn = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("화면구분"), "PDN");
+            giRtn = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("화면구분\0"), "PDN");
             if (giRtn != 0)
             {
                 gsTmp = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -240,7 +240,7 @@ namespace MS
                 return gsRtn;
             }
 
-            giRtn = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("사업자번호"), gsSaupNo);
+            giRtn = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("사업자번호\0"), gsSaupNo);
             if (giRtn != 0)
             {
                 gsTmp = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -253,7 +253,7 @@ namespace MS
                 return gsRtn;
             }
 
-            giRtn = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("제품일련번호"), gsDanId);
+            giRtn = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("제품일련번호\0"), gsDanId);
             if (giRtn != 0)
             {
                 gsTmp = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -389,7 +389,7 @@ namespace MS
 
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Init(pszBuffer1.ToString(), "PAY", "FDK");
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Init(Str.gsReplace(Encoding.Default.GetString(pszBuffer1), Str.gsChr(0), ""), "PAY", "FDK");
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Init()" + Str.gsCrLf() +
@@ -404,7 +404,7 @@ namespace MS
             {
                 if (Van.GiKaKaoZero == 0)
                 {
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("거래구분"), "CRD");
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("거래구분\0"), "CRD");
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -416,7 +416,7 @@ namespace MS
 
                 if (Van.GiKaKaoZero == 1)
                 {
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("거래구분"), "KAO");
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("거래구분\0"), "KAO");
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -428,7 +428,7 @@ namespace MS
 
                 if (Van.GiKaKaoZero == 2)
                 {
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("거래구분"), "ZRO");
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("거래구분\0"), "ZRO");
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -443,7 +443,7 @@ namespace MS
             {
                 if (Van.GiKaKaoZero == 0)
                 {
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("취소구분"), "Y");
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("취소구분\0"), "Y");
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -454,7 +454,7 @@ namespace MS
                 }
                 else
                 {
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("업무구분"), "Y");
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("업무구분\0"), "Y");
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -467,7 +467,7 @@ namespace MS
 
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("사업자번호"), gsSaupNo);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("사업자번호\0"), gsSaupNo);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -479,7 +479,7 @@ namespace MS
 
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("제품일련번호"), gsDanId);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("제품일련번호\0"), gsDanId);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -500,7 +500,7 @@ namespace MS
                 {
                     gsTmp = Str.gsCStr(Van.GcVanCardHab * -1);
                 }
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("요청금액"), gsTmp);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("요청금액\0"), gsTmp);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -514,7 +514,7 @@ namespace MS
             {
                 string gsTmp;
                 gsTmp = "0";
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("봉사료"), gsTmp);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("봉사료\0"), gsTmp);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -535,7 +535,7 @@ namespace MS
                 {
                     gsTmp = Str.gsCStr(Van.GcVanCardBuga * -1);
                 }
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("세금"), gsTmp);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("세금\0"), gsTmp);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -550,7 +550,7 @@ namespace MS
                 string gsTmp;
 
                 gsTmp = Vlu.gsNos02i(Van.GiVanCardHalbu);
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("할부"), gsTmp);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("할부\0"), gsTmp);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -568,7 +568,7 @@ namespace MS
                     string gsTmp;
 
                     gsTmp = Str.gsRight(Str.gsSpc(6) + Van.GsVanCardOrgCmitDate, 6);
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("원거래일자"), gsTmp);
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("원거래일자\0"), gsTmp);
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -581,7 +581,7 @@ namespace MS
                 if (gsJob == "")
                 {
                     string gsTmp = Van.GsVanCardOrgCmitNo;
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("원승인번호"), gsTmp);
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("원승인번호\0"), gsTmp);
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -596,7 +596,7 @@ namespace MS
             {
                 if (Van.GiKaKaoZero == 1)
                 {
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("거래고유번호"), Van.GsKakaoZeroBar);
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("거래고유번호\0"), Van.GsKakaoZeroBar);
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -611,7 +611,7 @@ namespace MS
             {
                 if (Van.GiKaKaoZero == 2)
                 {
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("바코드번호"), Van.GsKakaoZeroBar);
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("바코드번호\0"), Van.GsKakaoZeroBar);
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -881,7 +881,7 @@ namespace MS
 
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Init(pszBuffer1.ToString(), "PAY", "FDK");
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Init(Str.gsReplace(Encoding.Default.GetString(pszBuffer1), Str.gsChr(0), ""), "PAY", "FDK");
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Init()" + Str.gsCrLf() +
@@ -895,7 +895,7 @@ namespace MS
 
             if (gsJob == "")
             {
-                 giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("거래구분"), "KAO");
+                 giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("거래구분\0"), "KAO");
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -907,7 +907,7 @@ namespace MS
 
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("업무구분"), "I");
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("업무구분\0"), "I");
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -920,7 +920,7 @@ namespace MS
 
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("사업자번호"), gsSaupNo);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("사업자번호\0"), gsSaupNo);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -932,7 +932,7 @@ namespace MS
 
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("제품일련번호"), gsDanId);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("제품일련번호\0"), gsDanId);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -946,7 +946,7 @@ namespace MS
             {
                 string gsTmp;
                 gsTmp = Str.gsCStr(Van.GcVanCardHab);
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("요청금액"), gsTmp);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("요청금액\0"), gsTmp);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -960,7 +960,7 @@ namespace MS
             
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("바코드번호"), Van.GsKakaoZeroBar);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("바코드번호\0"), Van.GsKakaoZeroBar);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1106,7 +1106,7 @@ namespace MS
 
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Init(pszBuffer1.ToString(), "PAY", "FDK");
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Init(Str.gsReplace(Encoding.Default.GetString(pszBuffer1), Str.gsChr(0), ""), "PAY", "FDK");
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Init()" + Str.gsCrLf() +
@@ -1119,7 +1119,7 @@ namespace MS
             
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("거래구분"), "CSH");
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("거래구분\0"), "CSH");
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1131,7 +1131,7 @@ namespace MS
 
             if (Van.GiVanMoneyExecute == 1 && gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("취소구분"), "Y");
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("취소구분\0"), "Y");
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1143,7 +1143,7 @@ namespace MS
 
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("사업자번호"), gsSaupNo);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("사업자번호\0"), gsSaupNo);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1155,7 +1155,7 @@ namespace MS
 
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("제품일련번호"), gsDanId);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("제품일련번호\0"), gsDanId);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1175,7 +1175,7 @@ namespace MS
                 {
                     gsTmp = Str.gsCStr(Van.GcVanMoneyHab * -1);
                 }
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("요청금액"), gsTmp);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("요청금액\0"), gsTmp);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1188,7 +1188,7 @@ namespace MS
             if (gsJob == "")
             {
                 gsTmp = "0";
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("봉사료"), gsTmp);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("봉사료\0"), gsTmp);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1208,7 +1208,7 @@ namespace MS
                 {
                     gsTmp = Str.gsCStr(Van.GcVanMoneyBuga * -1);
                 }
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("세금"), gsTmp);
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("세금\0"), gsTmp);
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1223,7 +1223,7 @@ namespace MS
                 if (gsJob == "")
                 {
                     gsTmp = Str.gsRight(Str.gsSpc(6) + Van.GsVanMoneyOrgCmitDate, 6);
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("원거래일자"), gsTmp);
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("원거래일자\0"), gsTmp);
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1236,7 +1236,7 @@ namespace MS
                 if (gsJob == "")
                 {
                     gsTmp = Van.GsVanMoneyOrgCmitNo;
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("원승인번호"), gsTmp);
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("원승인번호\0"), gsTmp);
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1253,7 +1253,7 @@ namespace MS
                 if (gsJob == "")
                 {
                     gsTmp = Com.gsIIf(Van.GiVanMoneySaupChk == 0, "00", "01");
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("사용구분"), gsTmp);
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("사용구분\0"), gsTmp);
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1268,7 +1268,7 @@ namespace MS
                 if (gsJob == "")
                 {
                     gsTmp = Com.gsIIf(Van.GiVanMoneySaupChk == 0, "97", "98");
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("사용구분"), gsTmp);
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("사용구분\0"), gsTmp);
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1281,7 +1281,7 @@ namespace MS
                 if (gsJob == "")
                 {
                     gsTmp = Str.gsTrim(Str.gsLeft(Van.GsVanMoneyNo, 13));
-                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("식별번호"), gsTmp);
+                    giRtn2 = MS.Fdk.FDK_WIN4POS_Input(Encoding.GetEncoding("euc-kr").GetBytes("식별번호\0"), gsTmp);
                     if (giRtn2 != 0)
                     {
                         gsJob = "Call Dll :: FDK_WIN4POS_Input()" + Str.gsCrLf() +
@@ -1432,7 +1432,7 @@ namespace MS
 
             if (gsJob == "")
             {
-                giRtn2 = MS.Fdk.FDK_WIN4POS_Init(pszBuffer1.ToString(), "CHK", "FDK");
+                giRtn2 = MS.Fdk.FDK_WIN4POS_Init(Str.gsReplace(Encoding.Default.GetString(pszBuffer1), Str.gsChr(0), ""), "CHK", "FDK");
                 if (giRtn2 != 0)
                 {
                     gsJob = "Call Dll :: FDK_WIN4POS_Init()" + Str.gsCrLf() +
