@@ -246,6 +246,11 @@ namespace MS
         {
             if (this.fiDlvExecuteBtn == 0)
             {
+                if (this.fiDlvSeltCount() == 0)
+                {
+                    this.vaSpread1.Focus();
+                    return;
+                }
                 this.fiDlvExecuteBtn = 1;
 
                 this.fiDlvCheckOK = 0;

@@ -318,7 +318,7 @@ namespace MS.Tests
             }
             int oChtNo = Dpn.Wct.GiWctChtNo;
             System.IO.File.Delete("LPT1");
-            var t2 = PosDb.goOnDialog<DlvSeltFrm>(f => { PosDb.gtInvoke(f, "ftReadDataRtn"); PosDb.gtInvoke(f, "WelderixEnterBtn_Click", null, null); });
+            var t2 = PosDb.goOnDialog<DlvSeltFrm>(f => { PosDb.gtInvoke(f, "ftReadDataRtn"); PosDb.gtInvoke(f, "ftWelderixF02Btn_Click"); PosDb.gtInvoke(f, "WelderixEnterBtn_Click", null, null); });
             var t = PosDb.goOnDialog<WatHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); fbPickRow(f, 2, oChtNo, "MdoF03Btn_Click"); });
             PosDb.gtMainMenu("대기 전표");                                   //대기 전표 F3 배달출력
             t.Dispose(); t2.Dispose();
