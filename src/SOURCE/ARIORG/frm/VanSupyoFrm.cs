@@ -273,10 +273,14 @@ namespace MS
 
             url = "http://127.0.0.1:" + 80 + "/?callback=jsonp12345678983543344&REQ=C1^^" + lsTranAmt + "^" + lsCheckType + "^" + Van.GsVanSupyoDate + "^^^^^^^^^^^^^^^" + Van.GsVanSupyoNo;
             httpWinhttp.SetTimeouts(60000, 60000, 60000, 60000);
-            httpWinhttp.Open("POST", url, true);
-            httpWinhttp.Send("");
-            httpWinhttp.WaitForResponse(0);
-            keyhash = Encoding.Default.GetString((byte[])httpWinhttp.ResponseBody);
+            try
+            {
+                httpWinhttp.Open("POST", url, false);
+                httpWinhttp.Send("");
+                httpWinhttp.WaitForResponse(0);
+                keyhash = Encoding.Default.GetString((byte[])httpWinhttp.ResponseBody);
+            }
+            catch (COMException) { keyhash = ""; }    //에이전트 없음, 응답 없음 : 알수없는오류
 
             Van.GiVanSupyoDanFlg = 2;
             if (Van.gsKiccJsonReturn(keyhash) == "00")
