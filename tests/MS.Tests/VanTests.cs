@@ -60,6 +60,24 @@ namespace MS.Tests
             }
         }
 
+        //KICC 에이전트가 없으면 카드, 현금영수증, 수표 조회 모두 알수없는오류로 거절 (프로그램은 멈추지 않는다)
+        [Fact]
+        public void KiccWithoutItsAgentRefusesCardCashReceiptAndCheque()
+        {
+            PosDb.gtLogOn();
+            ftCardRequest(7000, "");
+            Sts.GiSetVan = 1;
+            using (var frm = new CardFrm()) { frm.gtCardExecute(0, 0); }
+            Assert.Equal(0, Van.GiVanCardFlg);
+            Assert.Equal("알수없는오류", Van.GsVanCardMsg2);
+            Van.GcVanMoneyHab = 3000;
+            Van.GsVanMoneyOrgCmitNo = "";
+            using (var frm = new MoneyFrm()) { frm.gtMoneyExecute("01012345678", 0, 0); }
+            Assert.Equal(0, Van.GiVanMoneyFlg);
+            using (var frm = new SupyoFrm()) { frm.gtSupyoExecute("12345678", "20261201", "123456", 100000, 1, 1, ""); }
+            Assert.Equal(0, Van.GiVanSupyoFlg);
+        }
+
         [Fact]
         public void CardWithoutAmountOrCancelWithoutOriginalIsRefused()
         {

@@ -231,11 +231,22 @@ namespace MS
             }
 
             lmWinHttRequest.SetTimeouts(60000, 60000, 60000, 60000);//60초
-            lmWinHttRequest.Open("POST", lsUrlStr, true);
-            lmWinHttRequest.Send("");
-            lmWinHttRequest.WaitForResponse();
+            try
+            {
+                lmWinHttRequest.Open("POST", lsUrlStr, true);
+                lmWinHttRequest.Send("");
+                lmWinHttRequest.WaitForResponse();
 
-            lsInsStr = System.Text.Encoding.Default.GetString((byte[])lmWinHttRequest.ResponseBody);
+                lsInsStr = System.Text.Encoding.Default.GetString((byte[])lmWinHttRequest.ResponseBody);
+            }
+            catch (COMException)
+            {
+                Van.GiVanMoneyDanFlg = 2;
+                Van.GsVanMoneyMsg1 = ("?");
+                Van.GsVanMoneyMsg2 = ("알수없는오류");
+                Van.GsVanMoneyMsg3 = "";
+                return;
+            }
 
             Van.GiVanMoneyDanFlg = 2;
 
