@@ -165,6 +165,11 @@ namespace MS
                 Pan.GcSprSu[i] += 1;
                 Pan.GcSprHab[i] = Vlu.gcMul(Pan.GcSprSu[i], Pan.GcSprDanga[i], 1);
                 Pan.GcSprOrgHab[i] = Vlu.gcMul(Pan.GcSprSu[i], Pan.GcSprOrgDanga[i], 1);
+                Pan.GcSprSlgHab[i] = Vlu.gcMul(Pan.GcSprSu[i], Pan.GcSprSlgDanga[i], 1);
+                Pan.GcSprSlaHab[i] = Vlu.gcMul(Pan.GcSprSu[i], Pan.GcSprSlaDanga[i], 1);
+                Pan.GcSprCmgHab[i] = Vlu.gcMul(Pan.GcSprSu[i], Pan.GcSprCmgDanga[i], 1);
+                Pan.GcSprSlcHab[i] = Vlu.gcMul(Pan.GcSprSu[i], Pan.GcSprSlcDanga[i], 1);
+                Pan.GcSprSlrHab[i] = Vlu.gcMul(Pan.GcSprSu[i], Pan.GcSprSlrDanga[i], 1);
                 return true;
             }
             return false;

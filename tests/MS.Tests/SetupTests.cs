@@ -130,6 +130,7 @@ namespace MS.Tests
                 Assert.Equal(2m, Pan.GcSprSu[1]);
                 Assert.Equal(5000m, Pan.GcSprHab[2]);
                 Assert.Equal(7000m, Pan.GcTotHab);
+                Assert.Equal(7000m, Pan.GcTotHabSlg);       //합친 줄의 할인 단계 금액도 수량만큼
                 PosDb.gtCashWrite(10000);
             }
             Assert.Equal(1, Com.GiCashExecWrite);
