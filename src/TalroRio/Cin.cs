@@ -40,6 +40,8 @@ namespace MS
             Cde.GdsWrite.GsGcdWrtTime = Com.GsNowTime;
 
             Ado.GAdoCon.BeginTrans();
+            try
+            {
             fStrSQL = " Insert  into GdsCode (" +
 "          GcdKey," +
 "          GcdNo," +
@@ -359,6 +361,12 @@ namespace MS
             Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 
             Ado.GAdoCon.CommitTrans();
+            }
+            catch
+            {
+                Ado.GAdoCon.RollbackTrans();
+                throw;
+            }
             result = true;
             return result;
         }
