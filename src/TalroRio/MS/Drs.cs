@@ -34,6 +34,7 @@ namespace MS {
                     }
                     Ado.GAdoCon.BeginTrans();
                     Ado.GAdoCon1.BeginTrans();
+                    try {
                     Cht.PctWrite = Cht.PctRead;
                     Cht.PcgWrite = Cht.PcgRead;
                     Cht.gtFindNoPanChit(0);                    
@@ -50,6 +51,7 @@ namespace MS {
                     
                     Drs.fStrSQL = " Delete   from    PanGods  Where   PcgIDX=" + Convert.ToString(Com.GiCompNo) + "    And   PcgDate='" + Drs.fsQuote(Cht.PctRead.GsPctDate) + "'    And   PcgChtNo=" + Cht.PctRead.GiPctChtNo + " ";
                     Ado.GAdoCon1.Execute(Drs.fStrSQL, out Ado.GobjRecAffected, 0);  
+                    } catch { Ado.GAdoCon.RollbackTrans(); Ado.GAdoCon1.RollbackTrans(); throw; }
                     Ado.GAdoCon.CommitTrans();
                     Ado.GAdoCon1.CommitTrans();
                     Ado.GAdoRst2.MoveNext();
@@ -68,11 +70,13 @@ namespace MS {
                     Cht.gtPanMoneyRget(ref Ado.GAdoRst2); 
                     Ado.GAdoCon.BeginTrans();
                     Ado.GAdoCon1.BeginTrans();
+                    try {
                     Cht.PmoWrite = Cht.PmoRead;
                     Cht.gtWritePanMoney(0);  
                     
                     Drs.fStrSQL = " Delete   from    PanMoney  Where   PmoIDX=" + Convert.ToString(Com.GiCompNo) + "    And   PmoDate='" + Drs.fsQuote(Cht.PmoRead.GsPmoDate) + "'    And   PmoNo=" + Cht.PmoRead.GiPmoNo + " ";
                     Ado.GAdoCon1.Execute(Drs.fStrSQL, out Ado.GobjRecAffected, 0);
+                    } catch { Ado.GAdoCon.RollbackTrans(); Ado.GAdoCon1.RollbackTrans(); throw; }
                     Ado.GAdoCon.CommitTrans();
                     Ado.GAdoCon1.CommitTrans();
                     Ado.GAdoRst2.MoveNext();
@@ -90,11 +94,13 @@ namespace MS {
                     Cht.gtDlvChitRget(ref Ado.GAdoRst2);
                     Ado.GAdoCon.BeginTrans();
                     Ado.GAdoCon1.BeginTrans();
+                    try {
                     Cht.DlvWrite = Cht.DlvRead;
                     Cht.gtWriteDlvChit(0);  
                     
                     Drs.fStrSQL = " Delete   from    DlvChit  Where   DlvIDX=" + Convert.ToString(Com.GiCompNo) + "    And   DlvDate='" + Drs.fsQuote(Cht.DlvRead.GsDlvDate) + "'    And   DlvNo=" + Cht.DlvRead.GiDlvNo + " ";
                     Ado.GAdoCon1.Execute(Drs.fStrSQL, out Ado.GobjRecAffected, 0);
+                    } catch { Ado.GAdoCon.RollbackTrans(); Ado.GAdoCon1.RollbackTrans(); throw; }
                     Ado.GAdoCon.CommitTrans();
                     Ado.GAdoCon1.CommitTrans();
                     Ado.GAdoRst2.MoveNext();
@@ -112,11 +118,13 @@ namespace MS {
                     Cht.gtPosLogsRget(ref Ado.GAdoRst2);
                     Ado.GAdoCon.BeginTrans();
                     Ado.GAdoCon1.BeginTrans();
+                    try {
                     Cht.PlgWrite = Cht.PlgRead;
                     Cht.gtWritePosLogs(0);                   
                     
                     Drs.fStrSQL = " Delete   from    PosLogs  Where   PlgIDX=" + Convert.ToString(Com.GiCompNo) + "    And   PlgDate='" + Drs.fsQuote(Cht.PlgRead.GsPlgDate) + "'    And   PlgChtNo=" + Cht.PlgRead.GiPlgChtNo + "    And   PlgTime='" + Drs.fsQuote(Cht.PlgRead.GsPlgTime) + "'    And   PlgNo=" + Cht.PlgRead.GiPlgNo + "    And   PlgSeq=" + Cht.PlgRead.GiPlgSeq + "    And   PlgPosNo=" + Cht.PlgRead.GiPlgPosNo + "    And   PlgPsnKey=" + Cht.PlgRead.GcPlgPsnKey + " ";
                     Ado.GAdoCon1.Execute(Drs.fStrSQL, out Ado.GobjRecAffected, 0);
+                    } catch { Ado.GAdoCon.RollbackTrans(); Ado.GAdoCon1.RollbackTrans(); throw; }
                     Ado.GAdoCon.CommitTrans();
                     Ado.GAdoCon1.CommitTrans();
                     Ado.GAdoRst2.MoveNext();
@@ -134,11 +142,13 @@ namespace MS {
                     Cht.gtTemDataRget(ref Ado.GAdoRst2);
                     Ado.GAdoCon.BeginTrans();
                     Ado.GAdoCon1.BeginTrans();
+                    try {
                     Cht.TemWrite = Cht.TemRead;
                     Cht.gtWriteTemData(0); 
 
                     Drs.fStrSQL = " Delete   from    TemData  Where   TemIDX=" + Convert.ToString(Com.GiCompNo) + "    And   TemDate='" + Drs.fsQuote(Cht.TemRead.GsTemDate) + "'    And   TemChtNo=" + Cht.TemRead.GiTemChtNo + " ";
                     Ado.GAdoCon1.Execute(Drs.fStrSQL, out Ado.GobjRecAffected, 0);
+                    } catch { Ado.GAdoCon.RollbackTrans(); Ado.GAdoCon1.RollbackTrans(); throw; }
                     Ado.GAdoCon.CommitTrans();
                     Ado.GAdoCon1.CommitTrans();
                     Ado.GAdoRst2.MoveNext();
@@ -156,10 +166,12 @@ namespace MS {
                     Cht.gtCstCodeUpRget(ref Ado.GAdoRst2);
                     Ado.GAdoCon.BeginTrans();
                     Ado.GAdoCon1.BeginTrans();
+                    try {
                     Cht.CcuWrite = Cht.CcuRead;
                     Cht.gtWriteCstCodeUp_Add();
                     Drs.fStrSQL = " Delete   from    CstCodeUp  Where   CcdKey=" + Cht.CcuWrite.GcCcdKey + " ";
                     Ado.GAdoCon1.Execute(Drs.fStrSQL, out Ado.GobjRecAffected, 0);
+                    } catch { Ado.GAdoCon.RollbackTrans(); Ado.GAdoCon1.RollbackTrans(); throw; }
                     Ado.GAdoCon.CommitTrans();
                     Ado.GAdoCon1.CommitTrans();
                     Ado.GAdoRst2.MoveNext();
@@ -177,10 +189,12 @@ namespace MS {
                     Cht.gtSleStatUpRget(ref Ado.GAdoRst2);
                     Ado.GAdoCon.BeginTrans();
                     Ado.GAdoCon1.BeginTrans();
+                    try {
                     Cht.SsuWrite = Cht.SsuRead;
                     Cht.gtWriteSleStatUp_Add();
                     Drs.fStrSQL = " Delete   from    SleStatUp  Where   SltKey=" + Cht.SsuWrite.GcSltKey + "    And   SltKey2=" + Cht.SsuWrite.GcSltKey2 + " ";
                     Ado.GAdoCon1.Execute(Drs.fStrSQL, out Ado.GobjRecAffected, 0);
+                    } catch { Ado.GAdoCon.RollbackTrans(); Ado.GAdoCon1.RollbackTrans(); throw; }
                     Ado.GAdoCon.CommitTrans();
                     Ado.GAdoCon1.CommitTrans();
                     Ado.GAdoRst2.MoveNext();
