@@ -287,7 +287,7 @@ namespace MS
                     Dpn.Pmo.GcPmoNtx *= iMoneysPlus;
                     Dpn.Pmo.GcPmoZtx *= iMoneysPlus;
 
-                    rRat = Vlu.gcDiv(Dpn.Pmo.GcPmoMoney, rSum);
+                    rRat = Vlu.gcDiv(Dpn.Pmo.GcPmoMoney, rSum * iMoneysPlus);
 
                     Dpn.Pmo.GcPmoTax = Vlu.gcMul(Dpn.Pmo.GcPmoTax, rRat, 1);
                     Dpn.Pmo.GcPmoNtx = Vlu.gcMul(Dpn.Pmo.GcPmoNtx, rRat, 1);
