@@ -382,7 +382,7 @@ namespace MS
                 process1.StartInfo.Verb = "runas";
                 process1.Start();
                 process1.WaitForExit();
-                liRetVal = 1;
+                liRetVal = (process1.ExitCode == 0) ? 1 : 0;
             }
             catch (Exception ex)
             {
