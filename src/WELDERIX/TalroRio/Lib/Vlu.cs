@@ -221,11 +221,11 @@ namespace MS
             decimal cNLoc = cVal;
             if (cNLoc > new decimal(0))
             {
-                cNLoc = cNLoc + new decimal(5, 0, 0, false, (byte)1);
+                cNLoc = cNLoc + new decimal(5);
             }
             else
             {
-                cNLoc = cNLoc - new decimal(5, 0, 0, false, (byte)1);
+                cNLoc = cNLoc - new decimal(5);
             }
             cNLoc = Vlu.gcDiv(cNLoc, new decimal(10), 1, 1);
             cNLoc = Vlu.gcMul(cNLoc, new decimal(10), 1);
@@ -1025,7 +1025,7 @@ namespace MS
                 cGum = Vlu.gcAbs(cGum);
                 if (iInt == 0)
                 {
-                    cGumLoc = Vlu.gcAdd(Vlu.gcMul(cGum, new decimal(0.1)), new decimal(5, 0, 0, false, (byte)3), 0);
+                    cGumLoc = Vlu.gcAdd(Vlu.gcMul(cGum, new decimal(0.1), -1), new decimal(5, 0, 0, false, (byte)3), 0);
                 }
                 else
                 {
