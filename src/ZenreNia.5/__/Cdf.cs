@@ -622,7 +622,7 @@ namespace MS
             fStrSQL = " Delete " +
                       "  from    BarCode " +
                       "  Where   BarBarcode='" + gsSqlText(GsBar) + "' " +
-                      "   &&   BarGubun=" + GsGbn + " ";
+                      "   And   BarGubun=" + GsGbn + " ";
             Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
             Ado.GiRecAffected = Str.giValue(Ado.GobjRecAffected.ToString());
             FsRet = "";
@@ -850,26 +850,26 @@ namespace MS
                 fStrSQL = " Select  GcdBarcode " +
                           "  From    GdsCode " +
                           "  Where   Len(GcdBarcode)=13 " +
-                          "   &&   GcdBarcode>='" + FsBar + "' " +
-                          "   &&   GcdBarcode Like '" + Str.gsLeft(FsBar, 7) + "%' " +
+                          "   And   GcdBarcode>='" + FsBar + "' " +
+                          "   And   GcdBarcode Like '" + Str.gsLeft(FsBar, 7) + "%' " +
                           "  Union All " +
                           "  Select  GcdBoxBarcode As GcdBarcode " +
                           "  From    GdsCode " +
                           "  Where   Len(GcdBoxBarcode)=13 " +
-                          "   &&   GcdBoxBarcode>='" + FsBar + "' " +
-                          "   &&   GcdBoxBarcode Like '" + Str.gsLeft(FsBar, 7) + "%' " +
+                          "   And   GcdBoxBarcode>='" + FsBar + "' " +
+                          "   And   GcdBoxBarcode Like '" + Str.gsLeft(FsBar, 7) + "%' " +
                           "  Union All " +
                           "  Select  GcdMBoxBarcode As GcdBarcode " +
                           "  From    GdsCode " +
                           "  Where   Len(GcdMBoxBarcode)=13 " +
-                          "   &&   GcdMBoxBarcode>='" + FsBar + "' " +
-                          "   &&   GcdMBoxBarcode Like '" + Str.gsLeft(FsBar, 7) + "%' " +
+                          "   And   GcdMBoxBarcode>='" + FsBar + "' " +
+                          "   And   GcdMBoxBarcode Like '" + Str.gsLeft(FsBar, 7) + "%' " +
                           "  Union All " +
                           "  Select  GcdBBoxBarcode As GcdBarcode " +
                           "  From    GdsCode " +
                           "  Where   Len(GcdBBoxBarcode)=13 " +
-                          "   &&   GcdBBoxBarcode>='" + FsBar + "' " +
-                          "   &&   GcdBBoxBarcode Like '" + Str.gsLeft(FsBar, 7) + "%' " +
+                          "   And   GcdBBoxBarcode>='" + FsBar + "' " +
+                          "   And   GcdBBoxBarcode Like '" + Str.gsLeft(FsBar, 7) + "%' " +
                           "  Order By 1 ";
                 Ado.GAdoRst.Open(Com.gsSQL(fStrSQL), Ado.GAdoCon, ADODB.CursorTypeEnum.adOpenKeyset, ADODB.LockTypeEnum.adLockReadOnly, 0);
                 FiRec = Ado.GAdoRst.RecordCount;
