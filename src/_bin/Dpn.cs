@@ -233,7 +233,7 @@ namespace MS
 
 			if (iCount >= 1)
 			{
-				Bct.GiBctChtNo = Str.goGetNullValue(((object)Ado.GAdoRst1.Fields["BctChtNo"].Value).ToString()) + 1;
+				Bct.GiBctChtNo = Str.goGetNullValue((Ado.GAdoRst1.Fields["BctChtNo"].Value).ToString()) + 1;
 			}
 			else
 			{

@@ -379,8 +379,8 @@ namespace MS
 			int iMon = Str.giValue( Str.gsMid(sDate, 5,2).ToString() );
 			int iDay = Str.giValue( Str.gsMid(sDate, 7,2).ToString() );
 
-			((ADODB._Connection)Ado.GAdoCon).BeginTrans();
-			((ADODB._Connection)Ado.GAdoCon1).BeginTrans();
+			Ado.GAdoCon.BeginTrans();
+			Ado.GAdoCon1.BeginTrans();
 			try {
 
 			//------ PanChit Update	
@@ -563,17 +563,17 @@ namespace MS
 			Ado.GAdoCon.Execute(fStrSQL, out Ado.GobjRecAffected, 0);
 			
 			} catch {
-				((ADODB._Connection)Ado.GAdoCon).RollbackTrans();
-				((ADODB._Connection)Ado.GAdoCon1).RollbackTrans();
+				Ado.GAdoCon.RollbackTrans();
+				Ado.GAdoCon1.RollbackTrans();
 				throw;
 			}
 			if (Com.GiOnLineChk == 1) {
-				((ADODB._Connection)Ado.GAdoCon).CommitTrans();
-				((ADODB._Connection)Ado.GAdoCon1).CommitTrans();
+				Ado.GAdoCon.CommitTrans();
+				Ado.GAdoCon1.CommitTrans();
 				functionReturnValue = true;
 			} else {
-				((ADODB._Connection)Ado.GAdoCon).RollbackTrans();
-				((ADODB._Connection)Ado.GAdoCon1).RollbackTrans();
+				Ado.GAdoCon.RollbackTrans();
+				Ado.GAdoCon1.RollbackTrans();
 			}
 			return functionReturnValue;
 		}
