@@ -289,7 +289,7 @@ namespace MS
 			decimal wcSleAppsGdsPackSu = Slw.GcSleAppsGdsPackSu[L];
 			decimal wcSleAppsGdsPackPanme = Slw.GcSleAppsGdsPackPanme[L];
 
-            wcSleAmt = (decimal)0;
+            wcSleAmt = 0;
 			if (GcSleAppsTotSu >= (decimal) 0)
 			{
 				if (wcSleAppsGdsAmount == (decimal) 0)
@@ -427,7 +427,7 @@ namespace MS
 
 			GcSleAppsTotDanga = Vlu.gcDiv(GcSleAppsTotHab, GcSleAppsTotSu, 1, 1);
 			
-			wcSleAmt = (decimal)0;
+			wcSleAmt = 0;
 			if (GcSleAppsTotSu >= (decimal) 0)
 			{
 				if (wcSleAppsGdsAmount == (decimal) 0)
@@ -515,7 +515,7 @@ namespace MS
 					Pan.GcSprSleGodsGdsComp[wlSlSleLt] = (decimal) 0;
 					
 					Pan.GiSprSleGodsPNot[wlSlSleLt] = 0;
-					Pan.GcSprSleGodsPRat[wlSlSleLt] = (decimal)0;
+					Pan.GcSprSleGodsPRat[wlSlSleLt] = 0;
 				}
 			}
 		}

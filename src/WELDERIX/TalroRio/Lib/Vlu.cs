@@ -150,7 +150,7 @@ namespace MS
                 }
                 catch (System.Exception excep)
                 {
-                    cNLoc = (decimal)0;
+                    cNLoc = 0;
                     Com.GsErrMessage = excep.Message;
                 }
                 if (iInt != -1)
@@ -206,7 +206,7 @@ namespace MS
                 }
                 catch (System.Exception excep)
                 {
-                    cNLoc = (decimal)0;
+                    cNLoc = 0;
                     Com.GsErrMessage = excep.Message;
                 }
                 string sLoc = Vlu.gsCurToStr140(cNLoc);
@@ -246,7 +246,7 @@ namespace MS
                 }
                 catch (System.Exception excep)
                 {
-                    iRetVal = (int)0;
+                    iRetVal = 0;
                     Com.GsErrMessage = excep.Message;
                 }
             }
@@ -266,7 +266,7 @@ namespace MS
                 }
                 catch (System.Exception excep)
                 {
-                    iRetVal = (int)0;
+                    iRetVal = 0;
                     Com.GsErrMessage = excep.Message;
                 }
             }
