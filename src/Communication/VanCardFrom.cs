@@ -226,15 +226,15 @@ namespace MS
                     axKisPosAgent1.inSignFileName =  "";
                 }
 
-                ftAgentApproval("127.0.0.1", (short)1515, fsTranCode);
+                ftAgentApproval(Van.GsVanKisIP, Van.GiVanKisPort, fsTranCode);
                 ftAgentResponse(0);
                 return;
             }
 
             // 2.KAKAO or ZERO 승인
             axKisPosAgent1.Init();
-            axKisPosAgent1.inAgentIP    = "127.0.0.1";
-            axKisPosAgent1.inAgentPort  = (short)1515;
+            axKisPosAgent1.inAgentIP    = Van.GsVanKisIP;
+            axKisPosAgent1.inAgentPort  = Van.GiVanKisPort;
             axKisPosAgent1.inTranCode   = "EP";
 
             if (Van.GiVanCardExecute == 0)  // 승인
@@ -329,13 +329,13 @@ namespace MS
             // 승인 실행
             if (Van.GiVanCardExecute == 0)  // 승인
             {
-                lsRequest = "http://127.0.0.1:" + 80 + "/?callback=jsonp12345678983543344&REQ=D1^^" +
+                lsRequest = "http://" + Van.GsVanKiccIP + ":" + Van.GiVanKiccPort + "/?callback=jsonp12345678983543344&REQ=D1^^" +
                             Str.gsCStr(Van.GcVanCardHab) + "^" + Vlu.gsNos02i(Van.GiVanCardHalbu) + "^^^^" +
                             lsKiCC_GongjaNo + "^" + lsKiCC_ShopKey + "^^^30^M" + Str.gsCStr(Van.GcVanCardBuga) + "^^";
             }
             else			// 전승
             {
-                lsRequest = "http://127.0.0.1:" + 80 + "/?callback=jsonp12345678983543344&REQ=D4^^" +
+                lsRequest = "http://" + Van.GsVanKiccIP + ":" + Van.GiVanKiccPort + "/?callback=jsonp12345678983543344&REQ=D4^^" +
                             Str.gsCStr(Van.GcVanCardHab * (-1)) + "^" + Vlu.gsNos02i(Van.GiVanCardHalbu) + "^" +
                             Str.gsRight(Van.GsVanCardOrgCmitDate, 6) + "^" + Van.GsVanCardOrgCmitNo + "^^" +
                             lsKiCC_GongjaNo + "^" + lsKiCC_ShopKey + "^^^30^M" + Str.gsCStr(Van.GcVanCardBuga * (-1)) + "^^";
@@ -550,7 +550,7 @@ namespace MS
                 }
 
                 SMT_Recv = "";
-                iReturnCode = axSmtSndRcvVCAT1.SendToVCat("127.0.0.1", Convert.ToInt32(13855), 30);
+                iReturnCode = axSmtSndRcvVCAT1.SendToVCat(Van.GsVanSmartroIP, Van.GiVanSmartroPort, 30);
                 while (SMT_Recv == "")
                 {    Application.DoEvents();
                 }
@@ -572,7 +572,7 @@ namespace MS
                 axSmtSndRcvVCAT1.SetTRData(70, "B" + Van.GsKakaoZeroBar);
                 axSmtSndRcvVCAT1.SetTRData(10, "84023KAKAOREQ001" + Str.gsRight("000000000000" + Str.gsCStr(Van.GcVanCardHab), 12));     // 전표용
                 SMT_Recv = "";
-                iReturnCode = axSmtSndRcvVCAT1.SendToVCat("127.0.0.1", Convert.ToInt32(13855), 30);
+                iReturnCode = axSmtSndRcvVCAT1.SendToVCat(Van.GsVanSmartroIP, Van.GiVanSmartroPort, 30);
                 while (SMT_Recv == "")
                 {    Application.DoEvents();
                 }
@@ -761,7 +761,7 @@ namespace MS
             }
 
             SMT_Recv = "";
-            iReturnCode = axSmtSndRcvVCAT1.SendToVCat("127.0.0.1", Convert.ToInt32(13855), 30);
+            iReturnCode = axSmtSndRcvVCAT1.SendToVCat(Van.GsVanSmartroIP, Van.GiVanSmartroPort, 30);
             while (SMT_Recv == "")
             {    Application.DoEvents();
             }
@@ -933,8 +933,8 @@ namespace MS
                 else if (strReplyCode.Equals("77FB"))
                 {	lsTrancode = "RI";
 
-                    if (mode == 0) ftAgentApproval("127.0.0.1", (short)1515, lsTrancode);
-                    else           ftAgentApprovalEvent("127.0.0.1" , (short)1515, lsTrancode);
+                    if (mode == 0) ftAgentApproval(Van.GsVanKisIP, Van.GiVanKisPort, lsTrancode);
+                    else           ftAgentApprovalEvent(Van.GsVanKisIP, Van.GiVanKisPort, lsTrancode);
                 }
             }
             axKisPosAgent1.Init();
@@ -1167,7 +1167,7 @@ namespace MS
 
             fsSendCmd = "5201";
             axSmtSndRcvVCAT1.SetTRData(1, "5201");
-            iReturnCode = axSmtSndRcvVCAT1.PosToVCATSndRcv("127.0.0.1", Convert.ToInt32(13855), 30);
+            iReturnCode = axSmtSndRcvVCAT1.PosToVCATSndRcv(Van.GsVanSmartroIP, Van.GiVanSmartroPort, 30);
             if (iReturnCode == 1)
             {	lsResCount = axSmtSndRcvVCAT1.GetResDataCount(1, 25);
 

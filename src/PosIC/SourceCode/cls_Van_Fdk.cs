@@ -73,7 +73,7 @@ namespace MS
             int giRtn;
             string gsRtnMsg = "";
 
-            giRtn = MS.Fdk.FDK_WIN4POS_Create("127.0.0.1", Str.gsIStr(2003));
+            giRtn = MS.Fdk.FDK_WIN4POS_Create(Van.GsVanFdkIP, Str.gsIStr(Van.GiVanFdkPort));
             if (giRtn == 0 || giRtn == 1)
             {
                 gsRtnMsg = "Win4POS 구동 성공";

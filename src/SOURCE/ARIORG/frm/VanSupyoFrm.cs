@@ -251,7 +251,7 @@ namespace MS
 
             int fiAprRtn;
 
-            fiAprRtn = this.ftAgentApproval("127.0.0.1", 1515, fsTranCode);
+            fiAprRtn = this.ftAgentApproval(Van.GsVanKisIP, Van.GiVanKisPort, fsTranCode);
             this.ftAgentResponse(0);
             return;
         }
@@ -271,7 +271,7 @@ namespace MS
             if (Van.GiVanSupyoKwn == 3) { lsCheckType = "15"; lsTranAmt = "500000"; }    //자기앞수표 50만원이하
             if (Van.GiVanSupyoKwn == 4) { lsCheckType = "16"; lsTranAmt = "1000000"; }   //자기앞수표 100만원이하
 
-            url = "http://127.0.0.1:" + 80 + "/?callback=jsonp12345678983543344&REQ=C1^^" + lsTranAmt + "^" + lsCheckType + "^" + Van.GsVanSupyoDate + "^^^^^^^^^^^^^^^" + Van.GsVanSupyoNo;
+            url = "http://" + Van.GsVanKiccIP + ":" + Van.GiVanKiccPort + "/?callback=jsonp12345678983543344&REQ=C1^^" + lsTranAmt + "^" + lsCheckType + "^" + Van.GsVanSupyoDate + "^^^^^^^^^^^^^^^" + Van.GsVanSupyoNo;
             httpWinhttp.SetTimeouts(60000, 60000, 60000, 60000);
             try
             {
@@ -328,7 +328,7 @@ namespace MS
             axSmtSndRcvVCAT1.SetTRData(60, lsTranAmt);   //수표금액
 
             SMT_Recv = "";
-            axSmtSndRcvVCAT1.SendToVCat("127.0.0.1", Convert.ToInt32(13855), 30);
+            axSmtSndRcvVCAT1.SendToVCat(Van.GsVanSmartroIP, Van.GiVanSmartroPort, 30);
             while (SMT_Recv == "")
             {
                 Application.DoEvents();
@@ -464,11 +464,11 @@ namespace MS
                     //재시도
                     if (mode == 0)
                     {
-                        ftAgentApproval("127.0.0.1", 1515, rtnTranCode);
+                        ftAgentApproval(Van.GsVanKisIP, Van.GiVanKisPort, rtnTranCode);
                     }
                     else
                     {
-                        ftAgentApprovalEvent("127.0.0.1", 1515, rtnTranCode);
+                        ftAgentApprovalEvent(Van.GsVanKisIP, Van.GiVanKisPort, rtnTranCode);
                     }
                 }
             }

@@ -189,7 +189,7 @@ namespace MS
             axKisPosAgent1.inSignFileName = ""; //기본값없음
 
             //결제요청 설정
-            ftAgentApproval("127.0.0.1", 1515, fsTranCode);
+            ftAgentApproval(Van.GsVanKisIP, Van.GiVanKisPort, fsTranCode);
             ftAgentResponse(0);
 
 
@@ -209,7 +209,7 @@ namespace MS
 
             if (Van.GiVanMoneyExecute == 0)
             { //승인
-                lsUrlStr = "http://127.0.0.1:" + 80
+                lsUrlStr = "http://" + Van.GsVanKiccIP + ":" + Van.GiVanKiccPort
                     + "/?callback=jsonp12345678983543344&REQ=B1^"
                     + Vlu.gsNos02i(Van.GiVanMoneySaupChk)
                     + "^" + Str.gsCStr(Van.GcVanMoneyHab) + "^^^^^"
@@ -220,7 +220,7 @@ namespace MS
             }
             else
             {
-                lsUrlStr = "http://127.0.0.1:" + 80
+                lsUrlStr = "http://" + Van.GsVanKiccIP + ":" + Van.GiVanKiccPort
                     + "/?callback=jsonp12345678983543344&REQ=B2^"
                     + Vlu.gsNos02i(Van.GiVanMoneySaupChk)
                     + "^" + Str.gsCStr(Van.GcVanMoneyHab * -1) + "^^"
@@ -339,7 +339,7 @@ namespace MS
             axSmtSndRcvVCAT1.SetTRData(6, Van.GiVanMoneySaupChk == 0 ? "03" : "13"); //현금승인구분
 
             SMT_Recv = "";
-            axSmtSndRcvVCAT1.SendToVCat("127.0.0.1", Convert.ToInt32(13855), 30);//30초
+            axSmtSndRcvVCAT1.SendToVCat(Van.GsVanSmartroIP, Van.GiVanSmartroPort, 30);//30초
             while (SMT_Recv == "")
             {
                 Application.DoEvents();
@@ -561,11 +561,11 @@ namespace MS
                     lsTranCode = "RI";
                     if (mode == 0)
                     {
-                        ftAgentApproval("127.0.0.1", 1515, lsTranCode);
+                        ftAgentApproval(Van.GsVanKisIP, Van.GiVanKisPort, lsTranCode);
                     }
                     else
                     {
-                        ftAgentApprovalEvent("127.0.0.1", 1515, lsTranCode);
+                        ftAgentApprovalEvent(Van.GsVanKisIP, Van.GiVanKisPort, lsTranCode);
                     }
                 }
             }
