@@ -258,7 +258,7 @@ namespace MS
 
         private void ftSupyoCmitExecute_KiCC()
         {
-            String url, keyhash;
+            String url, lsRecvStr;
             String lsCheckType;
             String lsTranAmt;
             WinHttpRequest httpWinhttp = new WinHttpRequest();
@@ -278,12 +278,12 @@ namespace MS
                 httpWinhttp.Open("POST", url, false);
                 httpWinhttp.Send("");
                 httpWinhttp.WaitForResponse(0);
-                keyhash = Encoding.Default.GetString((byte[])httpWinhttp.ResponseBody);
+                lsRecvStr = Encoding.Default.GetString((byte[])httpWinhttp.ResponseBody);
             }
-            catch (COMException) { keyhash = ""; }    //에이전트 없음, 응답 없음 : 알수없는오류
+            catch (COMException) { lsRecvStr = ""; }    //에이전트 없음, 응답 없음 : 알수없는오류
 
             Van.GiVanSupyoDanFlg = 2;
-            if (Van.gsKiccJsonReturn(keyhash) == "00")
+            if (Van.gsKiccJsonReturn(lsRecvStr) == "00")
             {
                 Van.GsVanSupyoMsg1 = Van.gsKICC_RS04;
                 Van.GsVanSupyoMsg2 = Van.gsKICC_MSG;
