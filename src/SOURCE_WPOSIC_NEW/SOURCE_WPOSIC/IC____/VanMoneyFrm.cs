@@ -239,14 +239,7 @@ namespace MS
 
                 lsInsStr = System.Text.Encoding.Default.GetString((byte[])lmWinHttRequest.ResponseBody);
             }
-            catch (COMException)
-            {
-                Van.GiVanMoneyDanFlg = 2;
-                Van.GsVanMoneyMsg1 = ("?");
-                Van.GsVanMoneyMsg2 = ("알수없는오류");
-                Van.GsVanMoneyMsg3 = "";
-                return;
-            }
+            catch (COMException) { lsInsStr = ""; }    //에이전트 없음, 응답 없음 : 알수없는오류
 
             Van.GiVanMoneyDanFlg = 2;
 
