@@ -125,10 +125,7 @@ namespace MS.Tests
                 using (var sale = new SaleFrm())
                 {
                     sale.Show();
-                    var t = PosDb.goOnDialog<PanHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); SlipTests.fbPickRow(f, 2, oChtNo, "MdoEnterBtn_Click"); });
-                    var t2 = PosDb.goOnDialog<CashFrm>(f => PosDb.gtInvoke(f, "MdoWriteBtn_Click", null, null));
-                    Slp.gtPanChitCash(sale, -1);
-                    t.Dispose(); t2.Dispose();
+                    Assert.True(SlipTests.gbReturnSale(sale, oChtNo));
                 }
             }
             using (var frm = foTerminate())

@@ -6,7 +6,7 @@ namespace MS.Tests
     public class SlipTests
     {
         //조회 화면의 목록에서 전표번호 줄을 골라 (활성 셀) 처리기를 부른다
-        internal static bool fbPickRow(Form frm, int iCol, int oChtNo, string sRun)
+        private static bool fbPickRow(Form frm, int iCol, int oChtNo, string sRun)
         {
             var spr = PosDb.goField<AxFPSpread.AxvaSpread>(frm, "vaSpread1");
             for (int i = 1; i <= spr.MaxRows; i++)
@@ -24,6 +24,17 @@ namespace MS.Tests
         private static string fsLpt1()
         {
             return System.Text.Encoding.GetEncoding(949).GetString(System.IO.File.ReadAllBytes("LPT1"));
+        }
+
+        //반품 : 판매 전표 조회에서 oChtNo 를 골라 계산하기 (반품) 를 기록한다
+        internal static bool gbReturnSale(SaleFrm sale, int oChtNo)
+        {
+            bool bPicked = false;
+            var t = PosDb.goOnDialog<PanHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); bPicked = fbPickRow(f, 2, oChtNo, "MdoEnterBtn_Click"); });
+            var t2 = PosDb.goOnDialog<CashFrm>(f => PosDb.gtInvoke(f, "MdoWriteBtn_Click", null, null));
+            Slp.gtPanChitCash(sale, -1);
+            t.Dispose(); t2.Dispose();
+            return bPicked;
         }
 
         private static void ftCashSale(SaleFrm sale, params string[] sBars)
@@ -71,12 +82,7 @@ namespace MS.Tests
                 ftCashSale(sale, "8801043014809", "8801115114154");
                 string sDate = Dpn.Pct.GsPctDate; int oChtNo = Dpn.Pct.GiPctChtNo;
                 System.IO.File.Delete("LPT1");
-                bool bPicked = false;
-                var t = PosDb.goOnDialog<PanHelpFrm>(f => { PosDb.gtInvoke(f, "ftMdoViewBtn_Click"); bPicked = fbPickRow(f, 2, oChtNo, "MdoEnterBtn_Click"); });
-                var t2 = PosDb.goOnDialog<CashFrm>(f => PosDb.gtInvoke(f, "MdoWriteBtn_Click", null, null));
-                Slp.gtPanChitCash(sale, -1);
-                t.Dispose(); t2.Dispose();
-                Assert.True(bPicked);
+                Assert.True(gbReturnSale(sale, oChtNo));
                 Assert.Equal(oChtNo, Com.GoPanHelpChtNo);
                 Assert.Equal(1, Com.GiCashExecWrite);
                 Assert.Equal(-3500m, Dpn.Pct.GcPctHab);
