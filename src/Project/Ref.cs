@@ -51,7 +51,7 @@ namespace MS {
         }
         public static void gtGetChatServerIp() {
             // webserver에서 chatserver ip 가져온다.
-            string strURL = "http://posweb.example/msposweblogon.php?hh=00028888&hs=0";
+            string strURL = "https://posweb.example/msposweblogon.php?hh=00028888&hs=0";
             string strHtml = "";
             try {
                 HttpWebRequest myRequest = (HttpWebRequest)HttpWebRequest.Create(strURL);
